@@ -1,0 +1,16 @@
+using ZenveDex.Core.Persistency;
+
+namespace ZenveDex.Core.Internal.Pbs.Executers.Persistency
+{
+    class PbsPersistencyDestruct : IPbsExecuter
+    {
+        /// <summary>
+        /// Drops the persistency handle for this id and reports success.
+        /// </summary>
+        public void Execute(System.IO.MemoryStream input, System.IO.MemoryStream output, int handleId)
+        {
+            PbsExecuter.PersistencyBundle.RemoveHandle(handleId);
+            PbsFormatter.WriteInt16(output, 0); // status Ok
+        }
+    }
+}

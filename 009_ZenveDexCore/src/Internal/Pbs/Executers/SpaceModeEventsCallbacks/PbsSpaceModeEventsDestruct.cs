@@ -1,0 +1,12 @@
+namespace ZenveDex.Core.Internal.Pbs.Executers.SpaceModeEventsCallbacks
+{
+    class PbsSpaceModeEventsDestruct : IPbsExecuter
+    {
+        public void Execute(System.IO.MemoryStream input, System.IO.MemoryStream output, int handleId)
+        {
+            // Drops the space mode events callback handle for this id and reports success.
+            PbsExecuter.SpaceModeEventsCallbackBundle.RemoveHandle(handleId);
+            PbsFormatter.WriteInt16(output, 0); // status Ok
+        }
+    }
+}

@@ -1,0 +1,20 @@
+using System.Threading;
+
+namespace ZenveDex.Office
+{
+    internal class OfficeServiceProxyRefCounter
+    {
+        protected int _usageCounter = 0;
+
+        internal void CounterIncrement()
+        {
+            Interlocked.Increment(ref _usageCounter);
+        }
+
+        internal int CounterDecrement()
+        {
+            Interlocked.Decrement(ref _usageCounter);
+            return _usageCounter;
+        }
+    }
+}

@@ -1,0 +1,10 @@
+namespace ZenveDex.Office
+{
+    public enum SqlOperation
+    {
+        None,
+        Select,
+        Update,
+        Delete
+    }
+}
