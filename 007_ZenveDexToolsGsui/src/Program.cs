@@ -16,11 +16,11 @@ namespace ZenveDex.Tools.Gs_ui
                 // to find native dlls we need to add the native directory to the system path
                 string gsHome = ZenveDexFactory.Configuration.RuntimeDir.Path;
                 // this is in case of Path being a partial path - we want the full path
-                string nativeDir = Path.GetFullPath(gsHome + "\\lib\\platform\\native");
+                string nativeDir = Path.GetFullPath(gsHome + "\\lib\\platform\\native".Replace('\\', Path.DirectorySeparatorChar));
                 string oldPath = Environment.GetEnvironmentVariable("PATH");
                 // Appending rather than prepending means earlier PATH entries win if they hold a
                 // same-named dll.
-                Environment.SetEnvironmentVariable("PATH", oldPath + ";" + nativeDir);
+                Environment.SetEnvironmentVariable("PATH", oldPath + Path.PathSeparator + nativeDir);
 
                 JavaClassMainExecuter.ExecuteGui(args);
                 // The event is never signalled and nothing else holds it, so this wait never

@@ -17,7 +17,7 @@ using Ralsanor.JuggerNET;
 [assembly:AssemblyTrademark("")]
 [assembly:AssemblyCulture("")]
 [assembly:AssemblyVersion("6.0.0.2400")]
-[assembly:AssemblyKeyFile("java.6.0.0.2400.snk")]
+//[assembly:AssemblyKeyFile("java.6.0.0.2400.snk")] // key file absent: built unsigned
 [assembly:AssemblyDelaySign(false)]
 [assembly:CLSCompliant(true)]
 [assembly:ComVisible(true)]

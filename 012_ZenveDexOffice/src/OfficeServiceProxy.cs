@@ -9,6 +9,7 @@ using Ralsanor.JuggerNET;
 using com.fendelio.core;
 
 using ISpaceProxy = ZenveDex.Core.ISpaceProxy;
+using ITypeDescriptor = ZenveDex.Core.Metadata.ITypeDescriptor;
 
 
 namespace ZenveDex.Office

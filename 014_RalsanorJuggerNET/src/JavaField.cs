@@ -66,6 +66,10 @@ namespace Ralsanor.JuggerNET
 			theFlags = (bStatic ? STATIC : 0) | (bFinal ? FINAL : 0);
 		}
 
+		/// <summary>Shape used by the generated proxies that name isstatic/isfinal.</summary>
+		public JavaField(JavaClass declarator, Type type, string name, string sig, bool? isstatic = false, bool? isfinal = false)
+			: this(declarator, type, name, sig, isstatic == true, isfinal == true) { }
+
 		public long FieldID { get { return theFieldID; } }
 		/// <summary>
 		/// Zero means the field is not yet resolved, so the first access through any accessor

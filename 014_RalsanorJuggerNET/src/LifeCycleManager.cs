@@ -58,7 +58,7 @@ namespace Ralsanor.JuggerNET
 				}
 				else // need to perform a marshalling step here
 				{
-					JvmLoader loader = JvmLoader.GetJvmLoader();
+					JvmLoader loader = (JvmLoader) JvmLoader.GetJvmLoader();
 					// The JVM must be loaded before a callback wrapper for the interface can be
 					// created.
 					loader.Load();

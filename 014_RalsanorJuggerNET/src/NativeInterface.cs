@@ -457,12 +457,15 @@ namespace Ralsanor.JuggerNET
 
     [DllImport("xmogrt")]
     [System.Security.SuppressUnmanagedCodeSecurity]
-    private static extern int GetSuperClassNamesForInstance(IntPtr inst, ref System.Object result, out IntPtr exc);
+    // Mono cannot marshal a VARIANT: the names come as one BSTR joined by ';', split by the wrapper.
+    // C: int GetSuperClassNamesForInstance(void *inst, BSTR *result, void **exc)  (superclass chain, nearest first)
+    private static extern int GetSuperClassNamesForInstance(IntPtr inst, [MarshalAs(UnmanagedType.BStr)] ref String result, out IntPtr exc);
 
 
     [DllImport("xmogrt")]
     [System.Security.SuppressUnmanagedCodeSecurity]
-    private static extern int GetSuperInterfaceNamesForInstance(IntPtr inst, ref System.Object result, out IntPtr exc);
+    // C: int GetSuperInterfaceNamesForInstance(void *inst, BSTR *result, void **exc)  (names joined by ';')
+    private static extern int GetSuperInterfaceNamesForInstance(IntPtr inst, [MarshalAs(UnmanagedType.BStr)] ref String result, out IntPtr exc);
 
 
     [DllImport("xmogrt")]
@@ -1144,7 +1147,7 @@ namespace Ralsanor.JuggerNET
     public static String[] GetSuperClassNamesForInstance(IntPtr inst)
     {
 
-      System.Object result = null;
+      String result = null;
       IntPtr exc = System.IntPtr.Zero;
 
       if (GetSuperClassNamesForInstance(inst, ref result, out exc) != NETRT_SUCCESS)
@@ -1161,7 +1164,7 @@ namespace Ralsanor.JuggerNET
       }
       else 
       {
-        return (String[]) result;
+        return result.Split(new char[] { ';' }, StringSplitOptions.RemoveEmptyEntries);
       }
       // This is reached only in the branch where ThrowTypedException did not throw; on success the
       // array is returned directly.
@@ -1172,7 +1175,7 @@ namespace Ralsanor.JuggerNET
     public static String[] GetSuperInterfaceNamesForInstance(IntPtr inst)
     {
 
-      Object result = null;
+      String result = null;
       IntPtr exc = System.IntPtr.Zero;
 
       if (GetSuperInterfaceNamesForInstance(inst, ref result, out exc) != NETRT_SUCCESS)
@@ -1188,7 +1191,7 @@ namespace Ralsanor.JuggerNET
       }
       else 
       {
-        return (String[]) result;
+        return result.Split(new char[] { ';' }, StringSplitOptions.RemoveEmptyEntries);
       }
       return null;
     }

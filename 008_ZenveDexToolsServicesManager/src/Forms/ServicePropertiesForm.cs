@@ -236,7 +236,7 @@ namespace ZenveDex.Tools.ServicesManager.Forms
 		{
 			// Quotes are stripped so the path cannot close the quoting added below.
 			link = link.Replace("\"", "");
-			ProcessStartInfo startInfo = new ProcessStartInfo("explorer", "\"" + link + "\"");
+			ProcessStartInfo startInfo = new ProcessStartInfo(Environment.OSVersion.Platform == PlatformID.Unix ? "xdg-open" : "explorer", "\"" + link + "\"");
 			startInfo.WindowStyle = ProcessWindowStyle.Normal;
 			Process.Start(startInfo);
 		}

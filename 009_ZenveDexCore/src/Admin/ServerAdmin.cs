@@ -105,6 +105,16 @@ namespace ZenveDex.Core.Admin
         /// </summary>
         protected abstract ISpaceRuntimeInfo GetRuntimeInfoImpl(string spaceTypeName);
 
+        public ITypeDescriptor GetTypeDescriptor(string spaceTypeName)
+        {
+            return GetTypeDescriptorImpl(spaceTypeName);
+        }
+
+        /// <summary>
+        /// Implementation
+        /// </summary>
+        protected abstract ITypeDescriptor GetTypeDescriptorImpl(string spaceTypeName);
+
         #endregion ISpaceAdminDiagnostics Members
 
         #region ISpaceAdminCopy Members

@@ -39,6 +39,8 @@ namespace ZenveDex.Core.Configuration
         /// </summary>
         bool IZenveDexConfigurationElement.IsDefined(string name)
         {
+            // Mono's ConfigurationElement has no Values collection; there the public property information tells it.
+            if (ConfigHelper.IsMono) return ConfigHelper.IsDefinedOnMono(ElementInformation, name);
             // Values and Contains are not public on ConfigurationElement, so they are reached by
             // reflection.
             if (_valuesRef == null)

@@ -1,4 +1,6 @@
 using System;
+using System.Collections;
+using System.Collections.Generic;
 using System.Configuration;
 using ZenveDex.Core.Internal.Utils;
 
@@ -74,5 +76,14 @@ namespace ZenveDex.Core.Configuration
         }
 
         #endregion
+
+        /// <summary>
+        /// Enumerates the items of this collection as <typeparamref name="T"/>.
+        /// </summary>
+        public new IEnumerator<T> GetEnumerator()
+        {
+            foreach (T item in (IEnumerable)this)
+                yield return item;
+        }
     }
 }

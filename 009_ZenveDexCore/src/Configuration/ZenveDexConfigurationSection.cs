@@ -34,6 +34,8 @@ namespace ZenveDex.Core.Configuration
         /// </summary>
         bool IZenveDexConfigurationElement.IsDefined(String name)
         {
+            // Mono's ConfigurationElement has no Values collection; there the public property information tells it.
+            if (ConfigHelper.IsMono) return ConfigHelper.IsDefinedOnMono(ElementInformation, name);
             if (_valuesRef == null)
             {
                 _valuesRef = ReflectionHelper.GetPropertyValue(this, "Values", false);

@@ -17,7 +17,7 @@ namespace ZenveDex.Core.Metadata
         internal readonly string Name;
         internal readonly Type FieldType;
         internal readonly string SpaceTypeName;
-        internal readonly PbsTypeInfo PbsTypeInfo;
+        internal readonly TypeInfo PbsTypeInfo;
         internal readonly int Level;
         internal readonly string SortKey;
         internal readonly bool IsPublic;
@@ -31,8 +31,7 @@ namespace ZenveDex.Core.Metadata
         /// </summary>
         /// <param name="ownerTypeInfo">Type information about the declaring type</param>
         /// <param name="memberInfo">Reflection information - FieldInfo or PropertyInfo</param>
-        /// <param name="typeInfoCache">Used to resolve base types information.</param>
-        internal SpaceFieldInfo(SpaceTypeInfo ownerTypeInfo, MemberInfo memberInfo, SpaceTypeInfoCache typeInfoCache)
+        internal SpaceFieldInfo(SpaceTypeInfo ownerTypeInfo, MemberInfo memberInfo)
         {
             this.OwnerTypeInfo = ownerTypeInfo;
             this.MemberInfo = memberInfo;
@@ -94,13 +93,13 @@ namespace ZenveDex.Core.Metadata
             Type fieldResolvedType = (EnumUnderlyingType != null ? EnumUnderlyingType : FieldType);
 
             // Resolve field type
-            this.PbsTypeInfo = ZenveDex.Core.Metadata.PbsTypeInfo.GetPbsTypeInfo(fieldResolvedType, typeInfoCache);
+            this.PbsTypeInfo = TypeInfoCache.Get(fieldResolvedType);
 
             // Metadata has to exist before the storage type can pick the space type name and
             // before the sort key can read AliasName.
             this.Metadata = new SpaceFieldMetadata(this);
             this.SpaceTypeName = this.Metadata.StorageType == StorageType.Object ?
-                this.PbsTypeInfo.TypeName :
+                this.PbsTypeInfo.JavaName :
                 "com.zenvedex.serialization.BinaryObject";
             this.SortKey = CreateSortKey();
         }

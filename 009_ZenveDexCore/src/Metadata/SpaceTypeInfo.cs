@@ -89,7 +89,7 @@ namespace ZenveDex.Core.Metadata
 		/// Fields are not loaded here; LoadFields must be called before the indexer, uid, routing
 		/// or version lookups are used.
 		/// </summary>
-		internal SpaceTypeInfo(Type type, SpaceTypeInfo baseTypeInfo, SpaceTypeInfoCache typeInfoCache)
+		internal SpaceTypeInfo(Type type, SpaceTypeInfo baseTypeInfo)
 		{
 			this.IsSnapshotted = false;
 			this.Type = type;
@@ -130,13 +130,13 @@ namespace ZenveDex.Core.Metadata
 		/// <summary>
 		/// Base fields load first because this type copies the base field array and version field.
 		/// </summary>
-		internal void LoadFields(SpaceTypeInfoCache typeInfoCache)
+		internal void LoadFields()
 		{
 			if (this.fields == null)
 			{
-				this.BaseTypeInfo.LoadFields(typeInfoCache);
+				this.BaseTypeInfo.LoadFields();
 
-				LoadTypeFields(typeInfoCache);
+				LoadTypeFields();
 				CalculateRoutingIndex();
 				// Flags are recomputed after fields load since IsAutoGenerate depends on UidField.
 				this.PbsSpecialFlags = CalculatePbsSpecialFlag();
@@ -289,7 +289,7 @@ namespace ZenveDex.Core.Metadata
 			return superClassesNames;
 		}
 
-		private void LoadTypeFields(SpaceTypeInfoCache typeInfoCache)
+		private void LoadTypeFields()
 		{
 			List<MemberInfo> memberInfoList = new List<MemberInfo>();
 			memberInfoList.AddRange(this.Type.GetFields(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance));
@@ -303,7 +303,7 @@ namespace ZenveDex.Core.Metadata
 			for (memberInfoIndex = 0; memberInfoIndex < memberInfoList.Count; memberInfoIndex++)
 			{
 				spaceField = 
-					new SpaceFieldInfo(this, memberInfoList[memberInfoIndex], typeInfoCache);
+					new SpaceFieldInfo(this, memberInfoList[memberInfoIndex]);
 
 				if (spaceField.Metadata.StoreInSpace)
 				{
@@ -519,7 +519,7 @@ namespace ZenveDex.Core.Metadata
 				sb.AppendLine("Fields[" + i + "].Metadata.StorageType:   " + this.fields[i].Metadata.StorageType);
 				sb.AppendLine("Fields[" + i + "].Metadata.Index:         " + this.fields[i].Metadata.Index);
 				sb.AppendLine("Fields[" + i + "].Metadata.NullValue:     " + this.fields[i].Metadata.NullValue);
-				sb.AppendLine("Fields[" + i + "].PbsTypeInfo.TypeCode:   " + this.fields[i].PbsTypeInfo.TypeCode);
+				sb.AppendLine("Fields[" + i + "].PbsTypeInfo.TypeCode:   " + this.fields[i].PbsTypeInfo.PbsCode);
 			}
 
 			return sb.ToString();

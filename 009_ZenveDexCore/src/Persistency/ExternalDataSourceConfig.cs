@@ -27,7 +27,7 @@ namespace ZenveDex.Core.Persistency
         public long? SharedIteratorTimeToLive { get; set; }
         public EntryType EntryType { get; set; }
 
-        private static string ExportExternalDataSourceUsage(Usage mode)
+        internal static string ExportExternalDataSourceUsage(Usage mode)
         {
             switch (mode)
             {

@@ -254,7 +254,7 @@ namespace ZenveDex.NetToJava {
             if (_traceLevel >= TraceLevel.Verbose) Trace.WriteLine(JVMBridge.CreateLogMessage("Loading dll [{0}].", "Verbose", dllFile));
             // The path is normalised to backslashes before the existence check and LoadLibraryExW,
             // so forward-slash paths from config are accepted.
-            dllFile = dllFile.Replace("/", @"\");
+            dllFile = dllFile.Replace('/', Path.DirectorySeparatorChar);
             if (!File.Exists(dllFile))
             {
                 string message = "JVM dll file doesn't exist [" + dllFile + "].";

@@ -26,6 +26,21 @@ namespace ZenveDex.Core.Internal.Utils
 
 
         internal const String OldPuConfigSectionName = "ZenveDex.XAP";
+
+        /// <summary>
+        /// True when running on Mono, whose configuration classes differ inside from the .NET Framework ones.
+        /// </summary>
+        internal static readonly bool IsMono = Type.GetType("Mono.Runtime") != null;
+
+        /// <summary>
+        /// On Mono: a nested element always counts as defined (ApplyDefaults then merges inside it); a
+        /// value counts when it was read from the file or set.
+        /// </summary>
+        internal static bool IsDefinedOnMono(ElementInformation elementInformation, string name)
+        {
+            PropertyInformation property = elementInformation.Properties[name];
+            return typeof(ConfigurationElement).IsAssignableFrom(property.Type) || property.ValueOrigin == PropertyValueOrigin.SetHere;
+        }
         #endregion
 
         #region GetAppSettings

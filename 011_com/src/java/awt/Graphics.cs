@@ -1,7 +1,7 @@
 using System;
-using java = global::java;
+//using java = global::java; // alias clashed with namespace java (CS0576)
 using cli = global::System;
-using KeyAttribute = Ralsanor.JuggerNET.KeyAttribute;
+//using KeyAttribute = Ralsanor.JuggerNET.KeyAttribute; // declared nowhere, unused
 namespace java.awt {
     
     

@@ -297,7 +297,7 @@ namespace java.awt {
         public int gridx { get {
             // The value comes straight from the Java field on each call; nothing is cached in the
             // proxy.
-            int jret = _cmj_gridx.get_instintValue(this);
+            int jret = _cmj_gridx.get_instintValue(this.JObject);
             // Keeps this proxy reachable until the Java call has returned. Without it, the garbage
             // collector may treat the proxy as dead once its handle has been read, while the call
             // is still using it.
@@ -306,40 +306,40 @@ namespace java.awt {
         } set {
             // The write goes straight to the Java field, so Java code holding the same object sees
             // the change. No range check is made here; any int is passed through.
-            _cmj_gridx.set_instintValue(this, value);
+            _cmj_gridx.set_instintValue(this.JObject, value);
             System.GC.KeepAlive(this);
         }}
         /// <summary>
         /// This property is a proxy for the value of the field java.awt.GridBagConstraints.gridy.
         /// </summary>
         public int gridy { get {
-            int jret = _cmj_gridy.get_instintValue(this);
+            int jret = _cmj_gridy.get_instintValue(this.JObject);
             System.GC.KeepAlive(this);
             return jret;
         } set {
-            _cmj_gridy.set_instintValue(this, value);
+            _cmj_gridy.set_instintValue(this.JObject, value);
             System.GC.KeepAlive(this);
         }}
         /// <summary>
         /// This property is a proxy for the value of the field java.awt.GridBagConstraints.gridwidth.
         /// </summary>
         public int gridwidth { get {
-            int jret = _cmj_gridwidth.get_instintValue(this);
+            int jret = _cmj_gridwidth.get_instintValue(this.JObject);
             System.GC.KeepAlive(this);
             return jret;
         } set {
-            _cmj_gridwidth.set_instintValue(this, value);
+            _cmj_gridwidth.set_instintValue(this.JObject, value);
             System.GC.KeepAlive(this);
         }}
         /// <summary>
         /// This property is a proxy for the value of the field java.awt.GridBagConstraints.gridheight.
         /// </summary>
         public int gridheight { get {
-            int jret = _cmj_gridheight.get_instintValue(this);
+            int jret = _cmj_gridheight.get_instintValue(this.JObject);
             System.GC.KeepAlive(this);
             return jret;
         } set {
-            _cmj_gridheight.set_instintValue(this, value);
+            _cmj_gridheight.set_instintValue(this.JObject, value);
             System.GC.KeepAlive(this);
         }}
         /// <summary>
@@ -348,66 +348,66 @@ namespace java.awt {
         public double weightx { get {
             // weightx and weighty are the only double fields ("D"), so they alone use the double
             // accessors.
-            double jret = _cmj_weightx.get_instdoubleValue(this);
+            double jret = _cmj_weightx.get_instdoubleValue(this.JObject);
             System.GC.KeepAlive(this);
             return jret;
         } set {
-            _cmj_weightx.set_instdoubleValue(this, value);
+            _cmj_weightx.set_instdoubleValue(this.JObject, value);
             System.GC.KeepAlive(this);
         }}
         /// <summary>
         /// This property is a proxy for the value of the field java.awt.GridBagConstraints.weighty.
         /// </summary>
         public double weighty { get {
-            double jret = _cmj_weighty.get_instdoubleValue(this);
+            double jret = _cmj_weighty.get_instdoubleValue(this.JObject);
             System.GC.KeepAlive(this);
             return jret;
         } set {
-            _cmj_weighty.set_instdoubleValue(this, value);
+            _cmj_weighty.set_instdoubleValue(this.JObject, value);
             System.GC.KeepAlive(this);
         }}
         /// <summary>
         /// This property is a proxy for the value of the field java.awt.GridBagConstraints.anchor.
         /// </summary>
         public int anchor { get {
-            int jret = _cmj_anchor.get_instintValue(this);
+            int jret = _cmj_anchor.get_instintValue(this.JObject);
             System.GC.KeepAlive(this);
             return jret;
         } set {
-            _cmj_anchor.set_instintValue(this, value);
+            _cmj_anchor.set_instintValue(this.JObject, value);
             System.GC.KeepAlive(this);
         }}
         /// <summary>
         /// This property is a proxy for the value of the field java.awt.GridBagConstraints.fill.
         /// </summary>
         public int fill { get {
-            int jret = _cmj_fill.get_instintValue(this);
+            int jret = _cmj_fill.get_instintValue(this.JObject);
             System.GC.KeepAlive(this);
             return jret;
         } set {
-            _cmj_fill.set_instintValue(this, value);
+            _cmj_fill.set_instintValue(this.JObject, value);
             System.GC.KeepAlive(this);
         }}
         /// <summary>
         /// This property is a proxy for the value of the field java.awt.GridBagConstraints.ipadx.
         /// </summary>
         public int ipadx { get {
-            int jret = _cmj_ipadx.get_instintValue(this);
+            int jret = _cmj_ipadx.get_instintValue(this.JObject);
             System.GC.KeepAlive(this);
             return jret;
         } set {
-            _cmj_ipadx.set_instintValue(this, value);
+            _cmj_ipadx.set_instintValue(this.JObject, value);
             System.GC.KeepAlive(this);
         }}
         /// <summary>
         /// This property is a proxy for the value of the field java.awt.GridBagConstraints.ipady.
         /// </summary>
         public int ipady { get {
-            int jret = _cmj_ipady.get_instintValue(this);
+            int jret = _cmj_ipady.get_instintValue(this.JObject);
             System.GC.KeepAlive(this);
             return jret;
         } set {
-            _cmj_ipady.set_instintValue(this, value);
+            _cmj_ipady.set_instintValue(this.JObject, value);
             System.GC.KeepAlive(this);
         }}
         /// <summary>

@@ -29,7 +29,7 @@ namespace java.beans {
 		/// </summary>
 		public static BeanInfoImpl From(object proxy)
 		{
-			if (_cmj_theClass.IsTypeOf(proxy))
+			if (_cmj_theClass.IsTypeOf((global::Ralsanor.JuggerNET.JavaProxy)proxy))
 				return new BeanInfoImpl(new Ralsanor.JuggerNET.JNIHandle(((Ralsanor.JuggerNET.JavaProxy) proxy).JObjectDuplicate));
 			else
 				return null;

@@ -39,7 +39,7 @@ namespace java.io {
     public IOException () : base (global::Ralsanor.JuggerNET.JNIHandle.NULL) {
       // The base receives a null handle, and the Java object is then created by calling the cached
       // constructor, with its reference stored as this proxy's JObject.
-      JObject = IOExceptionFld_0.CallObject (this);
+      JObject = (long)IOExceptionFld_0.CallObject (this);
     }
     
     //----------------------------------------------------------------------
@@ -51,7 +51,7 @@ namespace java.io {
       // The using block disposes the marshalled arguments once the call returns, including when it
       // throws.
       using (global::Ralsanor.JuggerNET.JavaMethodArguments _cmj_args = new global::Ralsanor.JuggerNET.JavaMethodArguments(_cmj_argsArray).Add(s)) {
-        JObject = IOExceptionFld_1.CallObject (this, _cmj_args);
+        JObject = (long)IOExceptionFld_1.CallObject (this, _cmj_args);
       }
     }
     

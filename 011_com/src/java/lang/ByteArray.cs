@@ -1,7 +1,7 @@
 namespace java.lang
 {
-using System;
-using System.Runtime.InteropServices;
+using global::System;
+using global::System.Runtime.InteropServices;
 using Ralsanor.JuggerNET;
 
 /// <summary>

@@ -99,7 +99,7 @@ namespace  java.lang
       charValueFld_2 = new JavaMethod(_cmj_theClass, typeof(char), "charValue", "()C", false, false);
       // Binds the static toString(char) rather than the instance toString. The .NET name ToString
       // here is a static overload and does not override Object.ToString.
-      ToStringFld_3 = new JavaMethod(_cmj_theClass, typeof(System.String), "toString", "(C)Ljava/lang/String;", true, false);
+      ToStringFld_3 = new JavaMethod(_cmj_theClass, typeof(global::System.String), "toString", "(C)Ljava/lang/String;", true, false);
       isValidCodePointFld_4 = new JavaMethod(_cmj_theClass, typeof(bool), "isValidCodePoint", "(I)Z", true, false);
       isSupplementaryCodePointFld_5 = new JavaMethod(_cmj_theClass, typeof(bool), "isSupplementaryCodePoint", "(I)Z", true, false);
       isHighSurrogateFld_6 = new JavaMethod(_cmj_theClass, typeof(bool), "isHighSurrogate", "(C)Z", true, false);

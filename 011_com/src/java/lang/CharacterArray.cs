@@ -30,7 +30,7 @@ namespace java.lang
             CharacterArray result = new CharacterArray(arr.Length);
             for (int i = 0; i < arr.Length; i++)
             {
-                result.SetElement(i, (System.Object)arr[i]);
+                result.SetElement(i, (global::System.Object)arr[i]);
             }
             return result;
         }
@@ -46,7 +46,7 @@ namespace java.lang
         {
             get { return 1; }
         }
-        public override System.Type ElementType
+        public override global::System.Type ElementType
         {
             get { return typeof(java.lang.Character); }
         }
@@ -63,11 +63,11 @@ namespace java.lang
             }
             set
             {
-                base.SetElement(index, (System.Object)value);
+                base.SetElement(index, (global::System.Object)value);
                 // Keeps this and value reachable until SetElement has returned, so neither can be
                 // collected while the call is still using their handles.
-                System.GC.KeepAlive(this);
-                System.GC.KeepAlive(value);
+                global::System.GC.KeepAlive(this);
+                global::System.GC.KeepAlive(value);
             }
         }
     }

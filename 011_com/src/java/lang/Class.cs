@@ -1,8 +1,8 @@
 namespace java.lang
 {
-	using System;
-	using System.Runtime.InteropServices;
-	using System.Runtime.CompilerServices;
+	using global::System;
+	using global::System.Runtime.InteropServices;
+	using global::System.Runtime.CompilerServices;
 	using global::Ralsanor.JuggerNET;
 	
 	/// <summary>

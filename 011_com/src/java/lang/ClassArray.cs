@@ -1,7 +1,7 @@
 namespace java.lang {
     using Ralsanor.JuggerNET;
-    using System;
-    using System.Runtime.InteropServices;
+    using global::System;
+    using global::System.Runtime.InteropServices;
     
     
     /// <summary> Class ClassArray is mapped to the Java class [Ljava.lang.Class;</summary>

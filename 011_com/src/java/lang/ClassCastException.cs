@@ -54,7 +54,7 @@ namespace java.lang
         #region ClassCastException(string)
         /// <summary>Constructs a ClassCastException.</summary>
         /// <param name="arg1">the detail message.</param>
-        public ClassCastException(System.String arg1) : base(JNIHandle.NULL)
+        public ClassCastException(global::System.String arg1) : base(JNIHandle.NULL)
         {
             // One slot, matching the single String parameter in "(Ljava/lang/String;)V".
             jvalue[] _local_values = new jvalue[1];

@@ -49,7 +49,7 @@ namespace java.lang {
     public ClassNotFoundException() : base(Ralsanor.JuggerNET.JNIHandle.NULL) {
        // The base constructor receives a NULL handle. JObject stays empty until the Java
        // constructor returns, so nothing may use this proxy before this assignment completes.
-       this.JObject = (long)(System.IntPtr) ClassNotFoundExceptionFld_0.CallObject(this);
+       this.JObject = (long)(global::System.IntPtr) ClassNotFoundExceptionFld_0.CallObject(this);
     }
     
     //--------------------------------------
@@ -69,7 +69,7 @@ namespace java.lang {
       var __args = new Ralsanor.JuggerNET.jvalue[1];
       using (var __cmj_arg_list = new Ralsanor.JuggerNET.JavaMethodArguments(__args).Add((object) s)) {
        // The Java "<init>" result becomes this proxy's handle.
-       this.JObject = (long)(System.IntPtr) ClassNotFoundExceptionFld_1.CallObject(this, __cmj_arg_list);
+       this.JObject = (long)(global::System.IntPtr) ClassNotFoundExceptionFld_1.CallObject(this, __cmj_arg_list);
       }
     }
     
@@ -89,7 +89,7 @@ namespace java.lang {
       // Two slots, in Java order: message, then cause.
       var __args = new Ralsanor.JuggerNET.jvalue[2];
       using (var __cmj_arg_list = new Ralsanor.JuggerNET.JavaMethodArguments(__args).Add((object) s).Add((object) ex)) {
-       this.JObject = (long)(System.IntPtr) ClassNotFoundExceptionFld_2.CallObject(this, __cmj_arg_list);
+       this.JObject = (long)(global::System.IntPtr) ClassNotFoundExceptionFld_2.CallObject(this, __cmj_arg_list);
       }
     }
     
@@ -109,7 +109,7 @@ namespace java.lang {
       // A zero handle from Java means there is no nested exception, and null is returned.
       if (getExceptionFld_3.IsLeafType) {
         var result = getExceptionFld_3.CallObject(this);
-        var result1 = ((long)(System.IntPtr)result == 0) ? null : new java.lang.Throwable(new Ralsanor.JuggerNET.JNIHandle((long)(System.IntPtr)result));
+        var result1 = ((long)(global::System.IntPtr)result == 0) ? null : new java.lang.Throwable(new Ralsanor.JuggerNET.JNIHandle((long)(global::System.IntPtr)result));
         return result1;
       }
       else return (java.lang.Throwable) getExceptionFld_3.CallObject(this, typeof(java.lang.Throwable), false);

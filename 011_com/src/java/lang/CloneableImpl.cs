@@ -21,8 +21,8 @@ namespace java.lang
         /// This returns null when proxy's Java object does not implement Cloneable; otherwise it
         /// wraps a duplicated handle.
         /// </summary>
-        public static CloneableImpl From(System.Object proxy) {
-            if (_cmj_theClass.IsTypeOf(proxy)) 
+        public static CloneableImpl From(global::System.Object proxy) {
+            if (_cmj_theClass.IsTypeOf((global::Ralsanor.JuggerNET.JavaProxy)proxy)) 
                 return new CloneableImpl(new JNIHandle(((JavaProxy) proxy).JObjectDuplicate)); 
             else 
                 return null;

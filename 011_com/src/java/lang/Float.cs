@@ -6,8 +6,8 @@ using Ralsanor.JuggerNET;
 namespace java.lang {
     
     
-    [System.Runtime.InteropServices.GuidAttribute("6a8f6867-4e4b-4734-9a52-ff2784a96fba")]
-    [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.AutoDual)]
+    [global::System.Runtime.InteropServices.GuidAttribute("6a8f6867-4e4b-4734-9a52-ff2784a96fba")]
+    [global::System.Runtime.InteropServices.ClassInterfaceAttribute(global::System.Runtime.InteropServices.ClassInterfaceType.AutoDual)]
     [JuggerNETProxyTypeAttribute(IsLeafType=true, CodegenVersion="3.3.30.2699", JavaName="java.lang.Float")]
     public sealed class Float : Number, Comparable {
         
@@ -90,41 +90,41 @@ namespace java.lang {
             FloatFld_2 = new JavaMethod(_cmj_theClass, typeof(java.lang.Float), "<init>", "(Ljava/lang/String;)V", false, false);
             // The fifth argument is true for static members, which are then called with a null
             // target below.
-            ToStringFld_3 = new JavaMethod(_cmj_theClass, typeof(System.String), "toString", "(F)Ljava/lang/String;", true, false);
-            toHexStringFld_4 = new JavaMethod(_cmj_theClass, typeof(System.String), "toHexString", "(F)Ljava/lang/String;", true, false);
+            ToStringFld_3 = new JavaMethod(_cmj_theClass, typeof(global::System.String), "toString", "(F)Ljava/lang/String;", true, false);
+            toHexStringFld_4 = new JavaMethod(_cmj_theClass, typeof(global::System.String), "toHexString", "(F)Ljava/lang/String;", true, false);
             valueOfFld_5 = new JavaMethod(_cmj_theClass, typeof(java.lang.Float), "valueOf", "(Ljava/lang/String;)Ljava/lang/Float;", true, false);
             valueOfFld_6 = new JavaMethod(_cmj_theClass, typeof(java.lang.Float), "valueOf", "(F)Ljava/lang/Float;", true, false);
-            parseFloatFld_7 = new JavaMethod(_cmj_theClass, typeof(System.Single), "parseFloat", "(Ljava/lang/String;)F", true, false);
-            isNaNFld_8 = new JavaMethod(_cmj_theClass, typeof(System.Boolean), "isNaN", "(F)Z", true, false);
-            isInfiniteFld_9 = new JavaMethod(_cmj_theClass, typeof(System.Boolean), "isInfinite", "(F)Z", true, false);
+            parseFloatFld_7 = new JavaMethod(_cmj_theClass, typeof(global::System.Single), "parseFloat", "(Ljava/lang/String;)F", true, false);
+            isNaNFld_8 = new JavaMethod(_cmj_theClass, typeof(global::System.Boolean), "isNaN", "(F)Z", true, false);
+            isInfiniteFld_9 = new JavaMethod(_cmj_theClass, typeof(global::System.Boolean), "isInfinite", "(F)Z", true, false);
             // These instance overloads share names with the static isNaN and isInfinite; the "()Z"
             // descriptor and the false flag keep them apart.
-            isNaNFld_10 = new JavaMethod(_cmj_theClass, typeof(System.Boolean), "isNaN", "()Z", false, false);
-            isInfiniteFld_11 = new JavaMethod(_cmj_theClass, typeof(System.Boolean), "isInfinite", "()Z", false, false);
+            isNaNFld_10 = new JavaMethod(_cmj_theClass, typeof(global::System.Boolean), "isNaN", "()Z", false, false);
+            isInfiniteFld_11 = new JavaMethod(_cmj_theClass, typeof(global::System.Boolean), "isInfinite", "()Z", false, false);
             // Byte and short value handles are bound here, though this class exposes no wrappers
             // for them.
-            byteValueFld_12 = new JavaMethod(_cmj_theClass, typeof(System.Byte), "byteValue", "()B", false, false);
-            shortValueFld_13 = new JavaMethod(_cmj_theClass, typeof(System.Int16), "shortValue", "()S", false, false);
-            intValueFld_14 = new JavaMethod(_cmj_theClass, typeof(System.Int32), "intValue", "()I", false, false);
-            longValueFld_15 = new JavaMethod(_cmj_theClass, typeof(System.Int64), "longValue", "()J", false, false);
-            floatValueFld_16 = new JavaMethod(_cmj_theClass, typeof(System.Single), "floatValue", "()F", false, false);
-            doubleValueFld_17 = new JavaMethod(_cmj_theClass, typeof(System.Double), "doubleValue", "()D", false, false);
-            floatToIntBitsFld_18 = new JavaMethod(_cmj_theClass, typeof(System.Int32), "floatToIntBits", "(F)I", true, false);
-            floatToRawIntBitsFld_19 = new JavaMethod(_cmj_theClass, typeof(System.Int32), "floatToRawIntBits", "(F)I", true, false);
-            intBitsToFloatFld_20 = new JavaMethod(_cmj_theClass, typeof(System.Single), "intBitsToFloat", "(I)F", true, false);
+            byteValueFld_12 = new JavaMethod(_cmj_theClass, typeof(global::System.Byte), "byteValue", "()B", false, false);
+            shortValueFld_13 = new JavaMethod(_cmj_theClass, typeof(global::System.Int16), "shortValue", "()S", false, false);
+            intValueFld_14 = new JavaMethod(_cmj_theClass, typeof(global::System.Int32), "intValue", "()I", false, false);
+            longValueFld_15 = new JavaMethod(_cmj_theClass, typeof(global::System.Int64), "longValue", "()J", false, false);
+            floatValueFld_16 = new JavaMethod(_cmj_theClass, typeof(global::System.Single), "floatValue", "()F", false, false);
+            doubleValueFld_17 = new JavaMethod(_cmj_theClass, typeof(global::System.Double), "doubleValue", "()D", false, false);
+            floatToIntBitsFld_18 = new JavaMethod(_cmj_theClass, typeof(global::System.Int32), "floatToIntBits", "(F)I", true, false);
+            floatToRawIntBitsFld_19 = new JavaMethod(_cmj_theClass, typeof(global::System.Int32), "floatToRawIntBits", "(F)I", true, false);
+            intBitsToFloatFld_20 = new JavaMethod(_cmj_theClass, typeof(global::System.Single), "intBitsToFloat", "(I)F", true, false);
             // Two compareTo handles exist: this one takes a Float, the one below any Object,
             // matching the two Java overloads.
-            compareToFld_21 = new JavaMethod(_cmj_theClass, typeof(System.Int32), "compareTo", "(Ljava/lang/Float;)I", false, false);
-            compareFld_22 = new JavaMethod(_cmj_theClass, typeof(System.Int32), "compare", "(FF)I", true, false);
-            compareToFld_23 = new JavaMethod(_cmj_theClass, typeof(System.Int32), "compareTo", "(Ljava/lang/Object;)I", false, false);
+            compareToFld_21 = new JavaMethod(_cmj_theClass, typeof(global::System.Int32), "compareTo", "(Ljava/lang/Float;)I", false, false);
+            compareFld_22 = new JavaMethod(_cmj_theClass, typeof(global::System.Int32), "compare", "(FF)I", true, false);
+            compareToFld_23 = new JavaMethod(_cmj_theClass, typeof(global::System.Int32), "compareTo", "(Ljava/lang/Object;)I", false, false);
             // The last flag marks these as static fields; each property reads its value from the
             // VM on every access rather than caching it.
-            _cmj_POSITIVE_INFINITY = new JavaField(_cmj_theClass, typeof(System.Single), "POSITIVE_INFINITY", "F", true, true);
-            _cmj_NEGATIVE_INFINITY = new JavaField(_cmj_theClass, typeof(System.Single), "NEGATIVE_INFINITY", "F", true, true);
-            _cmj_NaN = new JavaField(_cmj_theClass, typeof(System.Single), "NaN", "F", true, true);
-            _cmj_MAX_VALUE = new JavaField(_cmj_theClass, typeof(System.Single), "MAX_VALUE", "F", true, true);
-            _cmj_MIN_VALUE = new JavaField(_cmj_theClass, typeof(System.Single), "MIN_VALUE", "F", true, true);
-            _cmj_SIZE = new JavaField(_cmj_theClass, typeof(System.Int32), "SIZE", "I", true, true);
+            _cmj_POSITIVE_INFINITY = new JavaField(_cmj_theClass, typeof(global::System.Single), "POSITIVE_INFINITY", "F", true, true);
+            _cmj_NEGATIVE_INFINITY = new JavaField(_cmj_theClass, typeof(global::System.Single), "NEGATIVE_INFINITY", "F", true, true);
+            _cmj_NaN = new JavaField(_cmj_theClass, typeof(global::System.Single), "NaN", "F", true, true);
+            _cmj_MAX_VALUE = new JavaField(_cmj_theClass, typeof(global::System.Single), "MAX_VALUE", "F", true, true);
+            _cmj_MIN_VALUE = new JavaField(_cmj_theClass, typeof(global::System.Single), "MIN_VALUE", "F", true, true);
+            _cmj_SIZE = new JavaField(_cmj_theClass, typeof(global::System.Int32), "SIZE", "I", true, true);
             // TYPE is the only object-valued field and is cast to Class when read.
             _cmj_TYPE = new JavaField(_cmj_theClass, typeof(Class), "TYPE", "Ljava/lang/Class;", true, true);
         }
@@ -147,7 +147,7 @@ namespace java.lang {
             using (JavaMethodArguments cmj_mobj_args = new JavaMethodArguments(cmjargs).Add(value)) {
                 // The proxy starts with a null handle and receives the new Java object's handle
                 // only after the Java constructor returns.
-                base.JObject = ((long)((System.IntPtr)(FloatFld_0.CallObject(((JavaProxy)(this)), cmj_mobj_args))));
+                base.JObject = ((long)((global::System.IntPtr)(FloatFld_0.CallObject(((JavaProxy)(this)), cmj_mobj_args))));
             }
         }
         
@@ -159,20 +159,20 @@ namespace java.lang {
             // The double overload lets Java do the narrowing to float.
             jvalue[] cmjargs = new jvalue[1];
             using (JavaMethodArguments cmj_mobj_args = new JavaMethodArguments(cmjargs).Add(value)) {
-                base.JObject = ((long)((System.IntPtr)(FloatFld_1.CallObject(((JavaProxy)(this)), cmj_mobj_args))));
+                base.JObject = ((long)((global::System.IntPtr)(FloatFld_1.CallObject(((JavaProxy)(this)), cmj_mobj_args))));
             }
         }
         
         /// <summary>
         /// Java constructor: Float(String s)
         /// </summary>
-        public Float(System.String s) : 
+        public Float(global::System.String s) : 
                 base(JNIHandle.NULL) {
             // Parsing happens in Java, so a malformed string fails there during construction and
             // no handle is assigned.
             jvalue[] cmjargs = new jvalue[1];
             using (JavaMethodArguments cmj_mobj_args = new JavaMethodArguments(cmjargs).Add(s)) {
-                base.JObject = ((long)((System.IntPtr)(FloatFld_2.CallObject(((JavaProxy)(this)), cmj_mobj_args))));
+                base.JObject = ((long)((global::System.IntPtr)(FloatFld_2.CallObject(((JavaProxy)(this)), cmj_mobj_args))));
             }
         }
         
@@ -181,7 +181,7 @@ namespace java.lang {
         /// </summary>
         public static float POSITIVE_INFINITY {
             get {
-                System.Single cmj_tmp_ret;
+                global::System.Single cmj_tmp_ret;
                  // Read through the VM instead of using float.PositiveInfinity, so the value
                  // always comes from the Java class.
                  cmj_tmp_ret = _cmj_POSITIVE_INFINITY.staticfloatValue;;
@@ -194,7 +194,7 @@ namespace java.lang {
         /// </summary>
         public static float NEGATIVE_INFINITY {
             get {
-                System.Single cmj_tmp_ret;
+                global::System.Single cmj_tmp_ret;
                  cmj_tmp_ret = _cmj_NEGATIVE_INFINITY.staticfloatValue;;
                 return cmj_tmp_ret;
             }
@@ -205,7 +205,7 @@ namespace java.lang {
         /// </summary>
         public static float NaN {
             get {
-                System.Single cmj_tmp_ret;
+                global::System.Single cmj_tmp_ret;
                  cmj_tmp_ret = _cmj_NaN.staticfloatValue;;
                 return cmj_tmp_ret;
             }
@@ -216,7 +216,7 @@ namespace java.lang {
         /// </summary>
         public static float MAX_VALUE {
             get {
-                System.Single cmj_tmp_ret;
+                global::System.Single cmj_tmp_ret;
                  cmj_tmp_ret = _cmj_MAX_VALUE.staticfloatValue;;
                 return cmj_tmp_ret;
             }
@@ -227,7 +227,7 @@ namespace java.lang {
         /// </summary>
         public static float MIN_VALUE {
             get {
-                System.Single cmj_tmp_ret;
+                global::System.Single cmj_tmp_ret;
                  cmj_tmp_ret = _cmj_MIN_VALUE.staticfloatValue;;
                 return cmj_tmp_ret;
             }
@@ -238,7 +238,7 @@ namespace java.lang {
         /// </summary>
         public static int SIZE {
             get {
-                System.Int32 cmj_tmp_ret;
+                global::System.Int32 cmj_tmp_ret;
                  cmj_tmp_ret = _cmj_SIZE.staticintValue;;
                 return cmj_tmp_ret;
             }
@@ -259,7 +259,7 @@ namespace java.lang {
         /// <summary>
         /// Java method: String Float.toString(float f)
         /// </summary>
-        public static System.String ToString(float f) {
+        public static global::System.String ToString(float f) {
             jvalue[] cmjargs = new jvalue[1];
             using (JavaMethodArguments cmj_mobj_args = new JavaMethodArguments(cmjargs).Add(f)) {
                 // Static Java methods are invoked with a null target.
@@ -270,7 +270,7 @@ namespace java.lang {
         /// <summary>
         /// Java method: String Float.toHexString(float f)
         /// </summary>
-        public static System.String toHexString(float f) {
+        public static global::System.String toHexString(float f) {
             jvalue[] cmjargs = new jvalue[1];
             using (JavaMethodArguments cmj_mobj_args = new JavaMethodArguments(cmjargs).Add(f)) {
                 return toHexStringFld_4.CallString(null, cmj_mobj_args);
@@ -280,14 +280,14 @@ namespace java.lang {
         /// <summary>
         /// Java method: Float Float.valueOf(String s)
         /// </summary>
-        public static java.lang.Float valueOf(System.String s) {
+        public static java.lang.Float valueOf(global::System.String s) {
             jvalue[] cmjargs = new jvalue[1];
             using (JavaMethodArguments cmj_mobj_args = new JavaMethodArguments(cmjargs).Add(s)) {
                 // A leaf type can be built straight from the raw handle without asking the runtime
                 // for the object's actual class.
                 if (valueOfFld_5.IsLeafType) {
                     long cmj_tmp_ret;
-                     cmj_tmp_ret = ((long)((System.IntPtr)(valueOfFld_5.CallObject(null, cmj_mobj_args))));;
+                     cmj_tmp_ret = ((long)((global::System.IntPtr)(valueOfFld_5.CallObject(null, cmj_mobj_args))));;
                     // A zero handle means Java returned null, which becomes a .NET null instead of
                     // a proxy around an empty handle.
                     return cmj_tmp_ret == 0L ? null : new java.lang.Float(new JNIHandle(cmj_tmp_ret));
@@ -306,7 +306,7 @@ namespace java.lang {
             using (JavaMethodArguments cmj_mobj_args = new JavaMethodArguments(cmjargs).Add(f)) {
                 if (valueOfFld_6.IsLeafType) {
                     long cmj_tmp_ret;
-                     cmj_tmp_ret = ((long)((System.IntPtr)(valueOfFld_6.CallObject(null, cmj_mobj_args))));;
+                     cmj_tmp_ret = ((long)((global::System.IntPtr)(valueOfFld_6.CallObject(null, cmj_mobj_args))));;
                     // Same null rule as the String overload: a zero handle yields null.
                     return cmj_tmp_ret == 0L ? null : new java.lang.Float(new JNIHandle(cmj_tmp_ret));
                 }
@@ -317,7 +317,7 @@ namespace java.lang {
         /// <summary>
         /// Java method: float Float.parseFloat(String s)
         /// </summary>
-        public static float parseFloat(System.String s) {
+        public static float parseFloat(global::System.String s) {
             jvalue[] cmjargs = new jvalue[1];
             using (JavaMethodArguments cmj_mobj_args = new JavaMethodArguments(cmjargs).Add(s)) {
                 // The string is parsed by Java's rules, not .NET's, so accepted formats follow

@@ -62,7 +62,7 @@ namespace java.lang
     }
 
     // New public constructor (always constructs a new Java object).
-    public IllegalArgumentException (System.String s) 
+    public IllegalArgumentException (global::System.String s) 
       : base(JNIHandle.NULL) 
     {
       jvalue[] _cmj_args = new jvalue[1];
@@ -76,7 +76,7 @@ namespace java.lang
     }
 
     // New public constructor (always constructs a new Java object).
-    public IllegalArgumentException ( System.String message,
+    public IllegalArgumentException ( global::System.String message,
         java.lang.Throwable cause ) 
       : base(JNIHandle.NULL) 
     {

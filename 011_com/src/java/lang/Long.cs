@@ -123,15 +123,15 @@ public sealed class Long : Number, Comparable {
 
 		// The boolean flag is true for static Java methods such as this one, which are invoked
 		// with a null target below. It is false for instance methods that need this proxy.
-		ToStringFld_2 = new JavaMethod(_cmj_theClass, typeof(System.String), "toString", "(JI)Ljava/lang/String;", true, false);
+		ToStringFld_2 = new JavaMethod(_cmj_theClass, typeof(global::System.String), "toString", "(JI)Ljava/lang/String;", true, false);
 
-		toHexStringFld_3 = new JavaMethod(_cmj_theClass, typeof(System.String), "toHexString", "(J)Ljava/lang/String;", true, false);
+		toHexStringFld_3 = new JavaMethod(_cmj_theClass, typeof(global::System.String), "toHexString", "(J)Ljava/lang/String;", true, false);
 
-		toOctalStringFld_4 = new JavaMethod(_cmj_theClass, typeof(System.String), "toOctalString", "(J)Ljava/lang/String;", true, false);
+		toOctalStringFld_4 = new JavaMethod(_cmj_theClass, typeof(global::System.String), "toOctalString", "(J)Ljava/lang/String;", true, false);
 
-		toBinaryStringFld_5 = new JavaMethod(_cmj_theClass, typeof(System.String), "toBinaryString", "(J)Ljava/lang/String;", true, false);
+		toBinaryStringFld_5 = new JavaMethod(_cmj_theClass, typeof(global::System.String), "toBinaryString", "(J)Ljava/lang/String;", true, false);
 
-		ToStringFld_6 = new JavaMethod(_cmj_theClass, typeof(System.String), "toString", "(J)Ljava/lang/String;", true, false);
+		ToStringFld_6 = new JavaMethod(_cmj_theClass, typeof(global::System.String), "toString", "(J)Ljava/lang/String;", true, false);
 
 		parseLongFld_7 = new JavaMethod(_cmj_theClass, typeof(long), "parseLong", "(Ljava/lang/String;I)J", true, false);
 
@@ -227,7 +227,7 @@ public sealed class Long : Number, Comparable {
 			JObject = (long)(IntPtr)LongFld_0.CallObject(this, mthdargs);
 		}
 }
-	public Long(System.String s) : base(JNIHandle.NULL) {
+	public Long(global::System.String s) : base(JNIHandle.NULL) {
 		jvalue[] args = new jvalue[1];
 
 		using (JavaMethodArguments mthdargs = new JavaMethodArguments(args)
@@ -267,7 +267,7 @@ public sealed class Long : Number, Comparable {
 
 
 	// Method Proxies
-	public static System.String ToString(long i, int radix) {
+	public static global::System.String ToString(long i, int radix) {
 		jvalue[] args = new jvalue[2];
 
 		using (JavaMethodArguments mthdargs = new JavaMethodArguments(args)
@@ -275,42 +275,42 @@ public sealed class Long : Number, Comparable {
 			.Add(radix)) {
 			// The call passes null as the target because toString(long, int) is static in Java.
 			// Example: i = 255 with radix 16 gives "ff".
-			return (System.String) ToStringFld_2.CallString(null, mthdargs);
+			return (global::System.String) ToStringFld_2.CallString(null, mthdargs);
 		}
 	}
-	public static System.String toHexString(long i) {
+	public static global::System.String toHexString(long i) {
 		jvalue[] args = new jvalue[1];
 
 		using (JavaMethodArguments mthdargs = new JavaMethodArguments(args)
 			.Add(i)) {
-			return (System.String) toHexStringFld_3.CallString(null, mthdargs);
+			return (global::System.String) toHexStringFld_3.CallString(null, mthdargs);
 		}
 	}
-	public static System.String toOctalString(long i) {
+	public static global::System.String toOctalString(long i) {
 		jvalue[] args = new jvalue[1];
 
 		using (JavaMethodArguments mthdargs = new JavaMethodArguments(args)
 			.Add(i)) {
-			return (System.String) toOctalStringFld_4.CallString(null, mthdargs);
+			return (global::System.String) toOctalStringFld_4.CallString(null, mthdargs);
 		}
 	}
-	public static System.String toBinaryString(long i) {
+	public static global::System.String toBinaryString(long i) {
 		jvalue[] args = new jvalue[1];
 
 		using (JavaMethodArguments mthdargs = new JavaMethodArguments(args)
 			.Add(i)) {
-			return (System.String) toBinaryStringFld_5.CallString(null, mthdargs);
+			return (global::System.String) toBinaryStringFld_5.CallString(null, mthdargs);
 		}
 	}
-	public static System.String ToString(long i) {
+	public static global::System.String ToString(long i) {
 		jvalue[] args = new jvalue[1];
 
 		using (JavaMethodArguments mthdargs = new JavaMethodArguments(args)
 			.Add(i)) {
-			return (System.String) ToStringFld_6.CallString(null, mthdargs);
+			return (global::System.String) ToStringFld_6.CallString(null, mthdargs);
 		}
 	}
-	public static long parseLong(System.String s, int radix) {
+	public static long parseLong(global::System.String s, int radix) {
 		jvalue[] args = new jvalue[2];
 
 		using (JavaMethodArguments mthdargs = new JavaMethodArguments(args)
@@ -321,7 +321,7 @@ public sealed class Long : Number, Comparable {
 			return (long) parseLongFld_7.CallLong(null, mthdargs);
 		}
 	}
-	public static long parseLong(System.String s) {
+	public static long parseLong(global::System.String s) {
 		jvalue[] args = new jvalue[1];
 
 		using (JavaMethodArguments mthdargs = new JavaMethodArguments(args)
@@ -329,7 +329,7 @@ public sealed class Long : Number, Comparable {
 			return (long) parseLongFld_8.CallLong(null, mthdargs);
 		}
 	}
-	public static Long valueOf(System.String s, int radix) {
+	public static Long valueOf(global::System.String s, int radix) {
 		jvalue[] args = new jvalue[2];
 
 		using (JavaMethodArguments mthdargs = new JavaMethodArguments(args)
@@ -345,7 +345,7 @@ public sealed class Long : Number, Comparable {
 
 		}
 	}
-	public static Long valueOf(System.String s) {
+	public static Long valueOf(global::System.String s) {
 		jvalue[] args = new jvalue[1];
 
 		using (JavaMethodArguments mthdargs = new JavaMethodArguments(args)
@@ -373,7 +373,7 @@ public sealed class Long : Number, Comparable {
 
 		}
 	}
-	public static Long decode(System.String nm) {
+	public static Long decode(global::System.String nm) {
 		jvalue[] args = new jvalue[1];
 
 		using (JavaMethodArguments mthdargs = new JavaMethodArguments(args)
@@ -403,7 +403,7 @@ public sealed class Long : Number, Comparable {
 		return (double) doubleValueFld_18.CallDouble(this);
 
 	}
-	public static Long getLong(System.String nm) {
+	public static Long getLong(global::System.String nm) {
 		jvalue[] args = new jvalue[1];
 
 		using (JavaMethodArguments mthdargs = new JavaMethodArguments(args)
@@ -418,7 +418,7 @@ public sealed class Long : Number, Comparable {
 
 		}
 	}
-	public static Long getLong(System.String nm, long val) {
+	public static Long getLong(global::System.String nm, long val) {
 		jvalue[] args = new jvalue[2];
 
 		using (JavaMethodArguments mthdargs = new JavaMethodArguments(args)
@@ -434,7 +434,7 @@ public sealed class Long : Number, Comparable {
 
 		}
 	}
-	public static Long getLong(System.String nm, Long val) {
+	public static Long getLong(global::System.String nm, Long val) {
 		jvalue[] args = new jvalue[2];
 
 		using (JavaMethodArguments mthdargs = new JavaMethodArguments(args)

@@ -47,12 +47,12 @@ namespace java.lang
         }
 
 
-        public override System.Int32 Rank {
+        public override global::System.Int32 Rank {
             get { return 1; }
         }
 
 
-        public override System.Type ElementType {
+        public override global::System.Type ElementType {
             get { return typeof(Long); }
         }
 

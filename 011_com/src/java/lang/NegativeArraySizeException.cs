@@ -2,8 +2,8 @@ namespace java.lang {
 	/// <summary>
 	/// Proxy type for Java object java.lang.NegativeArraySizeException.
 	/// </summary>
-	[System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.AutoDual)]
-	[System.Runtime.InteropServices.Guid("1303d2e9-4e4b-4734-9a52-ff2784a96fba")]
+	[global::System.Runtime.InteropServices.ClassInterface(global::System.Runtime.InteropServices.ClassInterfaceType.AutoDual)]
+	[global::System.Runtime.InteropServices.Guid("1303d2e9-4e4b-4734-9a52-ff2784a96fba")]
 	[Ralsanor.JuggerNET.JuggerNETProxyType(IsLeafType=true, CodegenVersion="3.3.30.2699", JavaName="java.lang.NegativeArraySizeException")]
 	public class NegativeArraySizeException : global::java.lang.RuntimeException {
 		#region Type metadata
@@ -45,7 +45,7 @@ namespace java.lang {
 		public NegativeArraySizeException() : base(Ralsanor.JuggerNET.JNIHandle.NULL) {
 			// The Java constructor runs here, and its reference replaces the NULL handle given to
 			// the base.
-			JObject = (long) (System.IntPtr) NegativeArraySizeExceptionFld_0.CallObject(this);
+			JObject = (long) (global::System.IntPtr) NegativeArraySizeExceptionFld_0.CallObject(this);
 		}
 
 		/// <summary>
@@ -56,7 +56,7 @@ namespace java.lang {
 			// constructor.
 			global::Ralsanor.JuggerNET.jvalue[] _jargs = new global::Ralsanor.JuggerNET.jvalue[1];
 			using (Ralsanor.JuggerNET.JavaMethodArguments _cmj_jma = new Ralsanor.JuggerNET.JavaMethodArguments(_jargs).Add(arg1))
-				JObject = (long) (System.IntPtr) NegativeArraySizeExceptionFld_1.CallObject(this, _cmj_jma);
+				JObject = (long) (global::System.IntPtr) NegativeArraySizeExceptionFld_1.CallObject(this, _cmj_jma);
 		}
 
 		#endregion

@@ -53,7 +53,7 @@ namespace java.lang
     }
 
     // New public constructor (always constructs a new Java object).
-    public NumberFormatException (System.String s) 
+    public NumberFormatException (global::System.String s) 
       : base(JNIHandle.NULL) 
     {
       // One slot matches the single String parameter in the (Ljava/lang/String;)V signature.

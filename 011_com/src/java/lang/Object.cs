@@ -1,7 +1,7 @@
 namespace java.lang
 {
     using RalsanorRuntime = Ralsanor.JuggerNET;
-    using System;
+    using global::System;
     using JuggerNET = Ralsanor.JuggerNET;
     
     

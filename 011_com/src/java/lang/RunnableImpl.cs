@@ -1,5 +1,5 @@
 namespace java.lang {
-    using System;
+    using global::System;
     using Ralsanor.JuggerNET;
 
     /// <summary>

@@ -1,7 +1,7 @@
 namespace java.lang {
-    using System;
+    using global::System;
     using Ralsanor.JuggerNET;
-    using System.Runtime.InteropServices;
+    using global::System.Runtime.InteropServices;
     
     
     /// <summary>

@@ -1,6 +1,6 @@
 namespace java.lang {
-	using System;
-	using System.Runtime.InteropServices;
+	using global::System;
+	using global::System.Runtime.InteropServices;
 	using Ralsanor.JuggerNET;
 	
 	[ClassInterface(ClassInterfaceType.AutoDual)]
@@ -81,7 +81,7 @@ namespace java.lang {
 			// target.
 			ShortFld_0 = new JavaMethod(_cmj_theClass, typeof(java.lang.Short), "<init>", "(S)V", false, false);
 			ShortFld_1 = new JavaMethod(_cmj_theClass, typeof(java.lang.Short), "<init>", "(Ljava/lang/String;)V", false, false);
-			ToStringFld_2 = new JavaMethod(_cmj_theClass, typeof(System.String), "toString", "(S)Ljava/lang/String;", true, false);
+			ToStringFld_2 = new JavaMethod(_cmj_theClass, typeof(global::System.String), "toString", "(S)Ljava/lang/String;", true, false);
 			parseShortFld_3 = new JavaMethod(_cmj_theClass, typeof(short), "parseShort", "(Ljava/lang/String;)S", true, false);
 			parseShortFld_4 = new JavaMethod(_cmj_theClass, typeof(short), "parseShort", "(Ljava/lang/String;I)S", true, false);
 			valueOfFld_5 = new JavaMethod(_cmj_theClass, typeof(java.lang.Short), "valueOf", "(Ljava/lang/String;I)Ljava/lang/Short;", true, false);
@@ -198,7 +198,7 @@ namespace java.lang {
 		///  <code>short</code>
         /// </para>
         
-		public static System.String ToString (short s) {
+		public static global::System.String ToString (short s) {
 			// Static call: the target is null and the short is the only argument.
 			jvalue[] __jargs = new jvalue[1];
 			using (JavaMethodArguments __jmargs = new JavaMethodArguments(__jargs).Add(s)) {
@@ -469,7 +469,7 @@ namespace java.lang {
 		/// This overload passes the argument as a java.lang.Object and binds to Java's
 		/// compareTo(Object).
 		/// </summary>
-		public int compareTo (System.Object arg1) {
+		public int compareTo (global::System.Object arg1) {
 			jvalue[] __jargs = new jvalue[1];
 			using (JavaMethodArguments __jmargs = new JavaMethodArguments(__jargs).Add(arg1)) {
 				return compareToFld_17.CallInt(this, __jmargs);

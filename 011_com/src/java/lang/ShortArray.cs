@@ -1,7 +1,7 @@
 namespace java.lang {
     using java.lang;
-    using System;
-    using System.Runtime.InteropServices;
+    using global::System;
+    using global::System.Runtime.InteropServices;
     using Ralsanor.JuggerNET;
     
     
@@ -91,8 +91,8 @@ namespace java.lang {
 				// Both proxies are kept reachable until the native store completes.
 				this.SetElement(index, value);
 				// Keep proxies alive.
-				System.GC.KeepAlive(this);
-				System.GC.KeepAlive(value);
+				global::System.GC.KeepAlive(this);
+				global::System.GC.KeepAlive(value);
             }
         }
     }

@@ -130,8 +130,8 @@ namespace java.lang
 				base.SetElement( index, value );
 				// Keeps this proxy and the value reachable until the write has returned, so the
 				// collector cannot reclaim either one while its Java handle is still in use.
-				System.GC.KeepAlive( this );  // because it wouldn't be otherwise
-				System.GC.KeepAlive( value );
+				global::System.GC.KeepAlive( this );  // because it wouldn't be otherwise
+				global::System.GC.KeepAlive( value );
 			}
 		}
 	} // class ThreadArray

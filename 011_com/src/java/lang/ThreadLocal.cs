@@ -38,7 +38,7 @@ namespace java.lang {
 		public ThreadLocal()
 		 : base(JNIHandle.NULL)
 		{
-			JObject = ThreadLocalFld_0.CallObject(this);
+			JObject = (long)ThreadLocalFld_0.CallObject(this);
 		}
 
 		//

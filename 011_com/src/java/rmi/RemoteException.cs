@@ -48,7 +48,7 @@ namespace java.rmi {
     // Constructors
     //----------------------------------------------------------------------
     public RemoteException () : base (global::Ralsanor.JuggerNET.JNIHandle.NULL) {
-      JObject = RemoteExceptionFld_0.CallObject (this);
+      JObject = (long)RemoteExceptionFld_0.CallObject (this);
     }
     
     //----------------------------------------------------------------------
@@ -57,7 +57,7 @@ namespace java.rmi {
     public RemoteException (string s) : base (global::Ralsanor.JuggerNET.JNIHandle.NULL) {
       global::Ralsanor.JuggerNET.jvalue [] _cmj_argsArray = new global::Ralsanor.JuggerNET.jvalue [1];
       using (global::Ralsanor.JuggerNET.JavaMethodArguments _cmj_args = new global::Ralsanor.JuggerNET.JavaMethodArguments(_cmj_argsArray).Add(s)) {
-        JObject = RemoteExceptionFld_1.CallObject (this, _cmj_args);
+        JObject = (long)RemoteExceptionFld_1.CallObject (this, _cmj_args);
       }
     }
     
@@ -70,7 +70,7 @@ namespace java.rmi {
       // The cast picks the Throwable overload of Add, so the cause is passed as a Java object
       // reference.
       using (global::Ralsanor.JuggerNET.JavaMethodArguments _cmj_args = new global::Ralsanor.JuggerNET.JavaMethodArguments(_cmj_argsArray).Add(s).Add((global::java.lang.Throwable)cause)) {
-        JObject = RemoteExceptionFld_2.CallObject (this, _cmj_args);
+        JObject = (long)RemoteExceptionFld_2.CallObject (this, _cmj_args);
       }
     }
     

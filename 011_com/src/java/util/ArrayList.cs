@@ -104,7 +104,7 @@ namespace java.util
             // capacity, not the size.
             jvalue[] args_ArrayListFld_0 = new jvalue[1];
             using (JavaMethodArguments _cmj_jniargs_ArrayListFld_0 = new JavaMethodArguments(args_ArrayListFld_0).Add(initialCapacity)) {
-                JObject = ArrayListFld_0.CallObject(this, _cmj_jniargs_ArrayListFld_0).getCPtrValue();
+                JObject = ArrayListFld_0.CallObject(this, _cmj_jniargs_ArrayListFld_0).ToInt64();
             }
         }
 
@@ -114,7 +114,7 @@ namespace java.util
         public ArrayList()
         : base(JNIHandle.NULL)
         {
-            JObject = ArrayListFld_1.CallObject(this).getCPtrValue();
+            JObject = ArrayListFld_1.CallObject(this).ToInt64();
         }
 
         /// <summary>
@@ -130,7 +130,7 @@ namespace java.util
             using (JavaMethodArguments _cmj_jniargs_ArrayListFld_1 = new JavaMethodArguments(args_ArrayListFld_1).Add(c, typeof(java.util.Collection))) {
                 // This calls the (Collection) constructor bound as ArrayListFld_2, although the
                 // local names end in _1.
-                JObject = ArrayListFld_2.CallObject(this, _cmj_jniargs_ArrayListFld_1).getCPtrValue();
+                JObject = ArrayListFld_2.CallObject(this, _cmj_jniargs_ArrayListFld_1).ToInt64();
             }
         }
 

@@ -102,7 +102,7 @@ public class ProxyPreparerImpl : Ralsanor.JuggerNET.JuggerNETProxyObject, net.ji
 	/// reference otherwise, leaving the argument's reference untouched.
 	/// </summary>
 	public static new ProxyPreparerImpl From(object proxy) {
-		if (_cmj_theClass.IsTypeOf(proxy))
+		if (_cmj_theClass.IsTypeOf((global::Ralsanor.JuggerNET.JavaProxy)proxy))
 			return new ProxyPreparerImpl(new Ralsanor.JuggerNET.JNIHandle(((Ralsanor.JuggerNET.JavaProxy)proxy).JObjectDuplicate));
 		return null;
 	}
@@ -191,7 +191,7 @@ public class MulticastRequestEncoderImpl : Ralsanor.JuggerNET.JuggerNETProxyObje
 	/// duplicated reference.
 	/// </summary>
 	public static new MulticastRequestEncoderImpl From(object proxy) {
-		if (_cmj_theClass.IsTypeOf(proxy))
+		if (_cmj_theClass.IsTypeOf((global::Ralsanor.JuggerNET.JavaProxy)proxy))
 			return new MulticastRequestEncoderImpl(new Ralsanor.JuggerNET.JNIHandle(((Ralsanor.JuggerNET.JavaProxy)proxy).JObjectDuplicate));
 		return null;
 	}

@@ -82,8 +82,8 @@ namespace java.util {
                 this.SetElement(index, ((object)(value)));
                 // Keeps both proxies reachable until SetElement has finished, so a finalizer
                 // cannot release their Java references while the store is still in progress.
-                System.GC.KeepAlive(this);
-                System.GC.KeepAlive(((object)(value)));
+                global::System.GC.KeepAlive(this);
+                global::System.GC.KeepAlive(((object)(value)));
             }
         }
     }

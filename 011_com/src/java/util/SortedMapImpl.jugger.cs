@@ -148,7 +148,7 @@ namespace java.util
     /// </summary>
     public static SortedMapImpl From (object proxy)
     {
-      if (_cmj_theClass.IsTypeOf (proxy))
+      if (_cmj_theClass.IsTypeOf ((global::Ralsanor.JuggerNET.JavaProxy)proxy))
         return new SortedMapImpl (new JNIHandle (
           ((JavaProxy) proxy).JObjectDuplicate));
       else

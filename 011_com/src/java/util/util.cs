@@ -120,7 +120,7 @@ namespace java.util {
 		public HashSet()
 		 : base(JNIHandle.NULL)
 		{
-			JObject = HashSetFld_0.CallObject(this);
+			JObject = (long)HashSetFld_0.CallObject(this);
 		}
 		public HashSet(Collection c)
 		 : base(JNIHandle.NULL)
@@ -130,7 +130,7 @@ namespace java.util {
 			// even if the call throws.
 			using (JavaMethodArguments cmj_mArgs = new JavaMethodArguments(cmj_jargs).Add (c, typeof (Collection)))
 			{
-				JObject = HashSetFld_1.CallObject(this, cmj_mArgs);
+				JObject = (long)HashSetFld_1.CallObject(this, cmj_mArgs);
 			}
 		}
 		public HashSet(int initialCapacity, float loadFactor)
@@ -141,7 +141,7 @@ namespace java.util {
 			// load factor. Swapping them would mismatch the JNI call.
 			using (JavaMethodArguments cmj_mArgs = new JavaMethodArguments(cmj_jargs).Add(initialCapacity).Add(loadFactor))
 			{
-				JObject = HashSetFld_2.CallObject(this, cmj_mArgs);
+				JObject = (long)HashSetFld_2.CallObject(this, cmj_mArgs);
 			}
 		}
 		public HashSet(int initialCapacity)
@@ -150,7 +150,7 @@ namespace java.util {
 			jvalue[] cmj_jargs = new jvalue[1];
 			using (JavaMethodArguments cmj_mArgs = new JavaMethodArguments(cmj_jargs).Add(initialCapacity))
 			{
-				JObject = HashSetFld_3.CallObject(this, cmj_mArgs);
+				JObject = (long)HashSetFld_3.CallObject(this, cmj_mArgs);
 			}
 		}
 
@@ -217,7 +217,7 @@ namespace java.util {
 			jvalue[] cmj_jargs = new jvalue[2];
 			using (JavaMethodArguments cmj_mArgs = new JavaMethodArguments(cmj_jargs).Add(arg1).Add(arg2))
 			{
-				JObject = LinkedHashSetFld_0.CallObject(this, cmj_mArgs);
+				JObject = (long)LinkedHashSetFld_0.CallObject(this, cmj_mArgs);
 			}
 		}
 		public LinkedHashSet(int arg1)
@@ -226,13 +226,13 @@ namespace java.util {
 			jvalue[] cmj_jargs = new jvalue[1];
 			using (JavaMethodArguments cmj_mArgs = new JavaMethodArguments(cmj_jargs).Add(arg1))
 			{
-				JObject = LinkedHashSetFld_1.CallObject(this, cmj_mArgs);
+				JObject = (long)LinkedHashSetFld_1.CallObject(this, cmj_mArgs);
 			}
 		}
 		public LinkedHashSet()
 		 : base(JNIHandle.NULL)
 		{
-			JObject = LinkedHashSetFld_2.CallObject(this);
+			JObject = (long)LinkedHashSetFld_2.CallObject(this);
 		}
 		public LinkedHashSet(Collection arg1)
 		 : base(JNIHandle.NULL)
@@ -240,7 +240,7 @@ namespace java.util {
 			jvalue[] cmj_jargs = new jvalue[1];
 			using (JavaMethodArguments cmj_mArgs = new JavaMethodArguments(cmj_jargs).Add (arg1, typeof (Collection)))
 			{
-				JObject = LinkedHashSetFld_3.CallObject(this, cmj_mArgs);
+				JObject = (long)LinkedHashSetFld_3.CallObject(this, cmj_mArgs);
 			}
 		}
 	} // end public class LinkedHashSet

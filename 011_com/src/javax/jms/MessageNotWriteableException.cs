@@ -65,7 +65,7 @@ namespace javax.jms {
 			jvalue[] _cmj_args = new jvalue[2];
 			using ( JavaMethodArguments _cmj_margs = new JavaMethodArguments( _cmj_args ).Add( reason ).Add( errorCode ) )
 			{
-				base.JObject = MessageNotWriteableExceptionFld_0.CallObject( this, _cmj_margs );
+				base.JObject = (long)MessageNotWriteableExceptionFld_0.CallObject( this, _cmj_margs );
 			}
 		}
 
@@ -81,7 +81,7 @@ namespace javax.jms {
 			jvalue[] _cmj_args = new jvalue[1];
 			using ( JavaMethodArguments _cmj_margs = new JavaMethodArguments( _cmj_args ).Add( reason ) )
 			{
-				base.JObject = MessageNotWriteableExceptionFld_1.CallObject( this, _cmj_margs );
+				base.JObject = (long)MessageNotWriteableExceptionFld_1.CallObject( this, _cmj_margs );
 			}
 		}
 

@@ -51,7 +51,7 @@ namespace javax.jms {
         /// JObjectDuplicate in a new proxy.
         /// </summary>
         public static QueueConnectionImpl From(object proxy) {
-            return (_cmj_theClass.IsTypeOf(proxy) ? new QueueConnectionImpl(new JNIHandle(((JavaProxy) proxy).JObjectDuplicate)) : null);
+            return (_cmj_theClass.IsTypeOf((global::Ralsanor.JuggerNET.JavaProxy)proxy) ? new QueueConnectionImpl(new JNIHandle(((JavaProxy) proxy).JObjectDuplicate)) : null);
         }
         public QueueSession createQueueSession(bool arg1, int arg2) {
             // The array length must equal the number of Add calls, here two.

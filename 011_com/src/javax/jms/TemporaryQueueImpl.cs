@@ -32,7 +32,7 @@ namespace javax.jms {
         /// Returns null when the object is not a Java TemporaryQueue.
         /// </summary>
         public static TemporaryQueueImpl From(object proxy) {
-            if (_cmj_theClass.IsTypeOf(proxy))
+            if (_cmj_theClass.IsTypeOf((global::Ralsanor.JuggerNET.JavaProxy)proxy))
                 return new TemporaryQueueImpl(new JNIHandle(((JavaProxy)(proxy)).JObjectDuplicate));
             return null;
         }

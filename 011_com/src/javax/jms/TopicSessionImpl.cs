@@ -108,7 +108,7 @@ namespace javax.jms
         public static TopicSessionImpl From(System.Object proxy) {
             // A duplicated handle is wrapped, so the new proxy holds its own reference independent
             // of the original proxy's lifetime.
-            if (_cmj_theClass.IsTypeOf(proxy)) 
+            if (_cmj_theClass.IsTypeOf((global::Ralsanor.JuggerNET.JavaProxy)proxy)) 
                 return new TopicSessionImpl(new JNIHandle(((JavaProxy) proxy).JObjectDuplicate)); 
             else 
                 return null;

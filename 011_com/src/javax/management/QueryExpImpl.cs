@@ -22,7 +22,7 @@ namespace javax.management {
         /// JObjectDuplicate in a new proxy.
         /// </summary>
         public static QueryExpImpl From(object proxy) {
-            return (_cmj_theClass.IsTypeOf(proxy) ? new QueryExpImpl(new JNIHandle(((JavaProxy) proxy).JObjectDuplicate)) : null);
+            return (_cmj_theClass.IsTypeOf((global::Ralsanor.JuggerNET.JavaProxy)proxy) ? new QueryExpImpl(new JNIHandle(((JavaProxy) proxy).JObjectDuplicate)) : null);
         }
         public bool apply(ObjectName arg1) {
             // One slot per argument added below.

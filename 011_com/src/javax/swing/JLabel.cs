@@ -97,7 +97,7 @@ namespace javax.swing
       // Arguments are added in Java parameter order; the using block releases any converted
       // argument values after the call.
       using (JavaMethodArguments methodArgs1 = new JavaMethodArguments(argArr1).Add(arg1).Add(arg2)) {
-        base.JObject = JLabelFld_0.CallObject(this, methodArgs1);
+        base.JObject = (long)JLabelFld_0.CallObject(this, methodArgs1);
       }
     }
 
@@ -105,14 +105,14 @@ namespace javax.swing
       : base(JNIHandle.NULL) {
       jvalue[] argArr1 = new jvalue[1];
       using (JavaMethodArguments methodArgs1 = new JavaMethodArguments(argArr1).Add(arg1)) {
-        base.JObject = JLabelFld_1.CallObject(this, methodArgs1);
+        base.JObject = (long)JLabelFld_1.CallObject(this, methodArgs1);
       }
     }
 
     public JLabel ()
       : base(JNIHandle.NULL) {
       // The no-argument Java constructor needs no argument array.
-      base.JObject = JLabelFld_2.CallObject(this);
+      base.JObject = (long)JLabelFld_2.CallObject(this);
     }
 
     public System.String getText() {
@@ -190,8 +190,8 @@ namespace javax.swing
       // For a leaf return type a fixed concrete wrapper is built directly; otherwise the bridge
       // resolves the proxy type from the returned object.
       if (getLabelForFld_22.IsLeafType) {
-        JNIHandle resultObj = getLabelForFld_22.CallObject(this);
-        return resultObj == null ? null : new java.awt.Component.ComponentImpl(resultObj);
+        JNIHandle resultObj = new JNIHandle((long)getLabelForFld_22.CallObject(this));
+        return !resultObj ? null : new java.awt.Component.ComponentImpl(resultObj);
       }
       return (java.awt.Component)getLabelForFld_22.CallObject(this, typeof(java.awt.Component), false);
     }

@@ -63,7 +63,7 @@ namespace javax.swing {
 		{
 			// A non-JavaProxy argument that passes the type check would fail on the cast. Anything
 			// else returns null.
-			if (_cmj_theClass.IsTypeOf(proxy)) return new SwingConstantsImpl(new JNIHandle(((JavaProxy) proxy).JObjectDuplicate)); else return null;
+			if (_cmj_theClass.IsTypeOf((global::Ralsanor.JuggerNET.JavaProxy)proxy)) return new SwingConstantsImpl(new JNIHandle(((JavaProxy) proxy).JObjectDuplicate)); else return null;
 		}
 
 	   //

@@ -14,7 +14,7 @@ namespace ZenveDex.Core.Internal.Pbs.Commands
         /// <summary>
         /// A null proxy is sent as handle -1.
         /// </summary>
-        internal static PbsOutputStream CreateOutputStream(byte bundleCode, byte operationCode, DispatcherObjectProxy objectProxy)
+        internal static PbsOutputStream CreateOutputStream(byte bundleCode, byte operationCode, IRemotePbsObject objectProxy)
         {
             long handleId = (objectProxy != null) ? objectProxy.RemoteHandleId : -1L;
             return CreateOutputStream(bundleCode, operationCode, handleId);
@@ -32,6 +32,14 @@ namespace ZenveDex.Core.Internal.Pbs.Commands
             accessor.WriteInt64(handleId);
 
             return accessor;
+        }
+
+        /// <summary>
+        /// A request that is not addressed to a remote object carries handle -1.
+        /// </summary>
+        internal static PbsOutputStream CreateOutputStream(byte bundleCode, byte operationCode)
+        {
+            return CreateOutputStream(bundleCode, operationCode, -1L);
         }
 
         internal static PbsOutputStream CreateDestructStream(byte bundleCode, long handleId)

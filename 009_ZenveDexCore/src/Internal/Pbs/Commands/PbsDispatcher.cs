@@ -10,7 +10,12 @@ namespace ZenveDex.Core.Internal.Pbs.Commands
     /// </summary>
     class PbsDispatcher
     {
-        internal static PbsInputStream Execute(PbsOutputStream output, DispatcherObjectProxy proxy)
+        internal static PbsInputStream Execute(PbsOutputStream output)
+        {
+            return Execute(output, null);
+        }
+
+        internal static PbsInputStream Execute(PbsOutputStream output, IRemotePbsObject proxy)
         {
             // An input stream already held on this thread lets its buffer be offered for the
             // reply.

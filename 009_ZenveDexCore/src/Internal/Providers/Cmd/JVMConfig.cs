@@ -110,8 +110,9 @@ namespace ZenveDex.Core.Internal.Providers.Cmd
                     }
                     string javaHome = environment.JavaHome;
 
-                    // Client, for example, gives jre\bin\client\jvm.dll under JavaHome.
-                    string jvmDllRelPath = string.Format(@"jre\bin\{0}\jvm.dll", mode.ToString().ToLower());
+                    // Client, for example, gives jre\bin\client\jvm.dll under JavaHome (lib/client/libjvm.so on Unix).
+                    string jvmDllFormat = Path.DirectorySeparatorChar == '\\' ? @"jre\bin\{0}\jvm.dll" : "lib/{0}/libjvm.so";
+                    string jvmDllRelPath = string.Format(jvmDllFormat, mode.ToString().ToLower());
                     jvmDllPath = Path.Combine(javaHome, jvmDllRelPath);
 
                     // if using client mode VM failed (as it happens when JRE32b used on x64 OS) try switching to the server mode
@@ -119,7 +120,7 @@ namespace ZenveDex.Core.Internal.Providers.Cmd
                     {
                         // The configured mode is then rewritten to Server, so later reads of the
                         // configuration see the mode actually used.
-                        jvmDllRelPath = string.Format(@"jre\bin\{0}\jvm.dll", JvmMode.Server.ToString().ToLower());
+                        jvmDllRelPath = string.Format(jvmDllFormat, JvmMode.Server.ToString().ToLower());
                         jvmDllPath = Path.Combine(javaHome, jvmDllRelPath);
 
                         // switch it silently
@@ -165,7 +166,9 @@ namespace ZenveDex.Core.Internal.Providers.Cmd
             
             InsertOptionIfNotPresent(options, @"-Dcom.gs.xapnet.javatonet.logging.level=", (int)environment.CoreConfig.Provider.JetProviderSettings.LoggingLevel);
             // Entries a.jar and b.jar give "-Xbootclasspath/p:a.jar;b.jar".
-            InsertOptionIfNotPresent(options, "-Xbootclasspath", @"/p:" + bootClassPath);
+            // Java 9 and later refuse -Xbootclasspath/p:, so it is only added when entries are configured.
+            if (bootClassPath.Length != 0)
+                InsertOptionIfNotPresent(options, "-Xbootclasspath", @"/p:" + bootClassPath);
             InsertOptionIfNotPresent(options, "-Djava.class.path=", classPath);
             // An initial heap of 256 gives "-Xms256m".
             InsertOptionIfNotPresent(options, "-Xms", jvmSettings.JvmMemory.InitialHeapSizeInMB + "m");
@@ -211,7 +214,7 @@ namespace ZenveDex.Core.Internal.Providers.Cmd
                     {
                         if (result.Length != 0)
                         {
-                            result.Append(pathSplitter);
+                            result.Append(Path.PathSeparator);
                         }
                         result.Append(normalizedPath);
                     }

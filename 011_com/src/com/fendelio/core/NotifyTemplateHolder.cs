@@ -140,7 +140,7 @@ namespace com.fendelio.core {
         /// </summary>
         public NotifyTemplateHolder() : 
                 base(Ralsanor.JuggerNET.JNIHandle.NULL) {
-            base.JObject = ((long)(System.IntPtr)NotifyTemplateHolderFld_0.CallObject(this));
+            base.JObject = ((long)(global::System.IntPtr)NotifyTemplateHolderFld_0.CallObject(this));
         }
         
         public NotifyTemplateHolder(com.zenvedex.events.NotifyInfo arg1) : 
@@ -151,7 +151,7 @@ namespace com.fendelio.core {
             // The using block disposes the argument marshaller after the call, so temporary JNI
             // references made for the arguments live only for that call.
             using (Ralsanor.JuggerNET.JavaMethodArguments _cmj_jargs = new Ralsanor.JuggerNET.JavaMethodArguments(_cmj_args).Add(arg1)) {
-                base.JObject = ((long)(System.IntPtr)NotifyTemplateHolderFld_1.CallObject(this, _cmj_jargs));
+                base.JObject = ((long)(global::System.IntPtr)NotifyTemplateHolderFld_1.CallObject(this, _cmj_jargs));
             }
         }
         
@@ -159,7 +159,7 @@ namespace com.fendelio.core {
             // A leaf type has no Java subclasses to map, so the raw reference can be wrapped
             // directly; otherwise the bridge picks the proxy type from the runtime class.
             if (getNotifyInfoFld_2.IsLeafType) {
-                long _cmj_jobj = ((long)(System.IntPtr)getNotifyInfoFld_2.CallObject(this));
+                long _cmj_jobj = ((long)(global::System.IntPtr)getNotifyInfoFld_2.CallObject(this));
                 // A zero reference means Java returned null, and it comes back as a C# null, not
                 // an empty proxy.
                 return (_cmj_jobj == 0 ? null : new com.zenvedex.events.NotifyInfo(new Ralsanor.JuggerNET.JNIHandle(_cmj_jobj)));

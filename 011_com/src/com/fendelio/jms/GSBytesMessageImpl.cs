@@ -11,7 +11,7 @@ namespace com.fendelio.jms {
   [ClassInterface(ClassInterfaceType.AutoDual)]
   [Guid("6623dc08-4e4b-4734-9a52-ff2784a96fba")]
   [JuggerNETProxyType(CodegenVersion = "3.3.30.2699", JavaName = "com.fendelio.jms.GSBytesMessageImpl", IsLeafType = true)]
-  public class GSBytesMessageImpl : GSMessageImpl, javax.jms.BytesMessage {
+  public class GSBytesMessageImpl : GSMessageImpl, global::javax.jms.BytesMessage {
 
     private static JavaClass _cmj_theClass;
     /// <summary>

@@ -2,7 +2,7 @@ namespace com.fendelio.jms {
     using System;
     using Ralsanor.JuggerNET;
     using System.Runtime.InteropServices;
-    using javax.jms;
+    using global::javax.jms;
 
     // TYPEMAPPER_INTERFACE_TYPE implements javax.jms.Class Connection 
     // TYPEMAPPER_INTERFACE_TYPE implements javax.jms.Class QueueConnection 
@@ -11,7 +11,7 @@ namespace com.fendelio.jms {
     [JuggerNETProxyType(CodegenVersion="3.3.30.2699", IsLeafType=false, JavaName="com.fendelio.jms.GSConnectionImpl")]
     [Guid("f3ec9ece-4e4b-4734-9a52-ff2784a96fba")]
     [ClassInterface(ClassInterfaceType.AutoDual)]
-    public class GSConnectionImpl : java.lang.Object, javax.jms.QueueConnection, javax.jms.TopicConnection, javax.jms.Connection {
+    public class GSConnectionImpl : java.lang.Object, global::javax.jms.QueueConnection, global::javax.jms.TopicConnection, global::javax.jms.Connection {
         #region Constructors
         private static JavaClass _cmj_theClass;
         private static JavaMethod GSConnectionImplFld_0;
@@ -50,13 +50,13 @@ namespace com.fendelio.jms {
             // The Java booleans and ints in these signatures ("Z", "I", "J") map to Boolean, Int32
             // and Int64 in the wrappers below. A wrapper that passes any other width would not
             // match the signature.
-            createSessionFld_1 = new JavaMethod(_cmj_theClass, typeof(javax.jms.Session), "createSession", "(ZI)Ljavax/jms/Session;", false, false);
+            createSessionFld_1 = new JavaMethod(_cmj_theClass, typeof(global::javax.jms.Session), "createSession", "(ZI)Ljavax/jms/Session;", false, false);
             getClientIDFld_2 = new JavaMethod(_cmj_theClass, typeof(System.String), "getClientID", "()Ljava/lang/String;", false, false);
             setClientIDFld_3 = new JavaMethod(_cmj_theClass, typeof(void), "setClientID", "(Ljava/lang/String;)V", false, false);
             updateClientIDInternallyFld_4 = new JavaMethod(_cmj_theClass, typeof(void), "updateClientIDInternally", "(Ljava/lang/String;)V", false, false);
             setModifiedFld_5 = new JavaMethod(_cmj_theClass, typeof(void), "setModified", "()V", false, false);
-            getMetaDataFld_6 = new JavaMethod(_cmj_theClass, typeof(javax.jms.ConnectionMetaData), "getMetaData", "()Ljavax/jms/ConnectionMetaData;", false, false);
-            getExceptionListenerFld_7 = new JavaMethod(_cmj_theClass, typeof(javax.jms.ExceptionListener), "getExceptionListener", "()Ljavax/jms/ExceptionListener;", false, false);
+            getMetaDataFld_6 = new JavaMethod(_cmj_theClass, typeof(global::javax.jms.ConnectionMetaData), "getMetaData", "()Ljavax/jms/ConnectionMetaData;", false, false);
+            getExceptionListenerFld_7 = new JavaMethod(_cmj_theClass, typeof(global::javax.jms.ExceptionListener), "getExceptionListener", "()Ljavax/jms/ExceptionListener;", false, false);
             setExceptionListenerFld_8 = new JavaMethod(_cmj_theClass, typeof(void), "setExceptionListener", "(Ljavax/jms/ExceptionListener;)V", false, false);
             // The members named a and b are bound by their literal Java names, so renaming them on
             // either side breaks the lookup.
@@ -71,8 +71,8 @@ namespace com.fendelio.jms {
             // createConnectionConsumer is resolved three times, for Destination, Queue and Topic.
             // Only the descriptor tells the overloads apart, which is why each one has its own
             // JavaMethod field.
-            createConnectionConsumerFld_17 = new JavaMethod(_cmj_theClass, typeof(javax.jms.ConnectionConsumer), "createConnectionConsumer", "(Ljavax/jms/Destination;Ljava/lang/String;Ljavax/jms/ServerSessionPool;I)Ljavax/jms/ConnectionConsumer;", false, false);
-            createDurableConnectionConsumerFld_18 = new JavaMethod(_cmj_theClass, typeof(javax.jms.ConnectionConsumer), "createDurableConnectionConsumer", "(Ljavax/jms/Topic;Ljava/lang/String;Ljava/lang/String;Ljavax/jms/ServerSessionPool;I)Ljavax/jms/ConnectionConsumer;", false, false);
+            createConnectionConsumerFld_17 = new JavaMethod(_cmj_theClass, typeof(global::javax.jms.ConnectionConsumer), "createConnectionConsumer", "(Ljavax/jms/Destination;Ljava/lang/String;Ljavax/jms/ServerSessionPool;I)Ljavax/jms/ConnectionConsumer;", false, false);
+            createDurableConnectionConsumerFld_18 = new JavaMethod(_cmj_theClass, typeof(global::javax.jms.ConnectionConsumer), "createDurableConnectionConsumer", "(Ljavax/jms/Topic;Ljava/lang/String;Ljava/lang/String;Ljavax/jms/ServerSessionPool;I)Ljavax/jms/ConnectionConsumer;", false, false);
             glFld_19 = new JavaMethod(_cmj_theClass, typeof(System.String), "gl", "()Ljava/lang/String;", false, false);
             getSpaceFld_20 = new JavaMethod(_cmj_theClass, typeof(com.fendelio.core.IJSpace), "getSpace", "()Lcom/fendelio/core/IJSpace;", false, false);
             getTransactionFld_21 = new JavaMethod(_cmj_theClass, typeof(net.jini.core.transaction.Transaction), "getTransaction", "(ZJ)Lnet/jini/core/transaction/Transaction;", false, false);
@@ -81,10 +81,10 @@ namespace com.fendelio.jms {
             setCnxKeyFld_24 = new JavaMethod(_cmj_theClass, typeof(void), "setCnxKey", "(Ljava/lang/String;)V", false, false);
             getConnFacParentFld_25 = new JavaMethod(_cmj_theClass, typeof(com.fendelio.jms.GSConnectionFactoryImpl), "getConnFacParent", "()Lcom/fendelio/jms/GSConnectionFactoryImpl;", false, false);
             getCompressionMinSizeFld_26 = new JavaMethod(_cmj_theClass, typeof(System.Int32), "getCompressionMinSize", "()I", false, false);
-            createConnectionConsumerFld_27 = new JavaMethod(_cmj_theClass, typeof(javax.jms.ConnectionConsumer), "createConnectionConsumer", "(Ljavax/jms/Queue;Ljava/lang/String;Ljavax/jms/ServerSessionPool;I)Ljavax/jms/ConnectionConsumer;", false, false);
-            createQueueSessionFld_28 = new JavaMethod(_cmj_theClass, typeof(javax.jms.QueueSession), "createQueueSession", "(ZI)Ljavax/jms/QueueSession;", false, false);
-            createConnectionConsumerFld_29 = new JavaMethod(_cmj_theClass, typeof(javax.jms.ConnectionConsumer), "createConnectionConsumer", "(Ljavax/jms/Topic;Ljava/lang/String;Ljavax/jms/ServerSessionPool;I)Ljavax/jms/ConnectionConsumer;", false, false);
-            createTopicSessionFld_30 = new JavaMethod(_cmj_theClass, typeof(javax.jms.TopicSession), "createTopicSession", "(ZI)Ljavax/jms/TopicSession;", false, false);
+            createConnectionConsumerFld_27 = new JavaMethod(_cmj_theClass, typeof(global::javax.jms.ConnectionConsumer), "createConnectionConsumer", "(Ljavax/jms/Queue;Ljava/lang/String;Ljavax/jms/ServerSessionPool;I)Ljavax/jms/ConnectionConsumer;", false, false);
+            createQueueSessionFld_28 = new JavaMethod(_cmj_theClass, typeof(global::javax.jms.QueueSession), "createQueueSession", "(ZI)Ljavax/jms/QueueSession;", false, false);
+            createConnectionConsumerFld_29 = new JavaMethod(_cmj_theClass, typeof(global::javax.jms.ConnectionConsumer), "createConnectionConsumer", "(Ljavax/jms/Topic;Ljava/lang/String;Ljavax/jms/ServerSessionPool;I)Ljavax/jms/ConnectionConsumer;", false, false);
+            createTopicSessionFld_30 = new JavaMethod(_cmj_theClass, typeof(global::javax.jms.TopicSession), "createTopicSession", "(ZI)Ljavax/jms/TopicSession;", false, false);
             // These fields are bound to Java instance fields, not getters, so reads and writes go
             // around any locking or checks in the Java class.
             _cmj_closing = new JavaField(_cmj_theClass, typeof(System.Boolean), "closing", "Z", false, false);
@@ -199,12 +199,12 @@ namespace com.fendelio.jms {
         //   @since 1.1 
         //  
         //  END RETENTION COMMENT
-        public javax.jms.Session createSession(System.Boolean arg1, System.Int32 arg2) {
+        public global::javax.jms.Session createSession(System.Boolean arg1, System.Int32 arg2) {
             jvalue[] _cmj_staticmarshaltmp_26 = new jvalue[2];
             // Arguments are added in signature order "(ZI)", transacted flag first and then the
             // acknowledge mode. Swapping them would marshal the wrong types.
             using (JavaMethodArguments _cmj_marshalargs_31 = new JavaMethodArguments(_cmj_staticmarshaltmp_26).Add(arg1).Add(arg2))
-                return (javax.jms.Session) createSessionFld_1.CallObject(this, typeof(javax.jms.Session), false, _cmj_marshalargs_31);
+                return (global::javax.jms.Session) createSessionFld_1.CallObject(this, typeof(global::javax.jms.Session), false, _cmj_marshalargs_31);
 
         }
         
@@ -308,8 +308,8 @@ namespace com.fendelio.jms {
         //   @since 1.1 
         //   
         //   END RETENTION COMMENT
-        public javax.jms.ConnectionMetaData getMetaData() {
-            return (javax.jms.ConnectionMetaData) getMetaDataFld_6.CallObject(this, typeof(javax.jms.ConnectionMetaData), false);
+        public global::javax.jms.ConnectionMetaData getMetaData() {
+            return (global::javax.jms.ConnectionMetaData) getMetaDataFld_6.CallObject(this, typeof(global::javax.jms.ConnectionMetaData), false);
             
         }
         
@@ -327,8 +327,8 @@ namespace com.fendelio.jms {
         //   @since 1.1 
         //   
         //   END RETENTION COMMENT
-        public javax.jms.ExceptionListener getExceptionListener() {
-            return (javax.jms.ExceptionListener) getExceptionListenerFld_7.CallObject(this, typeof(javax.jms.ExceptionListener), false);
+        public global::javax.jms.ExceptionListener getExceptionListener() {
+            return (global::javax.jms.ExceptionListener) getExceptionListenerFld_7.CallObject(this, typeof(global::javax.jms.ExceptionListener), false);
             
         }
         
@@ -354,10 +354,10 @@ namespace com.fendelio.jms {
         //   @exception JMSException if JMS fails to register the listener 
         //                          for this connection due to an internal 
         //                          error. 
-        public void setExceptionListener(javax.jms.ExceptionListener arg1) {
+        public void setExceptionListener(global::javax.jms.ExceptionListener arg1) {
             // The listener is marshalled as the javax.jms.ExceptionListener interface type, so a
             // .NET implementation has to be bridged to Java for the provider to call it back.
-            setExceptionListenerFld_8.CallVoid(this, arg1, typeof(javax.jms.ExceptionListener));
+            setExceptionListenerFld_8.CallVoid(this, arg1, typeof(global::javax.jms.ExceptionListener));
 
         }
         
@@ -378,7 +378,7 @@ namespace com.fendelio.jms {
         /// Forwards the exception to the Java connection. Whether this in turn reaches a registered
         /// listener depends on the Java implementation.
         /// </summary>
-        public void onException(javax.jms.JMSException arg1) {
+        public void onException(global::javax.jms.JMSException arg1) {
             onExceptionFld_11.CallVoid(this, arg1);
 
         }
@@ -466,24 +466,24 @@ namespace com.fendelio.jms {
         /// The last int is passed through as the maximum message count of the JMS
         /// ConnectionConsumer contract.
         /// </summary>
-        public javax.jms.ConnectionConsumer createConnectionConsumer(javax.jms.Destination arg1, System.String arg2, javax.jms.ServerSessionPool arg3, System.Int32 arg4) {
+        public global::javax.jms.ConnectionConsumer createConnectionConsumer(global::javax.jms.Destination arg1, System.String arg2, global::javax.jms.ServerSessionPool arg3, System.Int32 arg4) {
             jvalue[] _cmj_staticmarshaltmp_20 = new jvalue[4];
             // Destination and ServerSessionPool are passed with explicit interface types, so the
             // arguments match the "Ljavax/jms/Destination;" and "Ljavax/jms/ServerSessionPool;"
             // slots of the descriptor.
-            using (JavaMethodArguments _cmj_marshalargs_17 = new JavaMethodArguments(_cmj_staticmarshaltmp_20).Add(arg1, typeof(javax.jms.Destination)).Add(arg2).Add(arg3, typeof(javax.jms.ServerSessionPool)).Add(arg4)) {
-                return (javax.jms.ConnectionConsumer) createConnectionConsumerFld_17.CallObject(this, typeof(javax.jms.ConnectionConsumer), false, _cmj_marshalargs_17);
+            using (JavaMethodArguments _cmj_marshalargs_17 = new JavaMethodArguments(_cmj_staticmarshaltmp_20).Add(arg1, typeof(global::javax.jms.Destination)).Add(arg2).Add(arg3, typeof(global::javax.jms.ServerSessionPool)).Add(arg4)) {
+                return (global::javax.jms.ConnectionConsumer) createConnectionConsumerFld_17.CallObject(this, typeof(global::javax.jms.ConnectionConsumer), false, _cmj_marshalargs_17);
             }
 
         }
         
         private static JavaMethod createDurableConnectionConsumerFld_18;
-        public javax.jms.ConnectionConsumer createDurableConnectionConsumer(javax.jms.Topic arg1, System.String arg2, System.String arg3, javax.jms.ServerSessionPool arg4, System.Int32 arg5) {
+        public global::javax.jms.ConnectionConsumer createDurableConnectionConsumer(global::javax.jms.Topic arg1, System.String arg2, System.String arg3, global::javax.jms.ServerSessionPool arg4, System.Int32 arg5) {
             jvalue[] _cmj_staticmarshaltmp_16 = new jvalue[5];
             // Five slots follow the Topic, String, String, ServerSessionPool, int order of the
             // Java signature. The two strings are kept in the same order.
-            using (JavaMethodArguments _cmj_marshalargs_15 = new JavaMethodArguments(_cmj_staticmarshaltmp_16).Add(arg1, typeof(javax.jms.Topic)).Add(arg2).Add(arg3).Add(arg4, typeof(javax.jms.ServerSessionPool)).Add(arg5)) {
-                return (javax.jms.ConnectionConsumer) createDurableConnectionConsumerFld_18.CallObject(this, typeof(javax.jms.ConnectionConsumer), false, _cmj_marshalargs_15);
+            using (JavaMethodArguments _cmj_marshalargs_15 = new JavaMethodArguments(_cmj_staticmarshaltmp_16).Add(arg1, typeof(global::javax.jms.Topic)).Add(arg2).Add(arg3).Add(arg4, typeof(global::javax.jms.ServerSessionPool)).Add(arg5)) {
+                return (global::javax.jms.ConnectionConsumer) createDurableConnectionConsumerFld_18.CallObject(this, typeof(global::javax.jms.ConnectionConsumer), false, _cmj_marshalargs_15);
             }
 
         }
@@ -562,19 +562,19 @@ namespace com.fendelio.jms {
         /// This overload is chosen at compile time by the static argument type, so a Queue that is
         /// typed as Destination goes to the Destination overload instead.
         /// </summary>
-        public javax.jms.ConnectionConsumer createConnectionConsumer(javax.jms.Queue arg1, System.String arg2, javax.jms.ServerSessionPool arg3, System.Int32 arg4) {
+        public global::javax.jms.ConnectionConsumer createConnectionConsumer(global::javax.jms.Queue arg1, System.String arg2, global::javax.jms.ServerSessionPool arg3, System.Int32 arg4) {
             jvalue[] _cmj_staticmarshaltmp_4 = new jvalue[4];
-            using (JavaMethodArguments _cmj_marshalargs_7 = new JavaMethodArguments(_cmj_staticmarshaltmp_4).Add(arg1, typeof(javax.jms.Queue)).Add(arg2).Add(arg3, typeof(javax.jms.ServerSessionPool)).Add(arg4)) {
-                return (javax.jms.ConnectionConsumer) createConnectionConsumerFld_27.CallObject(this, typeof(javax.jms.ConnectionConsumer), false, _cmj_marshalargs_7);
+            using (JavaMethodArguments _cmj_marshalargs_7 = new JavaMethodArguments(_cmj_staticmarshaltmp_4).Add(arg1, typeof(global::javax.jms.Queue)).Add(arg2).Add(arg3, typeof(global::javax.jms.ServerSessionPool)).Add(arg4)) {
+                return (global::javax.jms.ConnectionConsumer) createConnectionConsumerFld_27.CallObject(this, typeof(global::javax.jms.ConnectionConsumer), false, _cmj_marshalargs_7);
             }
 
         }
         
-        public javax.jms.QueueSession createQueueSession(System.Boolean arg1, System.Int32 arg2) {
+        public global::javax.jms.QueueSession createQueueSession(System.Boolean arg1, System.Int32 arg2) {
             jvalue[] _cmj_staticmarshaltmp_2 = new jvalue[2];
             // Like createSession, the flag comes before the mode to match "(ZI)".
             using (JavaMethodArguments _cmj_marshalargs_3 = new JavaMethodArguments(_cmj_staticmarshaltmp_2).Add(arg1).Add(arg2))
-                return (javax.jms.QueueSession) createQueueSessionFld_28.CallObject(this, typeof(javax.jms.QueueSession), false, _cmj_marshalargs_3);
+                return (global::javax.jms.QueueSession) createQueueSessionFld_28.CallObject(this, typeof(global::javax.jms.QueueSession), false, _cmj_marshalargs_3);
 
         }
         
@@ -588,18 +588,18 @@ namespace com.fendelio.jms {
         /// This overload is chosen when the argument is statically typed as Topic. It is bound to
         /// its own JavaMethod, separate from the Queue and Destination overloads.
         /// </summary>
-        public javax.jms.ConnectionConsumer createConnectionConsumer(javax.jms.Topic arg1, System.String arg2, javax.jms.ServerSessionPool arg3, System.Int32 arg4) {
+        public global::javax.jms.ConnectionConsumer createConnectionConsumer(global::javax.jms.Topic arg1, System.String arg2, global::javax.jms.ServerSessionPool arg3, System.Int32 arg4) {
             jvalue[] _cmj_staticmarshaltmp_19 = new jvalue[4];
-            using (JavaMethodArguments _cmj_marshalargs_18 = new JavaMethodArguments(_cmj_staticmarshaltmp_19).Add(arg1, typeof(javax.jms.Topic)).Add(arg2).Add(arg3, typeof(javax.jms.ServerSessionPool)).Add(arg4)) {
-                return (javax.jms.ConnectionConsumer) createConnectionConsumerFld_29.CallObject(this, typeof(javax.jms.ConnectionConsumer), false, _cmj_marshalargs_18);
+            using (JavaMethodArguments _cmj_marshalargs_18 = new JavaMethodArguments(_cmj_staticmarshaltmp_19).Add(arg1, typeof(global::javax.jms.Topic)).Add(arg2).Add(arg3, typeof(global::javax.jms.ServerSessionPool)).Add(arg4)) {
+                return (global::javax.jms.ConnectionConsumer) createConnectionConsumerFld_29.CallObject(this, typeof(global::javax.jms.ConnectionConsumer), false, _cmj_marshalargs_18);
             }
 
         }
         
-        public javax.jms.TopicSession createTopicSession(System.Boolean arg1, System.Int32 arg2) {
+        public global::javax.jms.TopicSession createTopicSession(System.Boolean arg1, System.Int32 arg2) {
             jvalue[] _cmj_staticmarshaltmp_17 = new jvalue[2];
             using (JavaMethodArguments _cmj_marshalargs_13 = new JavaMethodArguments(_cmj_staticmarshaltmp_17).Add(arg1).Add(arg2))
-                return (javax.jms.TopicSession) createTopicSessionFld_30.CallObject(this, typeof(javax.jms.TopicSession), false, _cmj_marshalargs_13);
+                return (global::javax.jms.TopicSession) createTopicSessionFld_30.CallObject(this, typeof(global::javax.jms.TopicSession), false, _cmj_marshalargs_13);
 
         }
         

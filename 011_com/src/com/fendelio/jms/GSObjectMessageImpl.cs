@@ -13,7 +13,7 @@ namespace com.fendelio.jms {
     [JuggerNETProxyType(IsLeafType=true, CodegenVersion="3.3.30.2699", JavaName="com.fendelio.jms.GSObjectMessageImpl")]
     [Guid("0c63b2f0-4e4b-4734-9a52-ff2784a96fba")]
     [ClassInterface(ClassInterfaceType.AutoDual)]
-    public class GSObjectMessageImpl : GSMessageImpl, javax.jms.ObjectMessage, javax.jms.Message {
+    public class GSObjectMessageImpl : GSMessageImpl, global::javax.jms.ObjectMessage, global::javax.jms.Message {
         // JavaClass and JavaMethod objects
         private static JavaClass _cmj_theClass;
         private static JavaMethod GSObjectMessageImplFld_0;

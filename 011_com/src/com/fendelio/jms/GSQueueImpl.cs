@@ -4,7 +4,7 @@ namespace com.fendelio.jms {
 	[System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.AutoDual)]
 	[System.Runtime.InteropServices.GuidAttribute("3c56d1e9-4e4b-4734-9a52-ff2784a96fba")]
 	[Ralsanor.JuggerNET.JuggerNETProxyType(IsLeafType=false, CodegenVersion="3.3.30.2699", JavaName="com.fendelio.jms.GSQueueImpl")]
-	public class GSQueueImpl : java.lang.Object, javax.jms.Queue, javax.jms.Destination, java.io.Serializable, java.rmi.Remote {
+	public class GSQueueImpl : java.lang.Object, global::javax.jms.Queue, global::javax.jms.Destination, java.io.Serializable, java.rmi.Remote {
 
 		static private Ralsanor.JuggerNET.JavaClass _cmj_theClass;
 		
@@ -89,7 +89,7 @@ namespace com.fendelio.jms {
 	[System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.AutoDual)]
 	[System.Runtime.InteropServices.GuidAttribute("a462456d-4e4b-4734-9a52-ff2784a96fba")]
 	[Ralsanor.JuggerNET.JuggerNETProxyType(IsLeafType=true, CodegenVersion="3.3.30.2699", JavaName="com.fendelio.jms.GSTemporaryQueueImpl")]
-	public class GSTemporaryQueueImpl : com.fendelio.jms.GSQueueImpl, javax.jms.TemporaryQueue, javax.jms.Queue, javax.jms.Destination, java.io.Serializable {
+	public class GSTemporaryQueueImpl : com.fendelio.jms.GSQueueImpl, global::javax.jms.TemporaryQueue, global::javax.jms.Queue, global::javax.jms.Destination, java.io.Serializable {
 
 		/// <summary>
 		/// Separate from the base class's registration, so members here resolve against

@@ -18,7 +18,7 @@ namespace com.fendelio.jms
     [Guid("c40bfe09-4e4b-4734-9a52-ff2784a96fba")]
     [ClassInterface(ClassInterfaceType.AutoDual)]
     [JuggerNETProxyType(CodegenVersion="3.3.30.2699", IsLeafType=false, JavaName="com.fendelio.jms.GSSessionImpl")]
-    public class GSSessionImpl : java.lang.Object, javax.jms.TopicSession, javax.jms.QueueSession, javax.jms.Session, java.lang.Runnable
+    public class GSSessionImpl : java.lang.Object, global::javax.jms.TopicSession, global::javax.jms.QueueSession, global::javax.jms.Session, java.lang.Runnable
     {
 
         /// <summary>
@@ -35,20 +35,20 @@ namespace com.fendelio.jms
         /// </summary>
         private static JavaMethod GSSessionImplFld_0 = new JavaMethod(_cmj_theClass, typeof(com.fendelio.jms.GSSessionImpl), "<init>", "(Lcom/fendelio/jms/GSConnectionImpl;ZI)V", false, false);
         private static JavaMethod getJMSProviderNameFld_1 = new JavaMethod(_cmj_theClass, typeof(System.String), "getJMSProviderName", "()Ljava/lang/String;", false, false);
-        private static JavaMethod createBytesMessageFld_2 = new JavaMethod(_cmj_theClass, typeof(javax.jms.BytesMessage), "createBytesMessage", "()Ljavax/jms/BytesMessage;", false, false);
+        private static JavaMethod createBytesMessageFld_2 = new JavaMethod(_cmj_theClass, typeof(global::javax.jms.BytesMessage), "createBytesMessage", "()Ljavax/jms/BytesMessage;", false, false);
         /// <summary>
         /// The "([B)" descriptor takes a Java byte array, which is why the matching wrapper method
         /// takes a byteArray rather than a .NET byte[].
         /// </summary>
-        private static JavaMethod createBytesMessageFld_3 = new JavaMethod(_cmj_theClass, typeof(javax.jms.BytesMessage), "createBytesMessage", "([B)Ljavax/jms/BytesMessage;", false, false);
-        private static JavaMethod createMapMessageFld_4 = new JavaMethod(_cmj_theClass, typeof(javax.jms.MapMessage), "createMapMessage", "()Ljavax/jms/MapMessage;", false, false);
-        private static JavaMethod aFld_5 = new JavaMethod(_cmj_theClass, typeof(javax.jms.MapMessage), "a", "(Ljava/util/HashMap;)Ljavax/jms/MapMessage;", false, false);
-        private static JavaMethod createMessageFld_6 = new JavaMethod(_cmj_theClass, typeof(javax.jms.Message), "createMessage", "()Ljavax/jms/Message;", false, false);
-        private static JavaMethod createObjectMessageFld_7 = new JavaMethod(_cmj_theClass, typeof(javax.jms.ObjectMessage), "createObjectMessage", "()Ljavax/jms/ObjectMessage;", false, false);
-        private static JavaMethod createObjectMessageFld_8 = new JavaMethod(_cmj_theClass, typeof(javax.jms.ObjectMessage), "createObjectMessage", "(Ljava/io/Serializable;)Ljavax/jms/ObjectMessage;", false, false);
-        private static JavaMethod createStreamMessageFld_9 = new JavaMethod(_cmj_theClass, typeof(javax.jms.StreamMessage), "createStreamMessage", "()Ljavax/jms/StreamMessage;", false, false);
-        private static JavaMethod createTextMessageFld_10 = new JavaMethod(_cmj_theClass, typeof(javax.jms.TextMessage), "createTextMessage", "()Ljavax/jms/TextMessage;", false, false);
-        private static JavaMethod createTextMessageFld_11 = new JavaMethod(_cmj_theClass, typeof(javax.jms.TextMessage), "createTextMessage", "(Ljava/lang/String;)Ljavax/jms/TextMessage;", false, false);
+        private static JavaMethod createBytesMessageFld_3 = new JavaMethod(_cmj_theClass, typeof(global::javax.jms.BytesMessage), "createBytesMessage", "([B)Ljavax/jms/BytesMessage;", false, false);
+        private static JavaMethod createMapMessageFld_4 = new JavaMethod(_cmj_theClass, typeof(global::javax.jms.MapMessage), "createMapMessage", "()Ljavax/jms/MapMessage;", false, false);
+        private static JavaMethod aFld_5 = new JavaMethod(_cmj_theClass, typeof(global::javax.jms.MapMessage), "a", "(Ljava/util/HashMap;)Ljavax/jms/MapMessage;", false, false);
+        private static JavaMethod createMessageFld_6 = new JavaMethod(_cmj_theClass, typeof(global::javax.jms.Message), "createMessage", "()Ljavax/jms/Message;", false, false);
+        private static JavaMethod createObjectMessageFld_7 = new JavaMethod(_cmj_theClass, typeof(global::javax.jms.ObjectMessage), "createObjectMessage", "()Ljavax/jms/ObjectMessage;", false, false);
+        private static JavaMethod createObjectMessageFld_8 = new JavaMethod(_cmj_theClass, typeof(global::javax.jms.ObjectMessage), "createObjectMessage", "(Ljava/io/Serializable;)Ljavax/jms/ObjectMessage;", false, false);
+        private static JavaMethod createStreamMessageFld_9 = new JavaMethod(_cmj_theClass, typeof(global::javax.jms.StreamMessage), "createStreamMessage", "()Ljavax/jms/StreamMessage;", false, false);
+        private static JavaMethod createTextMessageFld_10 = new JavaMethod(_cmj_theClass, typeof(global::javax.jms.TextMessage), "createTextMessage", "()Ljavax/jms/TextMessage;", false, false);
+        private static JavaMethod createTextMessageFld_11 = new JavaMethod(_cmj_theClass, typeof(global::javax.jms.TextMessage), "createTextMessage", "(Ljava/lang/String;)Ljavax/jms/TextMessage;", false, false);
         private static JavaMethod getTransactedFld_12 = new JavaMethod(_cmj_theClass, typeof(System.Boolean), "getTransacted", "()Z", false, false);
         private static JavaMethod getTransactionFld_13 = new JavaMethod(_cmj_theClass, typeof(net.jini.core.transaction.Transaction), "getTransaction", "()Lnet/jini/core/transaction/Transaction;", false, false);
         private static JavaMethod getAcknowledgeModeFld_14 = new JavaMethod(_cmj_theClass, typeof(System.Int32), "getAcknowledgeMode", "()I", false, false);
@@ -78,13 +78,13 @@ namespace com.fendelio.jms
         private static JavaMethod closeFld_34 = new JavaMethod(_cmj_theClass, typeof(void), "close", "()V", false, false);
         private static JavaMethod ensureOpenFld_35 = new JavaMethod(_cmj_theClass, typeof(void), "ensureOpen", "()V", false, false);
         private static JavaMethod ensureTXFld_36 = new JavaMethod(_cmj_theClass, typeof(void), "ensureTX", "()V", false, false);
-        private static JavaMethod getMessageListenerFld_37 = new JavaMethod(_cmj_theClass, typeof(javax.jms.MessageListener), "getMessageListener", "()Ljavax/jms/MessageListener;", false, false);
+        private static JavaMethod getMessageListenerFld_37 = new JavaMethod(_cmj_theClass, typeof(global::javax.jms.MessageListener), "getMessageListener", "()Ljavax/jms/MessageListener;", false, false);
         private static JavaMethod setMessageListenerFld_38 = new JavaMethod(_cmj_theClass, typeof(void), "setMessageListener", "(Ljavax/jms/MessageListener;)V", false, false);
         private static JavaMethod runFld_39 = new JavaMethod(_cmj_theClass, typeof(void), "run", "()V", false, false);
-        private static JavaMethod createProducerFld_40 = new JavaMethod(_cmj_theClass, typeof(javax.jms.MessageProducer), "createProducer", "(Ljavax/jms/Destination;)Ljavax/jms/MessageProducer;", false, false);
-        private static JavaMethod createConsumerFld_41 = new JavaMethod(_cmj_theClass, typeof(javax.jms.MessageConsumer), "createConsumer", "(Ljavax/jms/Destination;)Ljavax/jms/MessageConsumer;", false, false);
-        private static JavaMethod createConsumerFld_42 = new JavaMethod(_cmj_theClass, typeof(javax.jms.MessageConsumer), "createConsumer", "(Ljavax/jms/Destination;Ljava/lang/String;)Ljavax/jms/MessageConsumer;", false, false);
-        private static JavaMethod createConsumerFld_43 = new JavaMethod(_cmj_theClass, typeof(javax.jms.MessageConsumer), "createConsumer", "(Ljavax/jms/Destination;Ljava/lang/String;Z)Ljavax/jms/MessageConsumer;", false, false);
+        private static JavaMethod createProducerFld_40 = new JavaMethod(_cmj_theClass, typeof(global::javax.jms.MessageProducer), "createProducer", "(Ljavax/jms/Destination;)Ljavax/jms/MessageProducer;", false, false);
+        private static JavaMethod createConsumerFld_41 = new JavaMethod(_cmj_theClass, typeof(global::javax.jms.MessageConsumer), "createConsumer", "(Ljavax/jms/Destination;)Ljavax/jms/MessageConsumer;", false, false);
+        private static JavaMethod createConsumerFld_42 = new JavaMethod(_cmj_theClass, typeof(global::javax.jms.MessageConsumer), "createConsumer", "(Ljavax/jms/Destination;Ljava/lang/String;)Ljavax/jms/MessageConsumer;", false, false);
+        private static JavaMethod createConsumerFld_43 = new JavaMethod(_cmj_theClass, typeof(global::javax.jms.MessageConsumer), "createConsumer", "(Ljavax/jms/Destination;Ljava/lang/String;Z)Ljavax/jms/MessageConsumer;", false, false);
         private static JavaMethod getSessionIDFld_44 = new JavaMethod(_cmj_theClass, typeof(System.String), "getSessionID", "()Ljava/lang/String;", false, false);
         private static JavaMethod setSessionIDFld_45 = new JavaMethod(_cmj_theClass, typeof(void), "setSessionID", "(Ljava/lang/String;)V", false, false);
         private static JavaMethod aFld_46 = new JavaMethod(_cmj_theClass, typeof(void), "a", "(Lcom/fendelio/jms/JMSAckDataEntry;)V", false, false);
@@ -110,22 +110,22 @@ namespace com.fendelio.jms
         private static JavaMethod getConnFld_66 = new JavaMethod(_cmj_theClass, typeof(com.fendelio.jms.GSConnectionImpl), "getConn", "()Lcom/fendelio/jms/GSConnectionImpl;", false, false);
         private static JavaMethod aFld_67 = new JavaMethod(_cmj_theClass, typeof(void), "a", "(Lnet/jini/core/transaction/Transaction;Z)V", false, false);
         private static JavaMethod unsubscribeFld_68 = new JavaMethod(_cmj_theClass, typeof(void), "unsubscribe", "(Ljava/lang/String;)V", false, false);
-        private static JavaMethod createDurableSubscriberFld_69 = new JavaMethod(_cmj_theClass, typeof(javax.jms.TopicSubscriber), "createDurableSubscriber", "(Ljavax/jms/Topic;Ljava/lang/String;Ljava/lang/String;Z)Ljavax/jms/TopicSubscriber;", false, false);
-        private static JavaMethod createDurableSubscriberFld_70 = new JavaMethod(_cmj_theClass, typeof(javax.jms.TopicSubscriber), "createDurableSubscriber", "(Ljavax/jms/Topic;Ljava/lang/String;)Ljavax/jms/TopicSubscriber;", false, false);
-        private static JavaMethod createTemporaryTopicFld_71 = new JavaMethod(_cmj_theClass, typeof(javax.jms.TemporaryTopic), "createTemporaryTopic", "()Ljavax/jms/TemporaryTopic;", false, false);
-        private static JavaMethod createTopicFld_72 = new JavaMethod(_cmj_theClass, typeof(javax.jms.Topic), "createTopic", "(Ljava/lang/String;)Ljavax/jms/Topic;", false, false);
-        private static JavaMethod createQueueFld_73 = new JavaMethod(_cmj_theClass, typeof(javax.jms.Queue), "createQueue", "(Ljava/lang/String;)Ljavax/jms/Queue;", false, false);
-        private static JavaMethod createBrowserFld_74 = new JavaMethod(_cmj_theClass, typeof(javax.jms.QueueBrowser), "createBrowser", "(Ljavax/jms/Queue;)Ljavax/jms/QueueBrowser;", false, false);
-        private static JavaMethod createBrowserFld_75 = new JavaMethod(_cmj_theClass, typeof(javax.jms.QueueBrowser), "createBrowser", "(Ljavax/jms/Queue;Ljava/lang/String;)Ljavax/jms/QueueBrowser;", false, false);
+        private static JavaMethod createDurableSubscriberFld_69 = new JavaMethod(_cmj_theClass, typeof(global::javax.jms.TopicSubscriber), "createDurableSubscriber", "(Ljavax/jms/Topic;Ljava/lang/String;Ljava/lang/String;Z)Ljavax/jms/TopicSubscriber;", false, false);
+        private static JavaMethod createDurableSubscriberFld_70 = new JavaMethod(_cmj_theClass, typeof(global::javax.jms.TopicSubscriber), "createDurableSubscriber", "(Ljavax/jms/Topic;Ljava/lang/String;)Ljavax/jms/TopicSubscriber;", false, false);
+        private static JavaMethod createTemporaryTopicFld_71 = new JavaMethod(_cmj_theClass, typeof(global::javax.jms.TemporaryTopic), "createTemporaryTopic", "()Ljavax/jms/TemporaryTopic;", false, false);
+        private static JavaMethod createTopicFld_72 = new JavaMethod(_cmj_theClass, typeof(global::javax.jms.Topic), "createTopic", "(Ljava/lang/String;)Ljavax/jms/Topic;", false, false);
+        private static JavaMethod createQueueFld_73 = new JavaMethod(_cmj_theClass, typeof(global::javax.jms.Queue), "createQueue", "(Ljava/lang/String;)Ljavax/jms/Queue;", false, false);
+        private static JavaMethod createBrowserFld_74 = new JavaMethod(_cmj_theClass, typeof(global::javax.jms.QueueBrowser), "createBrowser", "(Ljavax/jms/Queue;)Ljavax/jms/QueueBrowser;", false, false);
+        private static JavaMethod createBrowserFld_75 = new JavaMethod(_cmj_theClass, typeof(global::javax.jms.QueueBrowser), "createBrowser", "(Ljavax/jms/Queue;Ljava/lang/String;)Ljavax/jms/QueueBrowser;", false, false);
         private static JavaMethod addBrowserFld_76 = new JavaMethod(_cmj_theClass, typeof(void), "addBrowser", "(Lcom/fendelio/jms/GSQueueBrowserImpl;)V", false, false);
         private static JavaMethod removeBrowerFld_77 = new JavaMethod(_cmj_theClass, typeof(void), "removeBrower", "(Lcom/fendelio/jms/GSQueueBrowserImpl;)V", false, false);
-        private static JavaMethod createTemporaryQueueFld_78 = new JavaMethod(_cmj_theClass, typeof(javax.jms.TemporaryQueue), "createTemporaryQueue", "()Ljavax/jms/TemporaryQueue;", false, false);
-        private static JavaMethod createPublisherFld_79 = new JavaMethod(_cmj_theClass, typeof(javax.jms.TopicPublisher), "createPublisher", "(Ljavax/jms/Topic;)Ljavax/jms/TopicPublisher;", false, false);
-        private static JavaMethod createSubscriberFld_80 = new JavaMethod(_cmj_theClass, typeof(javax.jms.TopicSubscriber), "createSubscriber", "(Ljavax/jms/Topic;)Ljavax/jms/TopicSubscriber;", false, false);
-        private static JavaMethod createSubscriberFld_81 = new JavaMethod(_cmj_theClass, typeof(javax.jms.TopicSubscriber), "createSubscriber", "(Ljavax/jms/Topic;Ljava/lang/String;Z)Ljavax/jms/TopicSubscriber;", false, false);
-        private static JavaMethod createReceiverFld_82 = new JavaMethod(_cmj_theClass, typeof(javax.jms.QueueReceiver), "createReceiver", "(Ljavax/jms/Queue;)Ljavax/jms/QueueReceiver;", false, false);
-        private static JavaMethod createReceiverFld_83 = new JavaMethod(_cmj_theClass, typeof(javax.jms.QueueReceiver), "createReceiver", "(Ljavax/jms/Queue;Ljava/lang/String;)Ljavax/jms/QueueReceiver;", false, false);
-        private static JavaMethod createSenderFld_84 = new JavaMethod(_cmj_theClass, typeof(javax.jms.QueueSender), "createSender", "(Ljavax/jms/Queue;)Ljavax/jms/QueueSender;", false, false);
+        private static JavaMethod createTemporaryQueueFld_78 = new JavaMethod(_cmj_theClass, typeof(global::javax.jms.TemporaryQueue), "createTemporaryQueue", "()Ljavax/jms/TemporaryQueue;", false, false);
+        private static JavaMethod createPublisherFld_79 = new JavaMethod(_cmj_theClass, typeof(global::javax.jms.TopicPublisher), "createPublisher", "(Ljavax/jms/Topic;)Ljavax/jms/TopicPublisher;", false, false);
+        private static JavaMethod createSubscriberFld_80 = new JavaMethod(_cmj_theClass, typeof(global::javax.jms.TopicSubscriber), "createSubscriber", "(Ljavax/jms/Topic;)Ljavax/jms/TopicSubscriber;", false, false);
+        private static JavaMethod createSubscriberFld_81 = new JavaMethod(_cmj_theClass, typeof(global::javax.jms.TopicSubscriber), "createSubscriber", "(Ljavax/jms/Topic;Ljava/lang/String;Z)Ljavax/jms/TopicSubscriber;", false, false);
+        private static JavaMethod createReceiverFld_82 = new JavaMethod(_cmj_theClass, typeof(global::javax.jms.QueueReceiver), "createReceiver", "(Ljavax/jms/Queue;)Ljavax/jms/QueueReceiver;", false, false);
+        private static JavaMethod createReceiverFld_83 = new JavaMethod(_cmj_theClass, typeof(global::javax.jms.QueueReceiver), "createReceiver", "(Ljavax/jms/Queue;Ljava/lang/String;)Ljavax/jms/QueueReceiver;", false, false);
+        private static JavaMethod createSenderFld_84 = new JavaMethod(_cmj_theClass, typeof(global::javax.jms.QueueSender), "createSender", "(Ljavax/jms/Queue;)Ljavax/jms/QueueSender;", false, false);
 
         /// <summary>
         /// Java fields are bound by name and descriptor in the same way as the methods above. The
@@ -538,78 +538,78 @@ namespace com.fendelio.jms
             return getJMSProviderNameFld_1.CallString(this);
         }
 
-        public javax.jms.BytesMessage createBytesMessage()
+        public global::javax.jms.BytesMessage createBytesMessage()
         {
             // The object is returned under the declared interface type. The meaning of the
             // trailing false flag comes from the bridge library and is passed the same way in
             // every object-returning call.
-            return (javax.jms.BytesMessage) createBytesMessageFld_2.CallObject(this, typeof(javax.jms.BytesMessage), false);
+            return (global::javax.jms.BytesMessage) createBytesMessageFld_2.CallObject(this, typeof(global::javax.jms.BytesMessage), false);
         }
 
-        public javax.jms.BytesMessage createBytesMessage(byteArray arg1)
+        public global::javax.jms.BytesMessage createBytesMessage(byteArray arg1)
         {
             jvalue[] _cmj_callargs = new jvalue[1];
             using (JavaMethodArguments _cmj_jmargs = new JavaMethodArguments(_cmj_callargs).Add(arg1))
             {
-                return (javax.jms.BytesMessage) createBytesMessageFld_3.CallObject(this, typeof(javax.jms.BytesMessage), false, _cmj_jmargs);
+                return (global::javax.jms.BytesMessage) createBytesMessageFld_3.CallObject(this, typeof(global::javax.jms.BytesMessage), false, _cmj_jmargs);
             }
         }
 
-        public javax.jms.MapMessage createMapMessage()
+        public global::javax.jms.MapMessage createMapMessage()
         {
-            return (javax.jms.MapMessage) createMapMessageFld_4.CallObject(this, typeof(javax.jms.MapMessage), false);
+            return (global::javax.jms.MapMessage) createMapMessageFld_4.CallObject(this, typeof(global::javax.jms.MapMessage), false);
         }
 
         /// <summary>
         /// Builds a map message from a HashMap argument, according to the bound descriptor
         /// "(Ljava/util/HashMap;)Ljavax/jms/MapMessage;".
         /// </summary>
-        public javax.jms.MapMessage a(java.util.HashMap arg1)
+        public global::javax.jms.MapMessage a(java.util.HashMap arg1)
         {
             jvalue[] _cmj_callargs = new jvalue[1];
             using (JavaMethodArguments _cmj_jmargs = new JavaMethodArguments(_cmj_callargs).Add(arg1))
             {
-                return (javax.jms.MapMessage) aFld_5.CallObject(this, typeof(javax.jms.MapMessage), false, _cmj_jmargs);
+                return (global::javax.jms.MapMessage) aFld_5.CallObject(this, typeof(global::javax.jms.MapMessage), false, _cmj_jmargs);
             }
         }
 
-        public javax.jms.Message createMessage()
+        public global::javax.jms.Message createMessage()
         {
-            return (javax.jms.Message) createMessageFld_6.CallObject(this, typeof(javax.jms.Message), false);
+            return (global::javax.jms.Message) createMessageFld_6.CallObject(this, typeof(global::javax.jms.Message), false);
         }
 
-        public javax.jms.ObjectMessage createObjectMessage()
+        public global::javax.jms.ObjectMessage createObjectMessage()
         {
-            return (javax.jms.ObjectMessage) createObjectMessageFld_7.CallObject(this, typeof(javax.jms.ObjectMessage), false);
+            return (global::javax.jms.ObjectMessage) createObjectMessageFld_7.CallObject(this, typeof(global::javax.jms.ObjectMessage), false);
         }
 
-        public javax.jms.ObjectMessage createObjectMessage(java.io.Serializable arg1)
+        public global::javax.jms.ObjectMessage createObjectMessage(java.io.Serializable arg1)
         {
             jvalue[] _cmj_callargs = new jvalue[1];
             // An interface-typed argument is added with its declared type, so the bridge marshals
             // it as java.io.Serializable even when the runtime object has a more specific type.
             using (JavaMethodArguments _cmj_jmargs = new JavaMethodArguments(_cmj_callargs).Add(arg1, typeof(java.io.Serializable)))
             {
-                return (javax.jms.ObjectMessage) createObjectMessageFld_8.CallObject(this, typeof(javax.jms.ObjectMessage), false, _cmj_jmargs);
+                return (global::javax.jms.ObjectMessage) createObjectMessageFld_8.CallObject(this, typeof(global::javax.jms.ObjectMessage), false, _cmj_jmargs);
             }
         }
 
-        public javax.jms.StreamMessage createStreamMessage()
+        public global::javax.jms.StreamMessage createStreamMessage()
         {
-            return (javax.jms.StreamMessage) createStreamMessageFld_9.CallObject(this, typeof(javax.jms.StreamMessage), false);
+            return (global::javax.jms.StreamMessage) createStreamMessageFld_9.CallObject(this, typeof(global::javax.jms.StreamMessage), false);
         }
 
-        public javax.jms.TextMessage createTextMessage()
+        public global::javax.jms.TextMessage createTextMessage()
         {
-            return (javax.jms.TextMessage) createTextMessageFld_10.CallObject(this, typeof(javax.jms.TextMessage), false);
+            return (global::javax.jms.TextMessage) createTextMessageFld_10.CallObject(this, typeof(global::javax.jms.TextMessage), false);
         }
 
-        public javax.jms.TextMessage createTextMessage(System.String arg1)
+        public global::javax.jms.TextMessage createTextMessage(System.String arg1)
         {
             jvalue[] _cmj_callargs = new jvalue[1];
             using (JavaMethodArguments _cmj_jmargs = new JavaMethodArguments(_cmj_callargs).Add(arg1))
             {
-                return (javax.jms.TextMessage) createTextMessageFld_11.CallObject(this, typeof(javax.jms.TextMessage), false, _cmj_jmargs);
+                return (global::javax.jms.TextMessage) createTextMessageFld_11.CallObject(this, typeof(global::javax.jms.TextMessage), false, _cmj_jmargs);
             }
         }
 
@@ -793,16 +793,16 @@ namespace com.fendelio.jms
             ensureTXFld_36.CallVoid(this);
         }
 
-        public javax.jms.MessageListener getMessageListener()
+        public global::javax.jms.MessageListener getMessageListener()
         {
-            return (javax.jms.MessageListener) getMessageListenerFld_37.CallObject(this, typeof(javax.jms.MessageListener), false);
+            return (global::javax.jms.MessageListener) getMessageListenerFld_37.CallObject(this, typeof(global::javax.jms.MessageListener), false);
         }
 
-        public void setMessageListener(javax.jms.MessageListener arg1)
+        public void setMessageListener(global::javax.jms.MessageListener arg1)
         {
             // The listener is passed with its declared interface type, so the bridge marshals it
             // as javax.jms.MessageListener.
-            setMessageListenerFld_38.CallVoid(this, arg1, typeof(javax.jms.MessageListener));
+            setMessageListenerFld_38.CallVoid(this, arg1, typeof(global::javax.jms.MessageListener));
         }
 
         public void run()
@@ -812,42 +812,42 @@ namespace com.fendelio.jms
             runFld_39.CallVoid(this);
         }
 
-        public javax.jms.MessageProducer createProducer(javax.jms.Destination arg1)
+        public global::javax.jms.MessageProducer createProducer(global::javax.jms.Destination arg1)
         {
             jvalue[] _cmj_callargs = new jvalue[1];
-            using (JavaMethodArguments _cmj_jmargs = new JavaMethodArguments(_cmj_callargs).Add(arg1, typeof(javax.jms.Destination)))
+            using (JavaMethodArguments _cmj_jmargs = new JavaMethodArguments(_cmj_callargs).Add(arg1, typeof(global::javax.jms.Destination)))
             {
-                return (javax.jms.MessageProducer) createProducerFld_40.CallObject(this, typeof(javax.jms.MessageProducer), false, _cmj_jmargs);
+                return (global::javax.jms.MessageProducer) createProducerFld_40.CallObject(this, typeof(global::javax.jms.MessageProducer), false, _cmj_jmargs);
             }
         }
 
-        public javax.jms.MessageConsumer createConsumer(javax.jms.Destination arg1)
+        public global::javax.jms.MessageConsumer createConsumer(global::javax.jms.Destination arg1)
         {
             jvalue[] _cmj_callargs = new jvalue[1];
-            using (JavaMethodArguments _cmj_jmargs = new JavaMethodArguments(_cmj_callargs).Add(arg1, typeof(javax.jms.Destination)))
+            using (JavaMethodArguments _cmj_jmargs = new JavaMethodArguments(_cmj_callargs).Add(arg1, typeof(global::javax.jms.Destination)))
             {
-                return (javax.jms.MessageConsumer) createConsumerFld_41.CallObject(this, typeof(javax.jms.MessageConsumer), false, _cmj_jmargs);
+                return (global::javax.jms.MessageConsumer) createConsumerFld_41.CallObject(this, typeof(global::javax.jms.MessageConsumer), false, _cmj_jmargs);
             }
         }
 
-        public javax.jms.MessageConsumer createConsumer(javax.jms.Destination arg1, System.String arg2)
+        public global::javax.jms.MessageConsumer createConsumer(global::javax.jms.Destination arg1, System.String arg2)
         {
             jvalue[] _cmj_callargs = new jvalue[2];
-            using (JavaMethodArguments _cmj_jmargs = new JavaMethodArguments(_cmj_callargs).Add(arg1, typeof(javax.jms.Destination)).Add(arg2))
+            using (JavaMethodArguments _cmj_jmargs = new JavaMethodArguments(_cmj_callargs).Add(arg1, typeof(global::javax.jms.Destination)).Add(arg2))
             {
-                return (javax.jms.MessageConsumer) createConsumerFld_42.CallObject(this, typeof(javax.jms.MessageConsumer), false, _cmj_jmargs);
+                return (global::javax.jms.MessageConsumer) createConsumerFld_42.CallObject(this, typeof(global::javax.jms.MessageConsumer), false, _cmj_jmargs);
             }
         }
 
-        public javax.jms.MessageConsumer createConsumer(javax.jms.Destination arg1, System.String arg2, System.Boolean arg3)
+        public global::javax.jms.MessageConsumer createConsumer(global::javax.jms.Destination arg1, System.String arg2, System.Boolean arg3)
         {
             jvalue[] _cmj_callargs = new jvalue[3];
             // Arguments go in the order destination, string, boolean, matching
             // "(Ljavax/jms/Destination;Ljava/lang/String;Z)". Reordering the Add calls would pass
             // the wrong values.
-            using (JavaMethodArguments _cmj_jmargs = new JavaMethodArguments(_cmj_callargs).Add(arg1, typeof(javax.jms.Destination)).Add(arg2).Add(arg3))
+            using (JavaMethodArguments _cmj_jmargs = new JavaMethodArguments(_cmj_callargs).Add(arg1, typeof(global::javax.jms.Destination)).Add(arg2).Add(arg3))
             {
-                return (javax.jms.MessageConsumer) createConsumerFld_43.CallObject(this, typeof(javax.jms.MessageConsumer), false, _cmj_jmargs);
+                return (global::javax.jms.MessageConsumer) createConsumerFld_43.CallObject(this, typeof(global::javax.jms.MessageConsumer), false, _cmj_jmargs);
             }
         }
 
@@ -998,65 +998,65 @@ namespace com.fendelio.jms
             unsubscribeFld_68.CallVoid(this, arg1);
         }
 
-        public javax.jms.TopicSubscriber createDurableSubscriber(javax.jms.Topic arg1, System.String arg2, System.String arg3, System.Boolean arg4)
+        public global::javax.jms.TopicSubscriber createDurableSubscriber(global::javax.jms.Topic arg1, System.String arg2, System.String arg3, System.Boolean arg4)
         {
             jvalue[] _cmj_callargs = new jvalue[4];
             // Four arguments, in order: topic, two strings, boolean, matching the four-parameter
             // createDurableSubscriber descriptor. The shorter overload below takes only the topic
             // and a string.
-            using (JavaMethodArguments _cmj_jmargs = new JavaMethodArguments(_cmj_callargs).Add(arg1, typeof(javax.jms.Topic)).Add(arg2).Add(arg3).Add(arg4))
+            using (JavaMethodArguments _cmj_jmargs = new JavaMethodArguments(_cmj_callargs).Add(arg1, typeof(global::javax.jms.Topic)).Add(arg2).Add(arg3).Add(arg4))
             {
-                return (javax.jms.TopicSubscriber) createDurableSubscriberFld_69.CallObject(this, typeof(javax.jms.TopicSubscriber), false, _cmj_jmargs);
+                return (global::javax.jms.TopicSubscriber) createDurableSubscriberFld_69.CallObject(this, typeof(global::javax.jms.TopicSubscriber), false, _cmj_jmargs);
             }
         }
 
-        public javax.jms.TopicSubscriber createDurableSubscriber(javax.jms.Topic arg1, System.String arg2)
+        public global::javax.jms.TopicSubscriber createDurableSubscriber(global::javax.jms.Topic arg1, System.String arg2)
         {
             jvalue[] _cmj_callargs = new jvalue[2];
-            using (JavaMethodArguments _cmj_jmargs = new JavaMethodArguments(_cmj_callargs).Add(arg1, typeof(javax.jms.Topic)).Add(arg2))
+            using (JavaMethodArguments _cmj_jmargs = new JavaMethodArguments(_cmj_callargs).Add(arg1, typeof(global::javax.jms.Topic)).Add(arg2))
             {
-                return (javax.jms.TopicSubscriber) createDurableSubscriberFld_70.CallObject(this, typeof(javax.jms.TopicSubscriber), false, _cmj_jmargs);
+                return (global::javax.jms.TopicSubscriber) createDurableSubscriberFld_70.CallObject(this, typeof(global::javax.jms.TopicSubscriber), false, _cmj_jmargs);
             }
         }
 
-        public javax.jms.TemporaryTopic createTemporaryTopic()
+        public global::javax.jms.TemporaryTopic createTemporaryTopic()
         {
-            return (javax.jms.TemporaryTopic) createTemporaryTopicFld_71.CallObject(this, typeof(javax.jms.TemporaryTopic), false);
+            return (global::javax.jms.TemporaryTopic) createTemporaryTopicFld_71.CallObject(this, typeof(global::javax.jms.TemporaryTopic), false);
         }
 
-        public javax.jms.Topic createTopic(System.String arg1)
+        public global::javax.jms.Topic createTopic(System.String arg1)
         {
             jvalue[] _cmj_callargs = new jvalue[1];
             using (JavaMethodArguments _cmj_jmargs = new JavaMethodArguments(_cmj_callargs).Add(arg1))
             {
-                return (javax.jms.Topic) createTopicFld_72.CallObject(this, typeof(javax.jms.Topic), false, _cmj_jmargs);
+                return (global::javax.jms.Topic) createTopicFld_72.CallObject(this, typeof(global::javax.jms.Topic), false, _cmj_jmargs);
             }
         }
 
-        public javax.jms.Queue createQueue(System.String arg1)
+        public global::javax.jms.Queue createQueue(System.String arg1)
         {
             jvalue[] _cmj_callargs = new jvalue[1];
             using (JavaMethodArguments _cmj_jmargs = new JavaMethodArguments(_cmj_callargs).Add(arg1))
             {
-                return (javax.jms.Queue) createQueueFld_73.CallObject(this, typeof(javax.jms.Queue), false, _cmj_jmargs);
+                return (global::javax.jms.Queue) createQueueFld_73.CallObject(this, typeof(global::javax.jms.Queue), false, _cmj_jmargs);
             }
         }
 
-        public javax.jms.QueueBrowser createBrowser(javax.jms.Queue arg1)
+        public global::javax.jms.QueueBrowser createBrowser(global::javax.jms.Queue arg1)
         {
             jvalue[] _cmj_callargs = new jvalue[1];
-            using (JavaMethodArguments _cmj_jmargs = new JavaMethodArguments(_cmj_callargs).Add(arg1, typeof(javax.jms.Queue)))
+            using (JavaMethodArguments _cmj_jmargs = new JavaMethodArguments(_cmj_callargs).Add(arg1, typeof(global::javax.jms.Queue)))
             {
-                return (javax.jms.QueueBrowser) createBrowserFld_74.CallObject(this, typeof(javax.jms.QueueBrowser), false, _cmj_jmargs);
+                return (global::javax.jms.QueueBrowser) createBrowserFld_74.CallObject(this, typeof(global::javax.jms.QueueBrowser), false, _cmj_jmargs);
             }
         }
 
-        public javax.jms.QueueBrowser createBrowser(javax.jms.Queue arg1, System.String arg2)
+        public global::javax.jms.QueueBrowser createBrowser(global::javax.jms.Queue arg1, System.String arg2)
         {
             jvalue[] _cmj_callargs = new jvalue[2];
-            using (JavaMethodArguments _cmj_jmargs = new JavaMethodArguments(_cmj_callargs).Add(arg1, typeof(javax.jms.Queue)).Add(arg2))
+            using (JavaMethodArguments _cmj_jmargs = new JavaMethodArguments(_cmj_callargs).Add(arg1, typeof(global::javax.jms.Queue)).Add(arg2))
             {
-                return (javax.jms.QueueBrowser) createBrowserFld_75.CallObject(this, typeof(javax.jms.QueueBrowser), false, _cmj_jmargs);
+                return (global::javax.jms.QueueBrowser) createBrowserFld_75.CallObject(this, typeof(global::javax.jms.QueueBrowser), false, _cmj_jmargs);
             }
         }
 
@@ -1075,65 +1075,65 @@ namespace com.fendelio.jms
             removeBrowerFld_77.CallVoid(this, arg1);
         }
 
-        public javax.jms.TemporaryQueue createTemporaryQueue()
+        public global::javax.jms.TemporaryQueue createTemporaryQueue()
         {
-            return (javax.jms.TemporaryQueue) createTemporaryQueueFld_78.CallObject(this, typeof(javax.jms.TemporaryQueue), false);
+            return (global::javax.jms.TemporaryQueue) createTemporaryQueueFld_78.CallObject(this, typeof(global::javax.jms.TemporaryQueue), false);
         }
 
-        public javax.jms.TopicPublisher createPublisher(javax.jms.Topic arg1)
+        public global::javax.jms.TopicPublisher createPublisher(global::javax.jms.Topic arg1)
         {
             jvalue[] _cmj_callargs = new jvalue[1];
-            using (JavaMethodArguments _cmj_jmargs = new JavaMethodArguments(_cmj_callargs).Add(arg1, typeof(javax.jms.Topic)))
+            using (JavaMethodArguments _cmj_jmargs = new JavaMethodArguments(_cmj_callargs).Add(arg1, typeof(global::javax.jms.Topic)))
             {
-                return (javax.jms.TopicPublisher) createPublisherFld_79.CallObject(this, typeof(javax.jms.TopicPublisher), false, _cmj_jmargs);
+                return (global::javax.jms.TopicPublisher) createPublisherFld_79.CallObject(this, typeof(global::javax.jms.TopicPublisher), false, _cmj_jmargs);
             }
         }
 
-        public javax.jms.TopicSubscriber createSubscriber(javax.jms.Topic arg1)
+        public global::javax.jms.TopicSubscriber createSubscriber(global::javax.jms.Topic arg1)
         {
             jvalue[] _cmj_callargs = new jvalue[1];
-            using (JavaMethodArguments _cmj_jmargs = new JavaMethodArguments(_cmj_callargs).Add(arg1, typeof(javax.jms.Topic)))
+            using (JavaMethodArguments _cmj_jmargs = new JavaMethodArguments(_cmj_callargs).Add(arg1, typeof(global::javax.jms.Topic)))
             {
-                return (javax.jms.TopicSubscriber) createSubscriberFld_80.CallObject(this, typeof(javax.jms.TopicSubscriber), false, _cmj_jmargs);
+                return (global::javax.jms.TopicSubscriber) createSubscriberFld_80.CallObject(this, typeof(global::javax.jms.TopicSubscriber), false, _cmj_jmargs);
             }
         }
 
-        public javax.jms.TopicSubscriber createSubscriber(javax.jms.Topic arg1, System.String arg2, System.Boolean arg3)
+        public global::javax.jms.TopicSubscriber createSubscriber(global::javax.jms.Topic arg1, System.String arg2, System.Boolean arg3)
         {
             jvalue[] _cmj_callargs = new jvalue[3];
             // Topic, string, boolean, in that order, as in
             // "(Ljavax/jms/Topic;Ljava/lang/String;Z)". The one-argument createSubscriber overload
             // above binds a different descriptor.
-            using (JavaMethodArguments _cmj_jmargs = new JavaMethodArguments(_cmj_callargs).Add(arg1, typeof(javax.jms.Topic)).Add(arg2).Add(arg3))
+            using (JavaMethodArguments _cmj_jmargs = new JavaMethodArguments(_cmj_callargs).Add(arg1, typeof(global::javax.jms.Topic)).Add(arg2).Add(arg3))
             {
-                return (javax.jms.TopicSubscriber) createSubscriberFld_81.CallObject(this, typeof(javax.jms.TopicSubscriber), false, _cmj_jmargs);
+                return (global::javax.jms.TopicSubscriber) createSubscriberFld_81.CallObject(this, typeof(global::javax.jms.TopicSubscriber), false, _cmj_jmargs);
             }
         }
 
-        public javax.jms.QueueReceiver createReceiver(javax.jms.Queue arg1)
+        public global::javax.jms.QueueReceiver createReceiver(global::javax.jms.Queue arg1)
         {
             jvalue[] _cmj_callargs = new jvalue[1];
-            using (JavaMethodArguments _cmj_jmargs = new JavaMethodArguments(_cmj_callargs).Add(arg1, typeof(javax.jms.Queue)))
+            using (JavaMethodArguments _cmj_jmargs = new JavaMethodArguments(_cmj_callargs).Add(arg1, typeof(global::javax.jms.Queue)))
             {
-                return (javax.jms.QueueReceiver) createReceiverFld_82.CallObject(this, typeof(javax.jms.QueueReceiver), false, _cmj_jmargs);
+                return (global::javax.jms.QueueReceiver) createReceiverFld_82.CallObject(this, typeof(global::javax.jms.QueueReceiver), false, _cmj_jmargs);
             }
         }
 
-        public javax.jms.QueueReceiver createReceiver(javax.jms.Queue arg1, System.String arg2)
+        public global::javax.jms.QueueReceiver createReceiver(global::javax.jms.Queue arg1, System.String arg2)
         {
             jvalue[] _cmj_callargs = new jvalue[2];
-            using (JavaMethodArguments _cmj_jmargs = new JavaMethodArguments(_cmj_callargs).Add(arg1, typeof(javax.jms.Queue)).Add(arg2))
+            using (JavaMethodArguments _cmj_jmargs = new JavaMethodArguments(_cmj_callargs).Add(arg1, typeof(global::javax.jms.Queue)).Add(arg2))
             {
-                return (javax.jms.QueueReceiver) createReceiverFld_83.CallObject(this, typeof(javax.jms.QueueReceiver), false, _cmj_jmargs);
+                return (global::javax.jms.QueueReceiver) createReceiverFld_83.CallObject(this, typeof(global::javax.jms.QueueReceiver), false, _cmj_jmargs);
             }
         }
 
-        public javax.jms.QueueSender createSender(javax.jms.Queue arg1)
+        public global::javax.jms.QueueSender createSender(global::javax.jms.Queue arg1)
         {
             jvalue[] _cmj_callargs = new jvalue[1];
-            using (JavaMethodArguments _cmj_jmargs = new JavaMethodArguments(_cmj_callargs).Add(arg1, typeof(javax.jms.Queue)))
+            using (JavaMethodArguments _cmj_jmargs = new JavaMethodArguments(_cmj_callargs).Add(arg1, typeof(global::javax.jms.Queue)))
             {
-                return (javax.jms.QueueSender) createSenderFld_84.CallObject(this, typeof(javax.jms.QueueSender), false, _cmj_jmargs);
+                return (global::javax.jms.QueueSender) createSenderFld_84.CallObject(this, typeof(global::javax.jms.QueueSender), false, _cmj_jmargs);
             }
         }
     }

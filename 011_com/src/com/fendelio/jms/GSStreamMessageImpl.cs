@@ -16,7 +16,7 @@ namespace com.fendelio.jms
         CodegenVersion="3.3.30.2699",
         JavaName="com.fendelio.jms.GSStreamMessageImpl",
         IsLeafType=true)]
-    public class GSStreamMessageImpl : com.fendelio.jms.GSMessageImpl, javax.jms.StreamMessage
+    public class GSStreamMessageImpl : com.fendelio.jms.GSMessageImpl, global::javax.jms.StreamMessage
     {
         /// <summary>
         /// Every JavaMethod and JavaField below is bound to this class handle, so it must be

@@ -2,7 +2,7 @@ namespace com.fendelio.jms {
     using System;
     using Ralsanor.JuggerNET;
     using System.Runtime.InteropServices;
-    using javax.jms;
+    using global::javax.jms;
 
     /// <summary>
     /// This is a leaf type, so its proxies are created directly rather than looked up among

@@ -27,7 +27,7 @@ namespace com.fendelio.jms {
       // The converter is added with its interface type so it marshals as IMessageConverter
       // regardless of the runtime proxy class.
       using (JavaMethodArguments cmjmargs = new JavaMethodArguments(cmjargs).Add(arg1).Add(arg2).Add(arg3, typeof(com.fendelio.jms.utils.IMessageConverter))) {
-        base.JObject = GSTopicPublisherImplFld_0.CallObject(this, cmjmargs);
+        base.JObject = (long)GSTopicPublisherImplFld_0.CallObject(this, cmjmargs);
       }
     }
   }

@@ -15,7 +15,7 @@ namespace com.fendelio.jms
         {
             _cmj_theClass = JavaClass.RegisterClass("com/fendelio/jms/GSQueueConnectionImpl", typeof(GSQueueConnectionImpl));
             GSQueueConnectionImplFld_0 = new JavaMethod(_cmj_theClass, typeof(GSQueueConnectionImpl), "<init>", "(Lcom/fendelio/jms/GSConnectionFactoryImpl;)V", false, false);
-            createDurableConnectionConsumerFld_1 = new JavaMethod(_cmj_theClass, typeof(javax.jms.ConnectionConsumer), "createDurableConnectionConsumer", "(Ljavax/jms/Topic;Ljava/lang/String;Ljava/lang/String;Ljavax/jms/ServerSessionPool;I)Ljavax/jms/ConnectionConsumer;", false, false);
+            createDurableConnectionConsumerFld_1 = new JavaMethod(_cmj_theClass, typeof(global::javax.jms.ConnectionConsumer), "createDurableConnectionConsumer", "(Ljavax/jms/Topic;Ljava/lang/String;Ljava/lang/String;Ljavax/jms/ServerSessionPool;I)Ljavax/jms/ConnectionConsumer;", false, false);
         }
 
         public GSQueueConnectionImpl(JNIHandle jobj) : base(jobj) 

@@ -54,7 +54,7 @@ namespace com.fendelio.obf {
 			jvalue[] _cmj_args = new jvalue[1];
 			using ( JavaMethodArguments _cmj_margs = new JavaMethodArguments( _cmj_args ).Add( arg1 ) )
 			{
-				base.JObject = hlFld_0.CallObject( this, _cmj_margs );
+				base.JObject = (long)hlFld_0.CallObject( this, _cmj_margs );
 			}
 		}
 

@@ -1,6 +1,6 @@
 using Ralsanor.JuggerNET;
 
-using java = global::java;
+//using java = global::java; // alias clashed with namespace java (CS0576)
 namespace com.zenvedex.datasource
 {
     [JuggerNETProxyType(CodegenVersion="3.3.30.2699",IsLeafType=true)]

@@ -86,7 +86,7 @@ namespace com.zenvedex.events
         /// </summary>
         public static DataEventSessionImpl From(object proxy)
         {
-            if (_cmj_theClass.IsTypeOf(proxy))
+            if (_cmj_theClass.IsTypeOf((global::Ralsanor.JuggerNET.JavaProxy)proxy))
                 return new DataEventSessionImpl(new JNIHandle(((JavaProxy)proxy).JObjectDuplicate));
             return null;
         }

@@ -64,7 +64,7 @@ namespace java.awt.event_ {
             // After storing the value, it is registered with ManagedPeer. The KeepAlive calls stop
             // the GC from collecting this array or the value before these steps finish.
             SetElement(index, value);
-            Ralsanor.JuggerNET.ManagedPeer.RegisterReference(_cmj_theElementClass, value);
+            Ralsanor.JuggerNET.LifeCycleManager.keep(value, ElementType);
             System.GC.KeepAlive(this);
             System.GC.KeepAlive(value);
         }

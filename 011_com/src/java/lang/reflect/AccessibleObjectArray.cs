@@ -68,7 +68,7 @@ namespace java.lang.reflect
 
     public override int Rank { get { return 1; } }
 
-    public override System.Type ElementType { get { return typeof(AccessibleObject); } }
+    public override global::System.Type ElementType { get { return typeof(AccessibleObject); } }
 
     public AccessibleObject this[int  index]
     {

@@ -31,13 +31,13 @@ public class MemberImpl : Ralsanor.JuggerNET.JuggerNETProxyObject, Member
 			typeof(java.lang.reflect.Member),
 			typeof(java.lang.reflect.MemberImpl), null);
 		getDeclaringClassFld_0 = new JavaMethod(_cmj_theClass,typeof(java.lang.Class),"getDeclaringClass","()Ljava/lang/Class;",false,false);
-		getNameFld_1 = new JavaMethod(_cmj_theClass,typeof(System.String),"getName","()Ljava/lang/String;",false,false);
-		getModifiersFld_2 = new JavaMethod(_cmj_theClass,typeof(System.Int32),"getModifiers","()I",false,false);
-		isSyntheticFld_3 = new JavaMethod(_cmj_theClass,typeof(System.Boolean),"isSynthetic","()Z",false,false);
+		getNameFld_1 = new JavaMethod(_cmj_theClass,typeof(global::System.String),"getName","()Ljava/lang/String;",false,false);
+		getModifiersFld_2 = new JavaMethod(_cmj_theClass,typeof(global::System.Int32),"getModifiers","()I",false,false);
+		isSyntheticFld_3 = new JavaMethod(_cmj_theClass,typeof(global::System.Boolean),"isSynthetic","()Z",false,false);
 		// PUBLIC and DECLARED are flagged true, true, unlike the instance members. Their getters
 		// read them through staticintValue with no object handle.
-		_cmj_PUBLIC = new JavaField(_cmj_theClass,typeof(System.Int32),"PUBLIC","I",true,true);
-		_cmj_DECLARED = new JavaField(_cmj_theClass,typeof(System.Int32),"DECLARED","I",true,true);
+		_cmj_PUBLIC = new JavaField(_cmj_theClass,typeof(global::System.Int32),"PUBLIC","I",true,true);
+		_cmj_DECLARED = new JavaField(_cmj_theClass,typeof(global::System.Int32),"DECLARED","I",true,true);
 		}
 
 	/// <exclude/>
@@ -77,12 +77,12 @@ public class MemberImpl : Ralsanor.JuggerNET.JuggerNETProxyObject, Member
 	///
 	/// </remarks>
 	///
-	public static System.Int32 PUBLIC
+	public static global::System.Int32 PUBLIC
 		{
 		get
 			{
 			// No KeepAlive is needed here because the read involves no proxy instance.
-			System.Int32 rval = _cmj_PUBLIC.staticintValue;
+			global::System.Int32 rval = _cmj_PUBLIC.staticintValue;
 			return rval;
 			}
 		}
@@ -100,11 +100,11 @@ public class MemberImpl : Ralsanor.JuggerNET.JuggerNETProxyObject, Member
 	///
 	/// </remarks>
 	///
-	public static System.Int32 DECLARED
+	public static global::System.Int32 DECLARED
 		{
 		get
 			{
-			System.Int32 rval = _cmj_DECLARED.staticintValue;
+			global::System.Int32 rval = _cmj_DECLARED.staticintValue;
 			return rval;
 			}
 		}
@@ -129,7 +129,7 @@ public class MemberImpl : Ralsanor.JuggerNET.JuggerNETProxyObject, Member
 	/// Implementation of Java method <c>java.lang.reflect.Member.getName()</c>.
 	/// </summary>
 	///
-	public System.String getName()
+	public global::System.String getName()
 		{
 		return getNameFld_1.CallString(this);
 		}
@@ -137,7 +137,7 @@ public class MemberImpl : Ralsanor.JuggerNET.JuggerNETProxyObject, Member
 	/// Implementation of Java method
 	///  <c>java.lang.reflect.Member.getModifiers()</c>. </summary>
 	///
-	public System.Int32 getModifiers()
+	public global::System.Int32 getModifiers()
 		{
 		return getModifiersFld_2.CallInt(this);
 		}
@@ -145,7 +145,7 @@ public class MemberImpl : Ralsanor.JuggerNET.JuggerNETProxyObject, Member
 	/// Implementation of Java method
 	///  <c>java.lang.reflect.Member.isSynthetic()</c>. </summary>
 	///
-	public System.Boolean isSynthetic()
+	public global::System.Boolean isSynthetic()
 		{
 		return isSyntheticFld_3.CallBool(this);
 		}

@@ -75,7 +75,7 @@ namespace java.lang.reflect {
             // Java's "B" byte is signed (-128..127), but it is surfaced here as System.Byte, which
             // is unsigned. A Java byte of -1 may therefore come back as 255, depending on how
             // CallByte converts it.
-            getByteFld_5 = new Ralsanor.JuggerNET.JavaMethod(_cmj_theClass, typeof(System.Byte), "getByte", "(Ljava/lang/Object;I)B", true, false);
+            getByteFld_5 = new Ralsanor.JuggerNET.JavaMethod(_cmj_theClass, typeof(global::System.Byte), "getByte", "(Ljava/lang/Object;I)B", true, false);
             // "C" is a 16-bit UTF-16 unit in Java, the same width as a .NET char, so no widening
             // happens.
             getCharFld_6 = new Ralsanor.JuggerNET.JavaMethod(_cmj_theClass, typeof(char), "getChar", "(Ljava/lang/Object;I)C", true, false);
@@ -159,7 +159,7 @@ namespace java.lang.reflect {
         }
 
         // getByte
-        public static System.Byte getByte(object array, int index) {
+        public static global::System.Byte getByte(object array, int index) {
             Ralsanor.JuggerNET.jvalue[] cmj_jargs = new Ralsanor.JuggerNET.jvalue[2];
             using (Ralsanor.JuggerNET.JavaMethodArguments cmj_args = new Ralsanor.JuggerNET.
                     JavaMethodArguments(cmj_jargs).Add(array).Add(index)) {
@@ -245,7 +245,7 @@ namespace java.lang.reflect {
         }
 
         // setByte
-        public static void setByte(object array, int index, System.Byte b) {
+        public static void setByte(object array, int index, global::System.Byte b) {
             // A System.Byte above 127 does not fit in Java's signed byte, so how it is stored
             // depends on how Add converts it. Values 0..127 keep their numbers.
             Ralsanor.JuggerNET.jvalue[] cmj_jargs = new Ralsanor.JuggerNET.jvalue[3];

@@ -87,7 +87,7 @@ namespace java.rmi.server
 
     public static RemoteRefImpl From (object proxy)
     {
-      if (_cmj_theClass.IsTypeOf (proxy))
+      if (_cmj_theClass.IsTypeOf ((global::Ralsanor.JuggerNET.JavaProxy)proxy))
         return new RemoteRefImpl (new JNIHandle (
           ((JavaProxy) proxy).JObjectDuplicate));
       else

@@ -51,7 +51,7 @@ namespace javax.management.openmbean {
         public static TabularDataImpl From(object proxy) {
             // Returns null for any object that is not TabularData. A match wraps a duplicated
             // reference, so disposing either wrapper leaves the other valid.
-            if (_cmj_theClass.IsTypeOf(proxy))
+            if (_cmj_theClass.IsTypeOf((global::Ralsanor.JuggerNET.JavaProxy)proxy))
                 return new TabularDataImpl(new JNIHandle(((JavaProxy)proxy).JObjectDuplicate));
             else
                 return null;

@@ -3,7 +3,7 @@ using System.Runtime.InteropServices;
 
 using Ralsanor.JuggerNET;
 
-using java = global::java;
+//using java = global::java; // alias clashed with namespace java (CS0576)
 namespace net.jini.discovery
 {
     [ClassInterface(ClassInterfaceType.AutoDual)]

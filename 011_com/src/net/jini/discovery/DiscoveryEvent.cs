@@ -43,7 +43,7 @@ namespace net.jini.discovery
       : base(JNIHandle.NULL) {
       jvalue[] argArr1 = new jvalue[2];
       using (JavaMethodArguments methodArgs1 = new JavaMethodArguments(argArr1).Add(source).Add(arg1)) {
-        base.JObject = DiscoveryEventFld_0.CallObject(this, methodArgs1);
+        base.JObject = (long)DiscoveryEventFld_0.CallObject(this, methodArgs1);
       }
     }
 
@@ -53,15 +53,15 @@ namespace net.jini.discovery
       // The Map argument is added with its interface type so the bridge marshals it as
       // java.util.Map.
       using (JavaMethodArguments methodArgs1 = new JavaMethodArguments(argArr1).Add(source).Add(groups, typeof(java.util.Map))) {
-        base.JObject = DiscoveryEventFld_1.CallObject(this, methodArgs1);
+        base.JObject = (long)DiscoveryEventFld_1.CallObject(this, methodArgs1);
       }
     }
 
     public net.jini.core.lookup.ServiceRegistrarArray getRegistrars() {
       // A null Java array returns null instead of an empty wrapper.
       if (getRegistrarsFld_2.IsLeafType) {
-        JNIHandle resultObj = getRegistrarsFld_2.CallObject(this);
-        return resultObj == null ? null : new net.jini.core.lookup.ServiceRegistrarArray(resultObj);
+        JNIHandle resultObj = new JNIHandle((long)getRegistrarsFld_2.CallObject(this));
+        return !resultObj ? null : new net.jini.core.lookup.ServiceRegistrarArray(resultObj);
       }
       return (net.jini.core.lookup.ServiceRegistrarArray)getRegistrarsFld_2.CallObject(this, typeof(net.jini.core.lookup.ServiceRegistrarArray), false);
     }

@@ -82,7 +82,7 @@ namespace net.jini.discovery
         { 
             // Returns null rather than throwing when proxy does not implement the interface. It
             // duplicates the handle so both wrappers can be released separately.
-            if (_cmj_theClass.IsTypeOf(proxy)) 
+            if (_cmj_theClass.IsTypeOf((global::Ralsanor.JuggerNET.JavaProxy)proxy)) 
                 return new DiscoveryLocatorManagementImpl(new JNIHandle(((JuggerNETProxyObject)proxy).JObjectDuplicate));
             else
                 return null;

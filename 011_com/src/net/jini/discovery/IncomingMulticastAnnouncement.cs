@@ -73,7 +73,7 @@ namespace net.jini.discovery
                 )
             {
                 JObject =
-                    IncomingMulticastAnnouncementFld_0.CallObject(
+                    (long)IncomingMulticastAnnouncementFld_0.CallObject(
                         this, _cmj_pargs
                     );
             }
@@ -87,7 +87,7 @@ namespace net.jini.discovery
             // proxy instead of a wrapper around nothing.
             if (getServiceIDFld_1.IsLeafType)
             {
-                long _cmj_result = getServiceIDFld_1.CallObject(this);
+                long _cmj_result = (long)getServiceIDFld_1.CallObject(this);
                 return _cmj_result == 0L
                            ? (net.jini.core.lookup.ServiceID) null
                            : new net.jini.core.lookup.ServiceID(
@@ -108,7 +108,7 @@ namespace net.jini.discovery
             // Same null rule as getServiceID: a zero handle returns null.
             if (getLocatorFld_2.IsLeafType)
             {
-                long _cmj_result = getLocatorFld_2.CallObject(this);
+                long _cmj_result = (long)getLocatorFld_2.CallObject(this);
                 return _cmj_result == 0L
                            ? (net.jini.core.discovery.LookupLocator) null
                            : new net.jini.core.discovery.LookupLocator(
@@ -130,7 +130,7 @@ namespace net.jini.discovery
             // A null Java array comes back as null, not as an empty StringArray.
             if (getGroupsFld_3.IsLeafType)
             {
-                long _cmj_result = getGroupsFld_3.CallObject(this);
+                long _cmj_result = (long)getGroupsFld_3.CallObject(this);
                 return _cmj_result == 0L
                            ? (java.lang.StringArray) null
                            : new java.lang.StringArray(

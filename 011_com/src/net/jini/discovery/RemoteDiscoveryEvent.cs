@@ -53,7 +53,7 @@ namespace net.jini.discovery {
             // groups is passed with its interface type, so any Map proxy is marshalled as
             // java.util.Map.
             using (Ralsanor.JuggerNET.JavaMethodArguments _cmj_jargs = new Ralsanor.JuggerNET.JavaMethodArguments(_cmj_args).Add(source).Add(eventID).Add(seqNum).Add(handback).Add(discarded).Add(groups, typeof(java.util.Map))) {
-                this.JObject = ((long)(System.IntPtr)RemoteDiscoveryEventFld_0.CallObject(this, _cmj_jargs));
+                this.JObject = ((long)(global::System.IntPtr)RemoteDiscoveryEventFld_0.CallObject(this, _cmj_jargs));
             }
         }
         
@@ -63,7 +63,7 @@ namespace net.jini.discovery {
         
         public net.jini.core.lookup.ServiceRegistrarArray getRegistrars() {
             if (getRegistrarsFld_2.IsLeafType) {
-                long _cmj_jobj = ((long)(System.IntPtr)getRegistrarsFld_2.CallObject(this));
+                long _cmj_jobj = ((long)(global::System.IntPtr)getRegistrarsFld_2.CallObject(this));
                 // A null Java array comes back as null, not as an empty ServiceRegistrarArray.
                 return ((_cmj_jobj == 0) ? null : new net.jini.core.lookup.ServiceRegistrarArray(new Ralsanor.JuggerNET.JNIHandle(_cmj_jobj)));
             }

@@ -27,7 +27,7 @@ namespace net.jini.export {
 		{
 			// If proxy is not a Java Exporter the result is null. If it matches, it must be a
 			// JavaProxy for the cast to succeed, and a duplicated handle is wrapped.
-			if (_cmj_theClass.IsTypeOf(proxy)) return new ExporterImpl(new JNIHandle(((JavaProxy) proxy).JObjectDuplicate)); else return null;
+			if (_cmj_theClass.IsTypeOf((global::Ralsanor.JuggerNET.JavaProxy)proxy)) return new ExporterImpl(new JNIHandle(((JavaProxy) proxy).JObjectDuplicate)); else return null;
 		}
 
 		//

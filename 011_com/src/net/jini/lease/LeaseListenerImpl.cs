@@ -58,7 +58,7 @@ namespace net.jini.lease
         { 
             // Returns null for incompatible proxies, and otherwise duplicates the handle so both
             // wrappers can be released separately.
-            if (_cmj_theClass.IsTypeOf(proxy)) 
+            if (_cmj_theClass.IsTypeOf((global::Ralsanor.JuggerNET.JavaProxy)proxy)) 
                 return new LeaseListenerImpl(new JNIHandle(((JuggerNETProxyObject)proxy).JObjectDuplicate));
             else
                 return null;

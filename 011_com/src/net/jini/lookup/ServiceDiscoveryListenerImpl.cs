@@ -64,7 +64,7 @@ namespace net.jini.lookup
     {
       // Returns null for objects of another Java type; otherwise wraps a duplicated handle,
       // leaving the argument's own reference untouched.
-      if (_cmj_theClass.IsTypeOf(proxy))
+      if (_cmj_theClass.IsTypeOf((global::Ralsanor.JuggerNET.JavaProxy)proxy))
         return new ServiceDiscoveryListenerImpl(
           new JNIHandle( ((JavaProxy)proxy).JObjectDuplicate ) );
       else

@@ -35,7 +35,7 @@ namespace net.jini.lookup
             Ralsanor.JuggerNET.jvalue[] tmp_0_jargs = new Ralsanor.JuggerNET.jvalue[1];
         using(Ralsanor.JuggerNET.JavaMethodArguments tmp_2_jargs = new Ralsanor.JuggerNET.JavaMethodArguments(tmp_0_jargs).Add(arg1, typeof(java.rmi.server.RemoteRef)))
             {
-                JObject = ServiceDiscoveryManager_LookupCacheImpl_LookupListener_StubFld_0.CallObject(this, tmp_2_jargs).Value;
+                JObject = ServiceDiscoveryManager_LookupCacheImpl_LookupListener_StubFld_0.CallObject(this, tmp_2_jargs).ToInt64();
             }
         }
         static private Ralsanor.JuggerNET.JavaMethod notifyFld_1;

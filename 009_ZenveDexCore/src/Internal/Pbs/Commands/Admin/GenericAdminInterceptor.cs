@@ -13,6 +13,7 @@ using ZenveDex.Core.Admin.ServiceGrid.ProcessingUnit;
 using ZenveDex.Core.Admin.ServiceGrid.Space;
 using ZenveDex.Core.Exceptions;
 using ZenveDex.Core.Internal.Castle.Core.Interceptor;
+using Castle.DynamicProxy;
 using ZenveDex.Core.Internal.Pbs.Executers;
 using ZenveDex.Core.Internal.Utils;
 using ZenveDex.Core.Metadata;

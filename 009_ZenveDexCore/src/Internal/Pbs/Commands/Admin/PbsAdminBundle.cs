@@ -8,7 +8,7 @@ using ZenveDex.Core.Admin.ServiceGrid;
 using ZenveDex.XAP.Remoting;
 using ZenveDex.Core.Internal.Utils;
 using ZenveDex.Core.Internal.Castle.Core.Interceptor;
-using ZenveDex.Core.Internal.Castle.DynamicProxy;
+using Castle.DynamicProxy;
 using ZenveDex.Core.Admin.ServiceGrid.Agent;
 using ZenveDex.Core.Admin.ServiceGrid.Dump;
 using ZenveDex.Core.Admin.ServiceGrid.Lookup;
@@ -151,7 +151,7 @@ namespace ZenveDex.Core.Internal.Pbs.Commands.Admin
             {
                 return _generator.CreateClassProxy(type, new IInterceptor[] { GetGenericAdminInterceptor(type, handleId) });
             }
-            return _generator.CreateClassProxy(type, new IInterceptor[] { GetGenericAdminInterceptor(type, handleId) }, new object[] { true });
+            return _generator.CreateClassProxy(type, new object[] { true }, new IInterceptor[] { GetGenericAdminInterceptor(type, handleId) });
         }
 
         /// <summary>

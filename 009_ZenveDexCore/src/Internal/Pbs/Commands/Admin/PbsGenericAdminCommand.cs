@@ -11,7 +11,7 @@ namespace ZenveDex.Core.Internal.Pbs.Commands.Admin
         /// trailing flags are always written after that.
         /// </summary>
         public static object Execute(DispatcherObjectProxy proxy, string className, string methodName, string[] methodParams, object[] args, out PbsAdminBundle.InteropType interopType,
-            bool returnNativeDictionary, bool forceStringResult)
+            bool expectMap, bool expectString)
         {
             PbsOutputStream output = PbsCommandsBundle.CreateOutputStream(PbsAdminBundle.BundleCode, PbsAdminBundle.GenericAdminCommand, proxy);
             output.WriteString(methodName);
@@ -21,12 +21,12 @@ namespace ZenveDex.Core.Internal.Pbs.Commands.Admin
             {
                 output.WriteString(className);
             }
-            output.WriteBoolean(returnNativeDictionary);
-            output.WriteBoolean(forceStringResult);
+            output.WriteBoolean(expectMap);
+            output.WriteBoolean(expectString);
             PbsInputStream connector = PbsDispatcher.Execute(output, proxy as DispatcherObjectProxy);
             // The result is read fully before the stream is released, so nothing read later can
             // depend on the stream.
-            object retVal = PbsAdminBundle.ReadGenericObject(connector, out interopType, returnNativeDictionary);
+            object retVal = PbsAdminBundle.ReadGenericObject(connector, out interopType, expectMap);
 
             PbsStreamResource.ReleaseStream(connector);
             return retVal;

@@ -85,6 +85,11 @@ namespace ZenveDex.Core.Internal.Providers.Cmd.Admin
             return Pbs.Commands.IRemoteJSpaceAdmin.PbsIRemoteJSpaceAdminGetRuntimeInfo.Execute(this, spaceTypeName);
         }
 
+        protected override Metadata.ITypeDescriptor GetTypeDescriptorImpl(string spaceTypeName)
+        {
+            return Pbs.Commands.IRemoteJSpaceAdmin.PbsIRemoteJSpaceAdminGetTypeDescriptor.Execute(this, spaceTypeName);
+        }
+
         protected override ISpaceCopyResult SpaceCopyImpl(string sourceUrl, ref ObjectContainer template, int batchSize)
         {
             return Pbs.Commands.IRemoteJSpaceAdmin.PbsIRemoteJSpaceAdminSpaceCopy.Execute(this, sourceUrl, ref template, false, batchSize, _proxy.PbsObjectFormatter);

@@ -38,7 +38,7 @@ namespace com.fendelio.core.admin {
         }
     
         public static IJSpaceContainerAdminImpl From(object proxy) {
-            if (_cmj_theClass.IsTypeOf(proxy))
+            if (_cmj_theClass.IsTypeOf((global::Ralsanor.JuggerNET.JavaProxy)proxy))
                 return new IJSpaceContainerAdminImpl(new JNIHandle(((JavaProxy)(proxy)).JObjectDuplicate));
             return null;
         }

@@ -9,7 +9,7 @@ namespace com.fendelio.core.admin {
     [Ralsanor.JuggerNET.JuggerNETProxyTypeAttribute(IsLeafType=true, CodegenVersion="3.3.30.2699", JavaName="com.fendelio.core.admin.SpaceConfig")]
     [System.Runtime.InteropServices.GuidAttribute("a0a83d22-4e4b-4734-9a52-ff2784a96fba")]
     [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.AutoDual)]
-    public  class SpaceConfig : com.fendelio.core.admin.JSpaceAttributes, IEnumerable {
+    public  class SpaceConfig : com.fendelio.core.JSpaceAttributes, IEnumerable {
     
         // This is the JavaClass object representing 
         // the Java class com.fendelio.core.admin.SpaceConfig ...

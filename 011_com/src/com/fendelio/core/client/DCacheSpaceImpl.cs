@@ -4,7 +4,7 @@ namespace com.fendelio.core.client {
 	[System.Runtime.InteropServices.Guid("abbde533-4e4b-4734-9a52-ff2784a96fba")]
 	[System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.AutoDual)]
 	[Ralsanor.JuggerNET.JuggerNETProxyType(IsLeafType=true, CodegenVersion="3.3.30.2699", JavaName="com.fendelio.core.client.DCacheSpaceImpl")]
-	public class DCacheSpaceImpl : global::com.zenvedex.client.cache.AbstractSpaceCache, global::net.jini.core.@event.RemoteEventListener, global::java.rmi.Remote, global::net.jini.lease.LeaseListener, global::java.util.EventListener {
+	public class DCacheSpaceImpl : global::com.zenvedex.client.cache.AbstractSpaceCache, global::net.jini.core.event_.RemoteEventListener, global::java.rmi.Remote, global::net.jini.lease.LeaseListener, global::java.util.EventListener {
 		private static global::Ralsanor.JuggerNET.JavaClass _cmj_theClass;
 
 		static DCacheSpaceImpl() {
@@ -129,7 +129,7 @@ namespace com.fendelio.core.client {
 		}
 
 		private static global::Ralsanor.JuggerNET.JavaMethod notify_RemoteEvent_meth;
-		public void notify(global::net.jini.core.@event.RemoteEvent arg1) {
+		public void notify(global::net.jini.core.event_.RemoteEvent arg1) {
 			notify_RemoteEvent_meth.CallVoid(this, arg1);
 		}
 

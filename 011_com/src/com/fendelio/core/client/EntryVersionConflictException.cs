@@ -7,7 +7,7 @@ namespace com.fendelio.core.client
   [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.AutoDual)]
   [System.Runtime.InteropServices.GuidAttribute(@"3bdf9bb2-4e4b-4734-9a52-ff2784a96fba")]
   [JuggerNETProxyType(IsLeafType=true, CodegenVersion="3.3.30.2699", JavaName=@"com.fendelio.core.client.EntryVersionConflictException")]
-  public class EntryVersionConflictException : com.fendelio.core.client.DetailedUnusableEntryException
+  public class EntryVersionConflictException : com.fendelio.core.DetailedUnusableEntryException
   {
     private static JavaClass _cmj_theClass;
     private static JavaMethod EntryVersionConflictExceptionFld_0;

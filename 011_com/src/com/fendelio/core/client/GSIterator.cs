@@ -289,7 +289,7 @@ namespace java.util {
 }
 
 namespace java.lang {
-    using System.Runtime.InteropServices;
+    using global::System.Runtime.InteropServices;
     using java.util;
     using Ralsanor.JuggerNET;
     

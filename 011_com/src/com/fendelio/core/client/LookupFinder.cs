@@ -41,7 +41,7 @@ namespace com.fendelio.core.client {
     /// Passes a null handle to the base first, then creates the Java object and stores its handle.
     /// </summary>
     public LookupFinder() : base(JNIHandle.NULL) {
-      base.JObject = LookupFinderFld_0.CallObject(this);
+      base.JObject = (long)LookupFinderFld_0.CallObject(this);
     }
 
     public static long DEFAULT_TIMEOUT {get {

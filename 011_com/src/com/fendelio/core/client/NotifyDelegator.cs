@@ -64,7 +64,7 @@ namespace com.fendelio.core.client
       // Five slots, one per Java parameter; a different count would not match the bound signature.
       jvalue[] argArr1 = new jvalue[5];
       using (JavaMethodArguments methodArgs1 = new JavaMethodArguments(argArr1).Add(arg1, typeof(IJSpace)).Add(arg2, typeof(net.jini.core.entry.Entry)).Add(arg3, typeof(net.jini.core.transaction.Transaction)).Add(arg4).Add(arg5)) {
-        base.JObject = NotifyDelegatorFld_0.CallObject(this, methodArgs1);
+        base.JObject = (long)NotifyDelegatorFld_0.CallObject(this, methodArgs1);
       }
     }
 
@@ -78,7 +78,7 @@ namespace com.fendelio.core.client
       // Only interface-typed parameters are added with an explicit type; concrete proxies and
       // primitives carry their own.
       using (JavaMethodArguments methodArgs1 = new JavaMethodArguments(argArr1).Add(arg1, typeof(IJSpace)).Add(arg2).Add(arg3, typeof(net.jini.core.transaction.Transaction)).Add(arg4, typeof(net.jini.core.event_.RemoteEventListener)).Add(arg5).Add(arg6).Add(arg7).Add(arg8)) {
-        base.JObject = NotifyDelegatorFld_1.CallObject(this, methodArgs1);
+        base.JObject = (long)NotifyDelegatorFld_1.CallObject(this, methodArgs1);
       }
     }
 
@@ -86,7 +86,7 @@ namespace com.fendelio.core.client
       : base(JNIHandle.NULL) {
       jvalue[] argArr1 = new jvalue[5];
       using (JavaMethodArguments methodArgs1 = new JavaMethodArguments(argArr1).Add(arg1, typeof(IJSpace)).Add(arg2).Add(arg3, typeof(net.jini.core.transaction.Transaction)).Add(arg4).Add(arg5)) {
-        base.JObject = NotifyDelegatorFld_2.CallObject(this, methodArgs1);
+        base.JObject = (long)NotifyDelegatorFld_2.CallObject(this, methodArgs1);
       }
     }
 
@@ -98,7 +98,7 @@ namespace com.fendelio.core.client
       : base(JNIHandle.NULL) {
       jvalue[] argArr1 = new jvalue[6];
       using (JavaMethodArguments methodArgs1 = new JavaMethodArguments(argArr1).Add(arg1, typeof(IJSpace)).Add(arg2, typeof(net.jini.core.entry.Entry)).Add(arg3, typeof(net.jini.core.transaction.Transaction)).Add(arg4, typeof(net.jini.core.event_.RemoteEventListener)).Add(arg5).Add(arg6)) {
-        base.JObject = NotifyDelegatorFld_3.CallObject(this, methodArgs1);
+        base.JObject = (long)NotifyDelegatorFld_3.CallObject(this, methodArgs1);
       }
     }
 
@@ -109,7 +109,7 @@ namespace com.fendelio.core.client
       : base(JNIHandle.NULL) {
       jvalue[] argArr1 = new jvalue[7];
       using (JavaMethodArguments methodArgs1 = new JavaMethodArguments(argArr1).Add(arg1, typeof(IJSpace)).Add(arg2, typeof(net.jini.core.entry.Entry)).Add(arg3, typeof(net.jini.core.transaction.Transaction)).Add(arg4, typeof(net.jini.core.event_.RemoteEventListener)).Add(arg5).Add(arg6).Add(arg7)) {
-        base.JObject = NotifyDelegatorFld_4.CallObject(this, methodArgs1);
+        base.JObject = (long)NotifyDelegatorFld_4.CallObject(this, methodArgs1);
       }
     }
 
@@ -124,8 +124,8 @@ namespace com.fendelio.core.client
     public com.zenvedex.events.GSEventRegistration getEventRegistration() {
       // A null registration returns null rather than a wrapper around a null handle.
       if (getEventRegistrationFld_6.IsLeafType) {
-        JNIHandle resultObj = getEventRegistrationFld_6.CallObject(this);
-        return resultObj == null ? null : new com.zenvedex.events.GSEventRegistration(resultObj);
+        JNIHandle resultObj = new JNIHandle((long)getEventRegistrationFld_6.CallObject(this));
+        return !resultObj ? null : new com.zenvedex.events.GSEventRegistration(resultObj);
       }
       return (com.zenvedex.events.GSEventRegistration)getEventRegistrationFld_6.CallObject(this, typeof(com.zenvedex.events.GSEventRegistration), false);
     }

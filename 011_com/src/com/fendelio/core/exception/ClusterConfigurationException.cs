@@ -40,7 +40,7 @@ namespace com.fendelio.core.exception {
       // This constructor bypasses the base constructors that create Java objects: the base gets a
       // null handle and only this class's Java constructor runs, so exactly one Java object is
       // created.
-      JObject = ClusterConfigurationExceptionFld_0.CallObject (this);
+      JObject = (long)ClusterConfigurationExceptionFld_0.CallObject (this);
     }
     
     //----------------------------------------------------------------------
@@ -50,7 +50,7 @@ namespace com.fendelio.core.exception {
       // One slot for the single message argument.
       global::Ralsanor.JuggerNET.jvalue [] _cmj_argsArray = new global::Ralsanor.JuggerNET.jvalue [1];
       using (global::Ralsanor.JuggerNET.JavaMethodArguments _cmj_args = new global::Ralsanor.JuggerNET.JavaMethodArguments(_cmj_argsArray).Add(arg1)) {
-        JObject = ClusterConfigurationExceptionFld_1.CallObject (this, _cmj_args);
+        JObject = (long)ClusterConfigurationExceptionFld_1.CallObject (this, _cmj_args);
       }
     }
     
@@ -63,7 +63,7 @@ namespace com.fendelio.core.exception {
       global::Ralsanor.JuggerNET.jvalue [] _cmj_argsArray = new global::Ralsanor.JuggerNET.jvalue [2];
       // The explicit Throwable cast selects the object-reference overload of Add for the cause.
       using (global::Ralsanor.JuggerNET.JavaMethodArguments _cmj_args = new global::Ralsanor.JuggerNET.JavaMethodArguments(_cmj_argsArray).Add(arg1).Add((global::java.lang.Throwable)arg2)) {
-        JObject = ClusterConfigurationExceptionFld_2.CallObject (this, _cmj_args);
+        JObject = (long)ClusterConfigurationExceptionFld_2.CallObject (this, _cmj_args);
       }
     }
     

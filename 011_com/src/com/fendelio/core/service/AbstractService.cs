@@ -10,7 +10,7 @@ namespace com.fendelio.core.service {
     /// objects are resolved to their most specific registered proxy, not always this type.
     /// </summary>
     [global::Ralsanor.JuggerNET.JuggerNETProxyTypeAttribute(IsLeafType=false, CodegenVersion="3.3.30.2699", JavaName="com.fendelio.core.service.AbstractService")]
-    public abstract class AbstractService : global::Ralsanor.JuggerNET.Java.java.lang.Object, global::com.fendelio.core.service.Service, global::net.jini.admin.Administrable, global::java.rmi.Remote {
+    public abstract class AbstractService : global::java.lang.Object, global::com.fendelio.core.service.Service, global::net.jini.admin.Administrable, global::java.rmi.Remote {
         
         private static global::Ralsanor.JuggerNET.JavaClass _cmj_theClass;
         
@@ -90,7 +90,7 @@ namespace com.fendelio.core.service {
             _cmj_m_configuration = new global::Ralsanor.JuggerNET.JavaField(_cmj_theClass, typeof(global::net.jini.config.Configuration), "m_configuration", "Lnet/jini/config/Configuration;", false, false);
             // This field is declared as a Java ArrayList, so the property exposes the live Java
             // list proxy; changes made through it act on the service's own attribute list.
-            _cmj_m_lookupAttributes = new global::Ralsanor.JuggerNET.JavaField(_cmj_theClass, typeof(global::Ralsanor.JuggerNET.Java.java.util.ArrayList), "m_lookupAttributes", "Ljava/util/ArrayList;", false, false);
+            _cmj_m_lookupAttributes = new global::Ralsanor.JuggerNET.JavaField(_cmj_theClass, typeof(global::java.util.ArrayList), "m_lookupAttributes", "Ljava/util/ArrayList;", false, false);
         }
         
         /// <summary>
@@ -181,9 +181,9 @@ namespace com.fendelio.core.service {
         /// Assigning replaces the Java field's list reference; the previous list is not copied into
         /// the new one.
         /// </summary>
-        public global::Ralsanor.JuggerNET.Java.java.util.ArrayList m_lookupAttributes {
+        public global::java.util.ArrayList m_lookupAttributes {
             get {
-                global::Ralsanor.JuggerNET.Java.java.util.ArrayList field = ((global::Ralsanor.JuggerNET.Java.java.util.ArrayList)(_cmj_m_lookupAttributes.get_instobjectValue(JObject)));
+                global::java.util.ArrayList field = ((global::java.util.ArrayList)(_cmj_m_lookupAttributes.get_instobjectValue(JObject)));
                 GC.KeepAlive(this);
                 return field;
             }
@@ -237,7 +237,7 @@ namespace com.fendelio.core.service {
         /// a default object. The first is added with its declared type so a null still matches the
         /// Configuration parameter slot.
         /// </summary>
-        public object getConfigEntry(global::net.jini.config.Configuration arg1, string arg2, string arg3, global::Ralsanor.JuggerNET.Java.java.lang.Class arg4, object arg5) {
+        public object getConfigEntry(global::net.jini.config.Configuration arg1, string arg2, string arg3, global::java.lang.Class arg4, object arg5) {
             // Sized to exactly five to match the five parameters in the JNI signature; adding or
             // removing a parameter requires changing both the array length and the Add chain.
             global::Ralsanor.JuggerNET.jvalue[] jargs = new global::Ralsanor.JuggerNET.jvalue[5];

@@ -129,7 +129,7 @@ namespace com.fendelio.jdbc.driver
         	// Disposing the arguments at the end of the using block releases whatever the
         	// marshalling allocated for the strings and objects.
         	using (JavaMethodArguments __args = new JavaMethodArguments(__paramArray).Add(arg1).Add(arg2)) {
-        	this.JObject = GPreparedStatementFld_0.CallObject(this, __args);
+        	this.JObject = (long)GPreparedStatementFld_0.CallObject(this, __args);
         }
   
         }

@@ -12,8 +12,8 @@ namespace com.fendelio.worker.multicast {
     /// Proxy for a Java command entry sent to several nodes; every member forwards to the Java
     /// object held in JObject, so state lives only on the Java side and this class keeps no copy.
     /// </summary>
-    [System.Runtime.InteropServices.GuidAttribute("45a6f33a-4e4b-4734-9a52-ff2784a96fba")]
-    [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.AutoDual)]
+    [global::System.Runtime.InteropServices.GuidAttribute("45a6f33a-4e4b-4734-9a52-ff2784a96fba")]
+    [global::System.Runtime.InteropServices.ClassInterfaceAttribute(global::System.Runtime.InteropServices.ClassInterfaceType.AutoDual)]
     [Ralsanor.JuggerNET.JuggerNETProxyTypeAttribute(JavaName="com.fendelio.worker.multicast.MulticastCommandEntry", IsLeafType=true, CodegenVersion="3.3.30.2699")]
     public class MulticastCommandEntry : com.fendelio.core.client.MetaDataEntry, com.fendelio.core.client.IReplicatable {
         
@@ -35,9 +35,9 @@ namespace com.fendelio.worker.multicast {
             setTemplateLeaseFld_8 = new Ralsanor.JuggerNET.JavaMethod(_cmj_theClass, typeof(void), "setTemplateLease", "(J)V", false, false);
             getNotifyFilterFld_9 = new Ralsanor.JuggerNET.JavaMethod(_cmj_theClass, typeof(com.fendelio.core.client.INotifyDelegatorFilter), "getNotifyFilter", "()Lcom/fendelio/core/client/INotifyDelegatorFilter;", false, false);
             setNotifyFilterFld_10 = new Ralsanor.JuggerNET.JavaMethod(_cmj_theClass, typeof(void), "setNotifyFilter", "(Lcom/fendelio/core/client/INotifyDelegatorFilter;)V", false, false);
-            getFilterIDFld_11 = new Ralsanor.JuggerNET.JavaMethod(_cmj_theClass, typeof(System.String), "getFilterID", "()Ljava/lang/String;", false, false);
+            getFilterIDFld_11 = new Ralsanor.JuggerNET.JavaMethod(_cmj_theClass, typeof(global::System.String), "getFilterID", "()Ljava/lang/String;", false, false);
             setFilterIDFld_12 = new Ralsanor.JuggerNET.JavaMethod(_cmj_theClass, typeof(void), "setFilterID", "(Ljava/lang/String;)V", false, false);
-            getTemplateIDFld_13 = new Ralsanor.JuggerNET.JavaMethod(_cmj_theClass, typeof(System.String), "getTemplateID", "()Ljava/lang/String;", false, false);
+            getTemplateIDFld_13 = new Ralsanor.JuggerNET.JavaMethod(_cmj_theClass, typeof(global::System.String), "getTemplateID", "()Ljava/lang/String;", false, false);
             setTemplateIDFld_14 = new Ralsanor.JuggerNET.JavaMethod(_cmj_theClass, typeof(void), "setTemplateID", "(Ljava/lang/String;)V", false, false);
             getNotifyTemplateFld_15 = new Ralsanor.JuggerNET.JavaMethod(_cmj_theClass, typeof(object), "getNotifyTemplate", "()Ljava/lang/Object;", false, false);
             setNotifyTemplateFld_16 = new Ralsanor.JuggerNET.JavaMethod(_cmj_theClass, typeof(void), "setNotifyTemplate", "(Ljava/lang/Object;)V", false, false);
@@ -45,7 +45,7 @@ namespace com.fendelio.worker.multicast {
             setOperTypeFld_18 = new Ralsanor.JuggerNET.JavaMethod(_cmj_theClass, typeof(void), "setOperType", "(Ljava/lang/Integer;)V", false, false);
             getTriggerNotifyFld_19 = new Ralsanor.JuggerNET.JavaMethod(_cmj_theClass, typeof(java.lang.Boolean), "getTriggerNotify", "()Ljava/lang/Boolean;", false, false);
             getReplicateNotifyFld_20 = new Ralsanor.JuggerNET.JavaMethod(_cmj_theClass, typeof(java.lang.Boolean), "getReplicateNotify", "()Ljava/lang/Boolean;", false, false);
-            getCommandUUIDFld_21 = new Ralsanor.JuggerNET.JavaMethod(_cmj_theClass, typeof(System.String), "getCommandUUID", "()Ljava/lang/String;", false, false);
+            getCommandUUIDFld_21 = new Ralsanor.JuggerNET.JavaMethod(_cmj_theClass, typeof(global::System.String), "getCommandUUID", "()Ljava/lang/String;", false, false);
             setCommandUUIDFld_22 = new Ralsanor.JuggerNET.JavaMethod(_cmj_theClass, typeof(void), "setCommandUUID", "(Ljava/lang/String;)V", false, false);
             // The fourth argument is true only here and on the static fields, matching
             // createCommand being static, which is why it is later called with a null target.
@@ -54,12 +54,12 @@ namespace com.fendelio.worker.multicast {
             getReplyObjectFld_25 = new Ralsanor.JuggerNET.JavaMethod(_cmj_theClass, typeof(object), "getReplyObject", "()Ljava/lang/Object;", false, false);
             // These four fields are static and final on the Java side, so they are read through
             // staticobjectValue with no instance handle.
-            _cmj_MULTICAST_COMMAND_CLASSNAME = new Ralsanor.JuggerNET.JavaField(_cmj_theClass, typeof(System.String), "MULTICAST_COMMAND_CLASSNAME", "Ljava/lang/String;", true, true);
+            _cmj_MULTICAST_COMMAND_CLASSNAME = new Ralsanor.JuggerNET.JavaField(_cmj_theClass, typeof(global::System.String), "MULTICAST_COMMAND_CLASSNAME", "Ljava/lang/String;", true, true);
             _cmj_NOTIFY_REGISTRATION = new Ralsanor.JuggerNET.JavaField(_cmj_theClass, typeof(java.lang.Integer), "NOTIFY_REGISTRATION", "Ljava/lang/Integer;", true, true);
             _cmj_NOTIFY_REGISTRATION_CONFIRMATION = new Ralsanor.JuggerNET.JavaField(_cmj_theClass, typeof(java.lang.Integer), "NOTIFY_REGISTRATION_CONFIRMATION", "Ljava/lang/Integer;", true, true);
             _cmj_NOTIFY_LEASE_CONFIRMATION = new Ralsanor.JuggerNET.JavaField(_cmj_theClass, typeof(java.lang.Integer), "NOTIFY_LEASE_CONFIRMATION", "Ljava/lang/Integer;", true, true);
             _cmj_operType = new Ralsanor.JuggerNET.JavaField(_cmj_theClass, typeof(java.lang.Integer), "operType", "Ljava/lang/Integer;", false, false);
-            _cmj_filterID = new Ralsanor.JuggerNET.JavaField(_cmj_theClass, typeof(System.String), "filterID", "Ljava/lang/String;", false, false);
+            _cmj_filterID = new Ralsanor.JuggerNET.JavaField(_cmj_theClass, typeof(global::System.String), "filterID", "Ljava/lang/String;", false, false);
             // The field is a boxed Long, unlike getTemplateLease which returns a primitive long,
             // so reading the field can give null where the method cannot.
             _cmj_templateLease = new Ralsanor.JuggerNET.JavaField(_cmj_theClass, typeof(java.lang.Long), "templateLease", "Ljava/lang/Long;", false, false);
@@ -68,7 +68,7 @@ namespace com.fendelio.worker.multicast {
             // two are separate Java fields and setting one does not touch the other here.
             _cmj_notifyTemplateMarshalled = new Ralsanor.JuggerNET.JavaField(_cmj_theClass, typeof(java.rmi.MarshalledObject), "notifyTemplateMarshalled", "Ljava/rmi/MarshalledObject;", false, false);
             _cmj_notifyTemplate = new Ralsanor.JuggerNET.JavaField(_cmj_theClass, typeof(object), "notifyTemplate", "Ljava/lang/Object;", false, false);
-            _cmj_uuid = new Ralsanor.JuggerNET.JavaField(_cmj_theClass, typeof(System.String), "uuid", "Ljava/lang/String;", false, false);
+            _cmj_uuid = new Ralsanor.JuggerNET.JavaField(_cmj_theClass, typeof(global::System.String), "uuid", "Ljava/lang/String;", false, false);
             _cmj_replyObject = new Ralsanor.JuggerNET.JavaField(_cmj_theClass, typeof(object), "replyObject", "Ljava/lang/Object;", false, false);
         }
         
@@ -147,67 +147,67 @@ namespace com.fendelio.worker.multicast {
                 java.lang.Integer __cmj_invokeResult = ((java.lang.Integer)(_cmj_operType.get_instobjectValue(this.JObject)));
                 // Keeps the proxy reachable until the field read is done, so a finalizer cannot
                 // release the Java object while only its raw handle is still in use.
-                System.GC.KeepAlive(this);
+                global::System.GC.KeepAlive(this);
                 return __cmj_invokeResult;
             }
             set {
                 _cmj_operType.set_instobjectValue(this.JObject, value);
                 // The value and the proxy are both kept alive until the native write returns, so
                 // neither handle is released mid-call.
-                System.GC.KeepAlive(value);
-                System.GC.KeepAlive(this);
+                global::System.GC.KeepAlive(value);
+                global::System.GC.KeepAlive(this);
             }
         }
         
         public string filterID {
             get {
                 string __cmj_invokeResult = ((string)(_cmj_filterID.get_instobjectValue(this.JObject)));
-                System.GC.KeepAlive(this);
+                global::System.GC.KeepAlive(this);
                 return __cmj_invokeResult;
             }
             set {
                 _cmj_filterID.set_instobjectValue(this.JObject, value);
-                System.GC.KeepAlive(value);
-                System.GC.KeepAlive(this);
+                global::System.GC.KeepAlive(value);
+                global::System.GC.KeepAlive(this);
             }
         }
         
         public java.lang.Long templateLease {
             get {
                 java.lang.Long __cmj_invokeResult = ((java.lang.Long)(_cmj_templateLease.get_instobjectValue(this.JObject)));
-                System.GC.KeepAlive(this);
+                global::System.GC.KeepAlive(this);
                 return __cmj_invokeResult;
             }
             set {
                 _cmj_templateLease.set_instobjectValue(this.JObject, value);
-                System.GC.KeepAlive(value);
-                System.GC.KeepAlive(this);
+                global::System.GC.KeepAlive(value);
+                global::System.GC.KeepAlive(this);
             }
         }
         
         public com.zenvedex.events.NotifyInfo info {
             get {
                 com.zenvedex.events.NotifyInfo __cmj_invokeResult = ((com.zenvedex.events.NotifyInfo)(_cmj_info.get_instobjectValue(this.JObject)));
-                System.GC.KeepAlive(this);
+                global::System.GC.KeepAlive(this);
                 return __cmj_invokeResult;
             }
             set {
                 _cmj_info.set_instobjectValue(this.JObject, value);
-                System.GC.KeepAlive(value);
-                System.GC.KeepAlive(this);
+                global::System.GC.KeepAlive(value);
+                global::System.GC.KeepAlive(this);
             }
         }
         
         public java.rmi.MarshalledObject notifyTemplateMarshalled {
             get {
                 java.rmi.MarshalledObject __cmj_invokeResult = ((java.rmi.MarshalledObject)(_cmj_notifyTemplateMarshalled.get_instobjectValue(this.JObject)));
-                System.GC.KeepAlive(this);
+                global::System.GC.KeepAlive(this);
                 return __cmj_invokeResult;
             }
             set {
                 _cmj_notifyTemplateMarshalled.set_instobjectValue(this.JObject, value);
-                System.GC.KeepAlive(value);
-                System.GC.KeepAlive(this);
+                global::System.GC.KeepAlive(value);
+                global::System.GC.KeepAlive(this);
             }
         }
         
@@ -218,26 +218,26 @@ namespace com.fendelio.worker.multicast {
         public object notifyTemplate {
             get {
                 object __cmj_invokeResult = ((object)(_cmj_notifyTemplate.get_instobjectValue(this.JObject)));
-                System.GC.KeepAlive(this);
+                global::System.GC.KeepAlive(this);
                 return __cmj_invokeResult;
             }
             set {
                 _cmj_notifyTemplate.set_instobjectValue(this.JObject, value);
-                System.GC.KeepAlive(value);
-                System.GC.KeepAlive(this);
+                global::System.GC.KeepAlive(value);
+                global::System.GC.KeepAlive(this);
             }
         }
         
         public string uuid {
             get {
                 string __cmj_invokeResult = ((string)(_cmj_uuid.get_instobjectValue(this.JObject)));
-                System.GC.KeepAlive(this);
+                global::System.GC.KeepAlive(this);
                 return __cmj_invokeResult;
             }
             set {
                 _cmj_uuid.set_instobjectValue(this.JObject, value);
-                System.GC.KeepAlive(value);
-                System.GC.KeepAlive(this);
+                global::System.GC.KeepAlive(value);
+                global::System.GC.KeepAlive(this);
             }
         }
         
@@ -247,13 +247,13 @@ namespace com.fendelio.worker.multicast {
         public object replyObject {
             get {
                 object __cmj_invokeResult = ((object)(_cmj_replyObject.get_instobjectValue(this.JObject)));
-                System.GC.KeepAlive(this);
+                global::System.GC.KeepAlive(this);
                 return __cmj_invokeResult;
             }
             set {
                 _cmj_replyObject.set_instobjectValue(this.JObject, value);
-                System.GC.KeepAlive(value);
-                System.GC.KeepAlive(this);
+                global::System.GC.KeepAlive(value);
+                global::System.GC.KeepAlive(this);
             }
         }
         

@@ -32,8 +32,8 @@ namespace com.sun.jini.discovery
             // For leaf types the raw handle is wrapped straight in the ByteBuffer implementation
             // proxy, skipping runtime type lookup; a null Java result maps to null.
             if (newBufferFld_0.IsLeafType) {
-                jobject __result = newBufferFld_0.CallObject(this);
-                return (__result == JNIHandle.NULL) ? null : new java.nio.ByteBuffer.ByteBufferImpl(new JNIHandle(__result));
+                long __result = (long)newBufferFld_0.CallObject(this);
+                return (__result == 0) ? null : new java.nio.ByteBuffer.ByteBufferImpl(new JNIHandle(__result));
             }
             else
                 return (java.nio.ByteBuffer)newBufferFld_0.CallObject(this, typeof(java.nio.ByteBuffer), false);

@@ -67,7 +67,7 @@ namespace com.sun.jini.start
             {
                 // One slot for the single Object argument; the Java boolean result is returned
                 // directly from within the using block.
-                jvalue* _cmj_jargs = stackalloc jvalue[1];
+                jvalue[] _cmj_jargs = new jvalue[1];
                 using( JavaMethodArguments _cmj_jmargs = new JavaMethodArguments( _cmj_jargs )
                     .Add( arg1 )
                     )

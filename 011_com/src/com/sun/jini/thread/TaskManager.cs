@@ -233,7 +233,7 @@ namespace com.sun.jini.thread {
 			/// </summary>
 			public static TaskManager.TaskImpl From (object proxy)
 			{
-				if (_cmj_theClass.IsTypeOf (proxy))
+				if (_cmj_theClass.IsTypeOf ((global::Ralsanor.JuggerNET.JavaProxy)proxy))
 					return new TaskManager.TaskImpl 
 					       ( new JNIHandle( ((JavaProxy) proxy).JObjectDuplicate ) );
 				return null;
@@ -291,7 +291,7 @@ namespace com.sun.jini.thread {
 		public TaskManager () 
 			: base (JNIHandle.NULL)
 		{
-			base.JObject = TaskManagerFld_0.CallObject( this );
+			base.JObject = (long)TaskManagerFld_0.CallObject( this );
 		}
 
 		private static JavaMethod TaskManagerFld_1;
@@ -302,7 +302,7 @@ namespace com.sun.jini.thread {
 			jvalue[] _cmj_args = new jvalue[3];
 			using ( JavaMethodArguments _cmj_margs = new JavaMethodArguments( _cmj_args ).Add( maxThreads ).Add( timeout ).Add( loadFactor ) )
 			{
-				base.JObject = TaskManagerFld_1.CallObject( this, _cmj_margs );
+				base.JObject = (long)TaskManagerFld_1.CallObject( this, _cmj_margs );
 			}
 		}
 
@@ -318,7 +318,7 @@ namespace com.sun.jini.thread {
 			jvalue[] _cmj_args = new jvalue[5];
 			using ( JavaMethodArguments _cmj_margs = new JavaMethodArguments( _cmj_args ).Add( maxThreads ).Add( timeout ).Add( loadFactor ).Add( threadName ).Add( retriesOnIdle ) )
 			{
-				base.JObject = TaskManagerFld_2.CallObject( this, _cmj_margs );
+				base.JObject = (long)TaskManagerFld_2.CallObject( this, _cmj_margs );
 			}
 		}
 
@@ -330,7 +330,7 @@ namespace com.sun.jini.thread {
 			jvalue[] _cmj_args = new jvalue[6];
 			using ( JavaMethodArguments _cmj_margs = new JavaMethodArguments( _cmj_args ).Add( maxThreads ).Add( timeout ).Add( loadFactor ).Add( threadName ).Add( retriesOnIdle ).Add( threadPriority ) )
 			{
-				base.JObject = TaskManagerFld_3.CallObject( this, _cmj_margs );
+				base.JObject = (long)TaskManagerFld_3.CallObject( this, _cmj_margs );
 			}
 		}
 

@@ -11,9 +11,9 @@ namespace com.zenvedex.datasource.dotnet
     [ClassInterface(ClassInterfaceType.AutoDual)]
     [Guid("48a68562-4e4b-4734-9a52-ff2784a96fba")]
     public class DotNetDataSourceAdapter : java.lang.Object, 
-        com.zenvedex.datasource.dotnet.SQLDataProvider, 
-        com.zenvedex.datasource.dotnet.ManagedDataSource, 
-        com.zenvedex.datasource.dotnet.BulkDataPersister
+        com.zenvedex.datasource.SQLDataProvider, 
+        com.zenvedex.datasource.ManagedDataSource, 
+        com.zenvedex.datasource.BulkDataPersister
     {
         /// <summary>
         /// Registered once in the static constructor; every JavaMethod and JavaField below is bound

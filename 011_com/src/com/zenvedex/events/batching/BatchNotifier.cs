@@ -65,7 +65,7 @@ namespace com.zenvedex.events.batching
             using (JavaMethodArguments _cmj_jniargs_BatchNotifierFld_0 = new JavaMethodArguments(args_BatchNotifierFld_0).Add(arg1)) {
                 // The Java object is created after the null-handle base constructor, then stored
                 // in JObject.
-                JObject = BatchNotifierFld_0.CallObject(this, _cmj_jniargs_BatchNotifierFld_0).getCPtrValue();
+                JObject = BatchNotifierFld_0.CallObject(this, _cmj_jniargs_BatchNotifierFld_0).ToInt64();
             }
         }
 
@@ -164,7 +164,7 @@ namespace com.zenvedex.events.batching
                 // a Java long.
                 jvalue[] args_EventHolderFld_0 = new jvalue[3];
                 using (JavaMethodArguments _cmj_jniargs_EventHolderFld_0 = new JavaMethodArguments(args_EventHolderFld_0).Add(arg1).Add(arg2).Add(arg3)) {
-                    JObject = EventHolderFld_0.CallObject(this, _cmj_jniargs_EventHolderFld_0).getCPtrValue();
+                    JObject = EventHolderFld_0.CallObject(this, _cmj_jniargs_EventHolderFld_0).ToInt64();
                 }
             }
 
@@ -192,7 +192,7 @@ namespace com.zenvedex.events.batching
                 // For a leaf return type, the raw handle is wrapped directly. A handle of 0 is a
                 // Java null and gives null rather than an empty proxy.
                 if (getEventFld_1.IsLeafType) {
-                    long _cmj_leafrtn = getEventFld_1.CallObject(this).getCPtrValue();
+                    long _cmj_leafrtn = getEventFld_1.CallObject(this).ToInt64();
                     return (_cmj_leafrtn == 0)? null : new net.jini.core.event_.RemoteEvent(new JNIHandle(_cmj_leafrtn));
                 }
                 else return (net.jini.core.event_.RemoteEvent) getEventFld_1.CallObject(this, typeof(net.jini.core.event_.RemoteEvent), false);
@@ -232,7 +232,7 @@ namespace com.zenvedex.events.batching
                     // The same leaf check as in getEvent: a zero handle gives null, and any other
                     // handle is wrapped directly.
                     if (bFld_4.IsLeafType) {
-                        long _cmj_leafrtn = bFld_4.CallObject(null, _cmj_jniargs_bFld_4).getCPtrValue();
+                        long _cmj_leafrtn = bFld_4.CallObject(null, _cmj_jniargs_bFld_4).ToInt64();
                         return (_cmj_leafrtn == 0)? null : new net.jini.core.event_.RemoteEvent(new JNIHandle(_cmj_leafrtn));
                     }
                     // For a non-leaf return type, the bridge chooses the proxy class before the

@@ -95,7 +95,7 @@ namespace com.zenvedex.events.batching {
             using (JavaMethodArguments _cmjargs = new JavaMethodArguments(jargs).Add(arg1, typeof(java.rmi.server.RemoteRef))) {
                 // The base was built over JNIHandle.NULL, so the proxy has no Java object until
                 // the constructor call assigns JObject.
-                this.JObject = BatchRemoteEventAdaptor_StubFld_0.CallObject(this, _cmjargs);
+                this.JObject = (long)BatchRemoteEventAdaptor_StubFld_0.CallObject(this, _cmjargs);
             }
         }
         

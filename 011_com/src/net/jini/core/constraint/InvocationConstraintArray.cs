@@ -83,7 +83,7 @@ namespace net.jini.core.constraint
       get { return 1; }
     }
 
-    public override System.Type ElementType 
+    public override global::System.Type ElementType 
      { 
        get { return typeof(InvocationConstraint); }
      }

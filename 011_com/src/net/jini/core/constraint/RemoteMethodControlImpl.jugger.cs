@@ -46,7 +46,7 @@ namespace net.jini.core.constraint
     /// </summary>
     public static RemoteMethodControlImpl From (object proxy)
     {
-      if (_cmj_theClass.IsTypeOf (proxy))
+      if (_cmj_theClass.IsTypeOf ((global::Ralsanor.JuggerNET.JavaProxy)proxy))
         return new RemoteMethodControlImpl (new JNIHandle (
           ((JavaProxy) proxy).JObjectDuplicate));
       else

@@ -75,7 +75,7 @@ namespace net.jini.core.discovery
       get { return 1; }
     }
 
-    public override System.Type ElementType 
+    public override global::System.Type ElementType 
      { 
        get { return typeof(LookupLocator); }
      }

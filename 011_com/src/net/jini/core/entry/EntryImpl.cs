@@ -38,7 +38,7 @@ namespace net.jini.core.entry
   public static EntryImpl From(object proxy)
     {
       // Returns null on a type mismatch; a match yields a proxy over a duplicated handle.
-      if (_cmj_theClass.IsTypeOf(proxy))
+      if (_cmj_theClass.IsTypeOf((global::Ralsanor.JuggerNET.JavaProxy)proxy))
         return new EntryImpl(
           new JNIHandle( ((JavaProxy)proxy).JObjectDuplicate ) );
       else

@@ -30,7 +30,7 @@ namespace net.jini.core.lease
         /// </summary>
         public LeaseDeniedException() : base(Ralsanor.JuggerNET.JNIHandle.NULL)
         {
-            JObject = LeaseDeniedExceptionFld_0.CallObject(this).Value;
+            JObject = LeaseDeniedExceptionFld_0.CallObject(this).ToInt64();
         }
         public LeaseDeniedException(string reason) : base(Ralsanor.JuggerNET.JNIHandle.NULL)
         {
@@ -40,7 +40,7 @@ namespace net.jini.core.lease
 
             using(Ralsanor.JuggerNET.JavaMethodArguments tmp_2_jargs = new Ralsanor.JuggerNET.JavaMethodArguments(tmp_0_jargs).Add(reason))
             {
-                JObject = LeaseDeniedExceptionFld_1.CallObject(this, tmp_2_jargs).Value;
+                JObject = LeaseDeniedExceptionFld_1.CallObject(this, tmp_2_jargs).ToInt64();
             }
         }
     }

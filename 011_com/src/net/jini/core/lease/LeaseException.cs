@@ -30,7 +30,7 @@ namespace net.jini.core.lease
         /// </summary>
         public LeaseException() : base(Ralsanor.JuggerNET.JNIHandle.NULL)
         {
-            JObject = LeaseExceptionFld_0.CallObject(this).Value;
+            JObject = LeaseExceptionFld_0.CallObject(this).ToInt64();
         }
         public LeaseException(string reason) : base(Ralsanor.JuggerNET.JNIHandle.NULL)
         {
@@ -40,7 +40,7 @@ namespace net.jini.core.lease
             // The argument list is disposed as soon as the constructor call returns.
             using(Ralsanor.JuggerNET.JavaMethodArguments tmp_2_jargs = new Ralsanor.JuggerNET.JavaMethodArguments(tmp_0_jargs).Add(reason))
             {
-                JObject = LeaseExceptionFld_1.CallObject(this, tmp_2_jargs).Value;
+                JObject = LeaseExceptionFld_1.CallObject(this, tmp_2_jargs).ToInt64();
             }
         }
     }

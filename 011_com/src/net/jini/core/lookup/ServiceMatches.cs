@@ -27,7 +27,7 @@ namespace net.jini.core.lookup {
     public ServiceMatches(net.jini.core.lookup.ServiceItemArray arg0, int totalMatches) : base(JNIHandle.NULL) {
       jvalue[] cmjargs = new jvalue[2];
       using (JavaMethodArguments cmjmargs = new JavaMethodArguments(cmjargs).Add(arg0).Add(totalMatches)) {
-        base.JObject = ServiceMatchesFld_0.CallObject(this, cmjmargs);
+        base.JObject = (long)ServiceMatchesFld_0.CallObject(this, cmjmargs);
       }
     }
 

@@ -7,7 +7,7 @@ namespace net.jini.core.transaction {
     /// <summary>
     /// Proxy class for Java interface net.jini.core.transaction.Transaction
     /// </summary>
-    [JuggerNETProxyType(IsLeafType=true,IsJavaInterface=true,CodegenVersion="3.3.30.2699")]
+    [JuggerNETProxyType(IsLeafType=true,CodegenVersion="3.3.30.2699")]
     public class TransactionImpl : JuggerNETProxyObject, Transaction {
         private static JavaClass _cmj_theClass;
         
@@ -137,7 +137,7 @@ namespace net.jini.core.transaction {
                 using (JavaMethodArguments _cmjargs = new JavaMethodArguments(jargs).Add(transaction, typeof(net.jini.core.transaction.Transaction)).Add(lease, typeof(net.jini.core.lease.Lease))) {
                     // As with the stub, the base starts on a null handle, and JObject is set from
                     // the Java constructor's result.
-                    this.JObject = CreatedFld_0.CallObject(this, _cmjargs);
+                    this.JObject = (long)CreatedFld_0.CallObject(this, _cmjargs);
                 }
             }
             

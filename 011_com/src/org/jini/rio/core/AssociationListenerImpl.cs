@@ -1,7 +1,7 @@
 using System;
 using Ralsanor.JuggerNET;
-using JavaExceptions = Ralsanor.JuggerNET.JavaLang.JavaExceptions;
-using UnknownJavaException = Ralsanor.JuggerNET.JavaLang.UnknownJavaException;
+//using JavaExceptions = Ralsanor.JuggerNET.JavaLang.JavaExceptions;
+//using UnknownJavaException = Ralsanor.JuggerNET.JavaLang.UnknownJavaException;
 
 using HRESULT = System.Int32;
 

@@ -30,7 +30,7 @@ namespace org.jini.rio.core {
         /// JObjectDuplicate in a new proxy.
         /// </summary>
         public static FaultDetectionHandlerImpl From(object proxy) {
-            return (_cmj_theClass.IsTypeOf(proxy) ? new FaultDetectionHandlerImpl(new JNIHandle(((JavaProxy) proxy).JObjectDuplicate)) : null);
+            return (_cmj_theClass.IsTypeOf((global::Ralsanor.JuggerNET.JavaProxy)proxy) ? new FaultDetectionHandlerImpl(new JNIHandle(((JavaProxy) proxy).JObjectDuplicate)) : null);
         }
         public void setConfiguration(java.lang.StringArray arg1) {
             setConfigurationFld_0.CallVoid(this, arg1);

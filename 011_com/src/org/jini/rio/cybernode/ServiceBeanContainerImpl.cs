@@ -115,7 +115,7 @@ namespace org.jini.rio.cybernode {
 		public static new ServiceBeanContainerImpl From(object proxy) {
 			// The result is null when the object is not of the Java type. On a match, a duplicated
 			// handle is used so the new wrapper and the source proxy each own their own reference.
-			return _cmj_theClass.IsTypeOf(proxy) ? 
+			return _cmj_theClass.IsTypeOf((global::Ralsanor.JuggerNET.JavaProxy)proxy) ? 
 				new ServiceBeanContainerImpl(new JNIHandle((proxy as JavaProxy).JObjectDuplicate)) : null;
 		}
 

@@ -4,7 +4,7 @@ namespace org.jini.rio.@event {
 	[System.Runtime.InteropServices.Guid("da78d88d-4e4b-4734-9a52-ff2784a96fba")]
 	[System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.AutoDual)]
 	[Ralsanor.JuggerNET.JuggerNETProxyType(IsLeafType=false, CodegenVersion="3.3.30.2699", JavaName="org.jini.rio.event.RemotePropertyChangeConsumer")]
-	public class RemotePropertyChangeConsumer : global::java.lang.Object, global::org.jini.rio.@event.RemoteServiceEventListener, global::java.util.EventListener {
+	public class RemotePropertyChangeConsumer : global::java.lang.Object, global::org.jini.rio.event_.RemoteServiceEventListener, global::java.util.EventListener {
 		private static global::Ralsanor.JuggerNET.JavaClass _cmj_theClass;
 
 		static RemotePropertyChangeConsumer() {
@@ -22,9 +22,9 @@ namespace org.jini.rio.@event {
 
 			removePropertyChangeListener_PropertyChangeListener_meth = new global::Ralsanor.JuggerNET.JavaMethod(_cmj_theClass, typeof(void), "removePropertyChangeListener", "(Ljava/beans/PropertyChangeListener;)V", false, false);
 
-			getEventTemplate_EventDescriptor_meth = new global::Ralsanor.JuggerNET.JavaMethod(_cmj_theClass, typeof(global::org.jini.rio.@event.EventDescriptor), "getEventTemplate", "()Lorg/jini/rio/event/EventDescriptor;", false, false);
+			getEventTemplate_EventDescriptor_meth = new global::Ralsanor.JuggerNET.JavaMethod(_cmj_theClass, typeof(global::org.jini.rio.event_.EventDescriptor), "getEventTemplate", "()Lorg/jini/rio/event/EventDescriptor;", false, false);
 
-			getEventConsumer_DynamicEventConsumer_meth = new global::Ralsanor.JuggerNET.JavaMethod(_cmj_theClass, typeof(global::org.jini.rio.@event.DynamicEventConsumer), "getEventConsumer", "()Lorg/jini/rio/event/DynamicEventConsumer;", false, false);
+			getEventConsumer_DynamicEventConsumer_meth = new global::Ralsanor.JuggerNET.JavaMethod(_cmj_theClass, typeof(global::org.jini.rio.event_.DynamicEventConsumer), "getEventConsumer", "()Lorg/jini/rio/event/DynamicEventConsumer;", false, false);
 
 			#endregion
 		}
@@ -55,7 +55,7 @@ namespace org.jini.rio.@event {
 		private static global::Ralsanor.JuggerNET.JavaMethod param_DiscoveryManagement_constr;
 		private static global::Ralsanor.JuggerNET.JavaMethod param_DiscoveryManagement_long_constr;
 		private static global::Ralsanor.JuggerNET.JavaMethod notify_RemoteServiceEvent_meth;
-		public void notify(global::org.jini.rio.@event.RemoteServiceEvent rEvent) {
+		public void notify(global::org.jini.rio.event_.RemoteServiceEvent rEvent) {
 			notify_RemoteServiceEvent_meth.CallVoid(this, rEvent);
 		}
 
@@ -70,22 +70,22 @@ namespace org.jini.rio.@event {
 		}
 
 		private static global::Ralsanor.JuggerNET.JavaMethod getEventTemplate_EventDescriptor_meth;
-		public global::org.jini.rio.@event.EventDescriptor getEventTemplate() {
+		public global::org.jini.rio.event_.EventDescriptor getEventTemplate() {
 			if (getEventTemplate_EventDescriptor_meth.IsLeafType) {
 				long __cmj_javaVal = (long) getEventTemplate_EventDescriptor_meth.CallObject(this);
-				return __cmj_javaVal == 0L ? null : new global::org.jini.rio.@event.EventDescriptor(new global::Ralsanor.JuggerNET.JNIHandle(__cmj_javaVal));
+				return __cmj_javaVal == 0L ? null : new global::org.jini.rio.event_.EventDescriptor(new global::Ralsanor.JuggerNET.JNIHandle(__cmj_javaVal));
 			} else {
-				return (global::org.jini.rio.@event.EventDescriptor) getEventTemplate_EventDescriptor_meth.CallObject(this, typeof(global::org.jini.rio.@event.EventDescriptor), false);
+				return (global::org.jini.rio.event_.EventDescriptor) getEventTemplate_EventDescriptor_meth.CallObject(this, typeof(global::org.jini.rio.event_.EventDescriptor), false);
 			}
 		}
 
 		private static global::Ralsanor.JuggerNET.JavaMethod getEventConsumer_DynamicEventConsumer_meth;
-		public global::org.jini.rio.@event.DynamicEventConsumer getEventConsumer() {
+		public global::org.jini.rio.event_.DynamicEventConsumer getEventConsumer() {
 			if (getEventConsumer_DynamicEventConsumer_meth.IsLeafType) {
 				long __cmj_javaVal = (long) getEventConsumer_DynamicEventConsumer_meth.CallObject(this);
-				return __cmj_javaVal == 0L ? null : new global::org.jini.rio.@event.DynamicEventConsumer(new global::Ralsanor.JuggerNET.JNIHandle(__cmj_javaVal));
+				return __cmj_javaVal == 0L ? null : new global::org.jini.rio.event_.DynamicEventConsumer(new global::Ralsanor.JuggerNET.JNIHandle(__cmj_javaVal));
 			} else {
-				return (global::org.jini.rio.@event.DynamicEventConsumer) getEventConsumer_DynamicEventConsumer_meth.CallObject(this, typeof(global::org.jini.rio.@event.DynamicEventConsumer), false);
+				return (global::org.jini.rio.event_.DynamicEventConsumer) getEventConsumer_DynamicEventConsumer_meth.CallObject(this, typeof(global::org.jini.rio.event_.DynamicEventConsumer), false);
 			}
 		}
 

@@ -68,7 +68,7 @@ namespace org.jini.rio.event_
 			}
 			else
 			{
-				return (EventDescriptor)getEventDescriptorFld_3.CallObject(this, typeof(EventDescriptor));
+				return (EventDescriptor)getEventDescriptorFld_3.CallObject(this, typeof(EventDescriptor), false);
 			}
 		}
 		public EventHandler getEventHandler()
@@ -82,7 +82,7 @@ namespace org.jini.rio.event_
 			}
 			else
 			{
-				return (EventHandler)getEventHandlerFld_4.CallObject(this, typeof(EventHandler));
+				return (EventHandler)getEventHandlerFld_4.CallObject(this, typeof(EventHandler), false);
 			}
 		}
 	}

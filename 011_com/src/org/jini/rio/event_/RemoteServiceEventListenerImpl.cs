@@ -48,7 +48,7 @@ namespace org.jini.rio.event_
     public static RemoteServiceEventListenerImpl From(object proxy)
     {
       // Returns null if the Java type does not match; otherwise wraps a duplicated handle.
-      if (_cmj_theClass.IsTypeOf(proxy))
+      if (_cmj_theClass.IsTypeOf((global::Ralsanor.JuggerNET.JavaProxy)proxy))
         return new RemoteServiceEventListenerImpl(
           new JNIHandle( ((JavaProxy)proxy).JObjectDuplicate ) );
       else

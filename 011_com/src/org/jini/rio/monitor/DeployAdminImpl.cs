@@ -113,7 +113,7 @@ namespace org.jini.rio.monitor
 			}
 			else
 			{
-				return (org.jini.rio.core.OperationalStringManagerArray)getOperationalStringManagersFld_6.CallObject(this, typeof(org.jini.rio.core.OperationalStringManagerArray));
+				return (org.jini.rio.core.OperationalStringManagerArray)getOperationalStringManagersFld_6.CallObject(this, typeof(org.jini.rio.core.OperationalStringManagerArray), false);
 			}
 		}
 		public org.jini.rio.core.OperationalStringManager getOperationalStringManager(System.String arg1)

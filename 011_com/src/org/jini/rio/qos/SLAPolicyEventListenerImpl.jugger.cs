@@ -33,7 +33,7 @@ namespace org.jini.rio.qos
 
     public static SLAPolicyEventListenerImpl From (object proxy)
     {
-      if (_cmj_theClass.IsTypeOf (proxy))
+      if (_cmj_theClass.IsTypeOf ((global::Ralsanor.JuggerNET.JavaProxy)proxy))
         return new SLAPolicyEventListenerImpl (new JNIHandle (
           ((JavaProxy) proxy).JObjectDuplicate));
       else

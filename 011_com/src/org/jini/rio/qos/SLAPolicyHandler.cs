@@ -152,7 +152,7 @@ namespace org.jini.rio.qos
             :base(JNIHandle.NULL)
         {
              unsafe 
-             {jvalue* _cmj_jargs = stackalloc jvalue[1];
+             {jvalue[] _cmj_jargs = new jvalue[1];
                 // The arguments buffer lives on the stack and holds exactly one jvalue; the count
                 // must match the number of Add calls.
                 using( JavaMethodArguments _cmj_jmargs = new JavaMethodArguments(_cmj_jargs)
@@ -162,7 +162,7 @@ namespace org.jini.rio.qos
                     // The base constructor ran with a null handle, so the Java object only exists
                     // once this call returns and its handle is stored in JObject.
                     JObject =
-                        (SLAPolicyHandlerFld_0.CallObject( this, _cmj_jmargs ));
+                        ((long)SLAPolicyHandlerFld_0.CallObject( this, _cmj_jmargs ));
                 }
              }
                               
@@ -179,7 +179,7 @@ namespace org.jini.rio.qos
             {
                 // Four slots for four Add calls; adding a parameter without growing this buffer
                 // would overrun it.
-                jvalue* _cmj_jargs = stackalloc jvalue[4];
+                jvalue[] _cmj_jargs = new jvalue[4];
                 using( JavaMethodArguments _cmj_jmargs = new JavaMethodArguments( _cmj_jargs )
                     .Add( proxy )
                     .Add( eventSource )
@@ -262,7 +262,7 @@ namespace org.jini.rio.qos
             unsafe
             {
                 // Three slots for calculable, thresholdValues and the int type.
-                jvalue* _cmj_jargs = stackalloc jvalue[3];
+                jvalue[] _cmj_jargs = new jvalue[3];
                 using( JavaMethodArguments _cmj_jmargs = new JavaMethodArguments( _cmj_jargs )
                     .Add( calculable )
                     .Add( thresholdValues )

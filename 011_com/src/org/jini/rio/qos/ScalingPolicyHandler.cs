@@ -396,7 +396,7 @@ namespace org.jini.rio.qos
             :base(JNIHandle.NULL)
         {
              unsafe 
-             {jvalue* _cmj_jargs = stackalloc jvalue[1];
+             {jvalue[] _cmj_jargs = new jvalue[1];
                 using( JavaMethodArguments _cmj_jmargs = new JavaMethodArguments(_cmj_jargs)
                 .Add(sla)
                 ) 
@@ -404,7 +404,7 @@ namespace org.jini.rio.qos
                     // The base was built with a null handle; the subclass Java object created here
                     // becomes the handle for both levels.
                     JObject =
-                        (ScalingPolicyHandlerFld_0.CallObject( this, _cmj_jmargs ));
+                        ((long)ScalingPolicyHandlerFld_0.CallObject( this, _cmj_jmargs ));
                 }
              }
                               
@@ -437,7 +437,7 @@ namespace org.jini.rio.qos
             unsafe
             {
                 // Two slots, one each for sElem and resubmitted.
-                jvalue* _cmj_jargs = stackalloc jvalue[2];
+                jvalue[] _cmj_jargs = new jvalue[2];
                 using( JavaMethodArguments _cmj_jmargs = new JavaMethodArguments( _cmj_jargs )
                     .Add( sElem )
                     .Add( resubmitted )

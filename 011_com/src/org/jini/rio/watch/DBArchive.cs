@@ -64,7 +64,7 @@ namespace org.jini.rio.watch {
       // Connection is added with its declared interface type so the argument is marshalled as
       // java.sql.Connection.
       using (JavaMethodArguments cmjmargs = new JavaMethodArguments(cmjargs).Add(conn, typeof(java.sql.Connection)).Add(tableName)) {
-        base.JObject = DBArchiveFld_0.CallObject(this, cmjmargs);
+        base.JObject = (long)DBArchiveFld_0.CallObject(this, cmjmargs);
       }
     }
     public DBArchive(java.sql.Connection conn, java.sql.PreparedStatement stmt) : base(JNIHandle.NULL) {
@@ -72,7 +72,7 @@ namespace org.jini.rio.watch {
       // Both arguments carry explicit interface types for the same reason as the other
       // constructor.
       using (JavaMethodArguments cmjmargs = new JavaMethodArguments(cmjargs).Add(conn, typeof(java.sql.Connection)).Add(stmt, typeof(java.sql.PreparedStatement))) {
-        base.JObject = DBArchiveFld_1.CallObject(this, cmjmargs);
+        base.JObject = (long)DBArchiveFld_1.CallObject(this, cmjmargs);
       }
     }
 

@@ -88,7 +88,7 @@ namespace org.jini.rio.watch
         {
             // As in the base class, the Java object is created after the null-handle base
             // constructor. Only then is the handle stored in JObject.
-            JObject = FileArchiveFld_0.CallObject(this).getCPtrValue();
+            JObject = FileArchiveFld_0.CallObject(this).ToInt64();
         }
 
         /// <summary>
@@ -104,7 +104,7 @@ namespace org.jini.rio.watch
             // The argument wrapper is disposed as soon as the constructor call returns, so it
             // lives only for this one call.
             using (JavaMethodArguments _cmj_jniargs_FileArchiveFld_1 = new JavaMethodArguments(args_FileArchiveFld_1).Add(filename)) {
-                JObject = FileArchiveFld_1.CallObject(this, _cmj_jniargs_FileArchiveFld_1).getCPtrValue();
+                JObject = FileArchiveFld_1.CallObject(this, _cmj_jniargs_FileArchiveFld_1).ToInt64();
             }
         }
 
@@ -120,7 +120,7 @@ namespace org.jini.rio.watch
             // Arguments are added in the order of the descriptor (String, then boolean). Swapping
             // the Add calls would not match the signature.
             using (JavaMethodArguments _cmj_jniargs_FileArchiveFld_2 = new JavaMethodArguments(args_FileArchiveFld_2).Add(filename).Add(appendFlag)) {
-                JObject = FileArchiveFld_2.CallObject(this, _cmj_jniargs_FileArchiveFld_2).getCPtrValue();
+                JObject = FileArchiveFld_2.CallObject(this, _cmj_jniargs_FileArchiveFld_2).ToInt64();
             }
         }
 
@@ -133,7 +133,7 @@ namespace org.jini.rio.watch
         {
             jvalue[] args_FileArchiveFld_3 = new jvalue[1];
             using (JavaMethodArguments _cmj_jniargs_FileArchiveFld_3 = new JavaMethodArguments(args_FileArchiveFld_3).Add(file)) {
-                JObject = FileArchiveFld_3.CallObject(this, _cmj_jniargs_FileArchiveFld_3).getCPtrValue();
+                JObject = FileArchiveFld_3.CallObject(this, _cmj_jniargs_FileArchiveFld_3).ToInt64();
             }
         }
 
@@ -148,7 +148,7 @@ namespace org.jini.rio.watch
             jvalue[] args_FileArchiveFld_4 = new jvalue[2];
             // The order is File, then boolean, as in the bound descriptor.
             using (JavaMethodArguments _cmj_jniargs_FileArchiveFld_4 = new JavaMethodArguments(args_FileArchiveFld_4).Add(file).Add(appendFlag)) {
-                JObject = FileArchiveFld_4.CallObject(this, _cmj_jniargs_FileArchiveFld_4).getCPtrValue();
+                JObject = FileArchiveFld_4.CallObject(this, _cmj_jniargs_FileArchiveFld_4).ToInt64();
             }
         }
 
@@ -162,7 +162,7 @@ namespace org.jini.rio.watch
             jvalue[] args_FileArchiveFld_5 = new jvalue[1];
             using (JavaMethodArguments _cmj_jniargs_FileArchiveFld_5 = new JavaMethodArguments(args_FileArchiveFld_5).Add(writer)) {
                 // The PrintWriter overload hands an existing Java writer to the archive.
-                JObject = FileArchiveFld_5.CallObject(this, _cmj_jniargs_FileArchiveFld_5).getCPtrValue();
+                JObject = FileArchiveFld_5.CallObject(this, _cmj_jniargs_FileArchiveFld_5).ToInt64();
             }
         }
 

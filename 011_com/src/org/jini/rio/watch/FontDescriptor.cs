@@ -57,7 +57,7 @@ namespace org.jini.rio.watch  {
             // A C# string is converted to a java.lang.String for the call; a null name reaches
             // Java as null.
             using (Ralsanor.JuggerNET.JavaMethodArguments _cmj_jargs = new Ralsanor.JuggerNET.JavaMethodArguments(_cmj_args).Add(name).Add(style).Add(size)) {
-                base.JObject = ((long)(System.IntPtr)FontDescriptorFld_0.CallObject(this, _cmj_jargs));
+                base.JObject = ((long)(global::System.IntPtr)FontDescriptorFld_0.CallObject(this, _cmj_jargs));
             }
         }
         

@@ -61,7 +61,7 @@ namespace org.jini.rio.watch
         {
             // The base is built with a null handle and the Java object is created afterwards.
             // Until JObject is assigned here, this proxy refers to no Java object.
-            JObject = QueuedArchiveFld_0.CallObject(this).getCPtrValue();
+            JObject = QueuedArchiveFld_0.CallObject(this).ToInt64();
         }
 
         /// <summary>

@@ -94,7 +94,7 @@ namespace org.jini.rio.watch
                         Add(config, typeof (net.jini.config.Configuration))
                 )
             {
-                JObject = StopWatchFld_0.CallObject(this, _cmj_pargs);
+                JObject = (long)StopWatchFld_0.CallObject(this, _cmj_pargs);
             }
         }
 
@@ -116,7 +116,7 @@ namespace org.jini.rio.watch
                         Add(config, typeof (net.jini.config.Configuration))
                 )
             {
-                JObject = StopWatchFld_1.CallObject(this, _cmj_pargs);
+                JObject = (long)StopWatchFld_1.CallObject(this, _cmj_pargs);
             }
         }
 
@@ -133,7 +133,7 @@ namespace org.jini.rio.watch
                     ).Add(id)
                 )
             {
-                JObject = StopWatchFld_2.CallObject(this, _cmj_pargs);
+                JObject = (long)StopWatchFld_2.CallObject(this, _cmj_pargs);
             }
         }
 

@@ -51,7 +51,7 @@ public class ThresholdWatchMBeanImpl : JuggerNETProxyObject, ThresholdWatchMBean
     /// stays valid apart from the source proxy.
     /// </summary>
     public static new ThresholdWatchMBeanImpl From(object proxy) {
-        if (_cmj_theClass.IsTypeOf(proxy)) return new ThresholdWatchMBeanImpl(new JNIHandle(((JavaProxy)proxy).JObjectDuplicate)); else return null;
+        if (_cmj_theClass.IsTypeOf((global::Ralsanor.JuggerNET.JavaProxy)proxy)) return new ThresholdWatchMBeanImpl(new JNIHandle(((JavaProxy)proxy).JObjectDuplicate)); else return null;
     }
 
     public System.Double getHighThreshold() {

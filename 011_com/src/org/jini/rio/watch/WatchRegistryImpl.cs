@@ -60,7 +60,7 @@ namespace org.jini.rio.watch {
             // Returns null when the object is not of the Java WatchRegistry type. On a match it
             // wraps a duplicated reference, so the new wrapper and the original proxy each hold
             // their own.
-            if (_cmj_theClass.IsTypeOf(proxy))
+            if (_cmj_theClass.IsTypeOf((global::Ralsanor.JuggerNET.JavaProxy)proxy))
                 return new WatchRegistryImpl(new JNIHandle(((JavaProxy)proxy).JObjectDuplicate));
             else
                 return null;

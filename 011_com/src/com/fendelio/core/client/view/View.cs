@@ -16,7 +16,7 @@ namespace com.fendelio.core.client.view {
     [GuidAttribute("20d9b539-4e4b-4734-9a52-ff2784a96fba")]
     [ClassInterfaceAttribute(ClassInterfaceType.AutoDual)]
     [JuggerNETProxyType(IsLeafType=true, CodegenVersion="3.3.30.2699", JavaName="com.fendelio.core.client.view.View")]
-    public class View : com.fendelio.core.client.view.ContinousQuery {
+    public class View : com.fendelio.core.client.ContinousQuery {
         
         private static JavaClass _cmj_theClass;
         

@@ -39,7 +39,7 @@ namespace com.zenvedex.serialization.pbs.executers
             _cmj_TransactionBundle = new global::Ralsanor.JuggerNET.JavaField(_cmj_theClass, typeof(global::com.fendelio.obf.cb), "TransactionBundle", "Lcom/fendelio/obf/cb;", true, true);
             _cmj_EventRegistrationBundle = new global::Ralsanor.JuggerNET.JavaField(_cmj_theClass, typeof(global::com.fendelio.obf.hl), "EventRegistrationBundle", "Lcom/fendelio/obf/hl;", true, true);
             _cmj_TransactionManagerBundle = new global::Ralsanor.JuggerNET.JavaField(_cmj_theClass, typeof(global::com.fendelio.obf.aa), "TransactionManagerBundle", "Lcom/fendelio/obf/aa;", true, true);
-            _cmj_PreparedTemplateBundle = new global::Ralsanor.JuggerNET.JavaField(_cmj_theClass, typeof(global::com.fendelio.obf.ne), "PreparedTemplateBundle", "Lcom/fendelio/obf/ne;", true, true);
+            _cmj_PreparedTemplateBundle = new global::Ralsanor.JuggerNET.JavaField(_cmj_theClass, typeof(global::com.fendelio.obf.ByteArgumentProxy), "PreparedTemplateBundle", "Lcom/fendelio/obf/ne;", true, true);
             _cmj_GSIteratorBundle = new global::Ralsanor.JuggerNET.JavaField(_cmj_theClass, typeof(global::com.fendelio.obf.ol), "GSIteratorBundle", "Lcom/fendelio/obf/ol;", true, true);
             _cmj_IRemoteJSpaceAdminBundle = new global::Ralsanor.JuggerNET.JavaField(_cmj_theClass, typeof(global::com.fendelio.obf.ny), "IRemoteJSpaceAdminBundle", "Lcom/fendelio/obf/ny;", true, true);
             _cmj_CallbackCheckBundle = new global::Ralsanor.JuggerNET.JavaField(_cmj_theClass, typeof(global::com.fendelio.obf.bg), "CallbackCheckBundle", "Lcom/fendelio/obf/bg;", true, true);
@@ -101,10 +101,10 @@ namespace com.zenvedex.serialization.pbs.executers
             }
         }
 
-        public static global::com.fendelio.obf.ne PreparedTemplateBundle
+        public static global::com.fendelio.obf.ByteArgumentProxy PreparedTemplateBundle
         {
             get {
-                global::com.fendelio.obf.ne _cmj_jni_objectValue = (global::com.fendelio.obf.ne) _cmj_PreparedTemplateBundle.staticobjectValue;
+                global::com.fendelio.obf.ByteArgumentProxy _cmj_jni_objectValue = (global::com.fendelio.obf.ByteArgumentProxy) _cmj_PreparedTemplateBundle.staticobjectValue;
                 return _cmj_jni_objectValue;
             }
         }

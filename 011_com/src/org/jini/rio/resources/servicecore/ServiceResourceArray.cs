@@ -75,7 +75,7 @@ namespace org.jini.rio.resources.servicecore {
             }
         }
         
-        public override System.Type ElementType {
+        public override global::System.Type ElementType {
             get {
                 return typeof(ServiceResource);
             }

@@ -1,0 +1,27 @@
+using System.Configuration;
+
+namespace ZenveDex.Core.Configuration
+{
+    /// <summary>
+    /// Configuration element that represents a system property (name and value) passed to the jvm.
+    /// </summary>
+    public class SystemPropertyConfigurationElement : ZenveDexConfigurationElement
+    {
+        private const string NamePropertyName = "Name";
+        private const string ValuePropertyName = "Value";
+
+        [ConfigurationProperty(NamePropertyName, IsKey = true, IsRequired = true)]
+        public string Name
+        {
+            get { return (string)this[NamePropertyName]; }
+            set { this[NamePropertyName] = value; }
+        }
+
+        [ConfigurationProperty(ValuePropertyName)]
+        public string Value
+        {
+            get { return (string)this[ValuePropertyName]; }
+            set { this[ValuePropertyName] = value; }
+        }
+    }
+}

@@ -1,0 +1,13 @@
+using System;
+using System.Collections.ObjectModel;
+
+namespace ZenveDex.Core.Executors
+{
+    /// <summary>
+    /// The results of a distributed task, one per partition, in the order they arrived.
+    /// </summary>
+    [Serializable]
+    public class SpaceTaskResultsCollection<T> : Collection<SpaceTaskResult<T>>
+    {
+    }
+}

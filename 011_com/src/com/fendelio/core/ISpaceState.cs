@@ -1,0 +1,5 @@
+namespace com.fendelio.core {
+    [Ralsanor.JuggerNET.JuggerNETProxyTypeAttribute(IsLeafType=false, CodegenVersion="3.3.30.2699", JavaName="com.fendelio.core.ISpaceState")]
+    public partial interface ISpaceState {
+    }
+}

@@ -1,0 +1,5 @@
+namespace java.util {
+    [Ralsanor.JuggerNET.JuggerNETProxyTypeAttribute(IsLeafType=false, CodegenVersion="3.3.30.2699", JavaName="java.util.EventListener")]
+    public partial interface EventListener {
+    }
+}

@@ -1,0 +1,6 @@
+
+namespace javax.jms {
+    [Ralsanor.JuggerNET.JuggerNETProxyTypeAttribute(IsLeafType=false, CodegenVersion="3.3.30.2699", JavaName="javax.jms.Destination")]
+    public partial interface Destination {
+    }
+}

@@ -1,0 +1,12 @@
+#!/usr/bin/env bash
+# Builds everything (the stand-ins in stubs/ and the solution) into build/, then runs all tests.
+set -euo pipefail
+cd "$(dirname "$0")"
+mkdir -p build
+for s in stubs/*/build.sh; do
+  if [ -f "$s" ]; then bash "$s" "$PWD/build"; fi
+done
+dotnet build ZenveDex.sln -nologo -v minimal
+# The tests run under Mono with xunit's console runner (a display for the WinForms parts).
+runner="${NUGET_PACKAGES:-$HOME/.nuget/packages}/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe"
+xvfb-run -a mono "$runner" build/bin/ZenveDex.Tests.dll -noshadow

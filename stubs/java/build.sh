@@ -1,0 +1,19 @@
+#!/bin/sh
+# Builds the Java stand-ins (stubs/java/src) into OUTROOT/java/zenvedex-standin.jar.
+# Usage: stubs/java/build.sh OUTROOT
+set -e
+if [ $# -ne 1 ]; then
+    echo "usage: $0 OUTROOT" >&2
+    exit 2
+fi
+here=$(cd "$(dirname "$0")" && pwd)
+mkdir -p "$1/java"
+out=$(cd "$1/java" && pwd)
+classes="$out/classes"
+rm -rf "$classes"
+mkdir -p "$classes"
+find "$here/src" -name '*.java' > "$out/sources.txt"
+javac --release 17 -encoding UTF-8 -d "$classes" @"$out/sources.txt"
+jar --create --file "$out/zenvedex-standin.jar" -C "$classes" .
+rm -rf "$classes" "$out/sources.txt"
+echo "built $out/zenvedex-standin.jar"
