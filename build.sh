@@ -9,4 +9,5 @@ done
 dotnet build ZenveDex.sln -nologo -v minimal
 # The tests run under Mono with xunit's console runner (a display for the WinForms parts).
 runner="${NUGET_PACKAGES:-$HOME/.nuget/packages}/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe"
-xvfb-run -a mono "$runner" build/bin/ZenveDex.Tests.dll -noshadow
+# Backslash paths of the first commit (e.g. Config\ServiceTemplates) stand as they are under MONO_IOMAP.
+MONO_IOMAP=all xvfb-run -a mono "$runner" build/bin/ZenveDex.Tests.dll -noshadow

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Linq;
 using ZenveDex.Core.Internal;
-using ZenveDex.Core.Internal.Metadata;
 using ZenveDex.Core.Metadata;
 
 namespace ZenveDex.Core

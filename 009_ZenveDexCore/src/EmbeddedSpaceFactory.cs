@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using ZenveDex.Core.Filters;
-using ZenveDex.Core.Internal.Metadata;
 using ZenveDex.Core.Internal.Pbs.Commands.ISpaceProxy;
 using ZenveDex.Core.Persistency;
 using ZenveDex.Core.Replication;

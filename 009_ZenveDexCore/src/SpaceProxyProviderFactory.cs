@@ -21,8 +21,6 @@ using ZenveDex.Core.Diagnostics.TraceSwitches;
 
 namespace ZenveDex.Core
 {
-	using Debug = CoreDebug;
-
 	/// <summary>
     /// An abstract space factory for creating <see cref="ISpaceProxy"/> objects. This class also holds 
     /// cache settings. It is implemented as a singleton.

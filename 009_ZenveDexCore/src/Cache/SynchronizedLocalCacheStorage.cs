@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using ZenveDex.Core.Events;
-using ZenveDex.Core.Internal.Metadata;
 using ZenveDex.Core.Internal;
 using ZenveDex.Core.Metadata;
 using ZenveDex.Core.Internal.Utils.Concurrent;

@@ -22,6 +22,9 @@ namespace ZenveDex.Core.Internal.Security { }
 namespace ZenveDex.Core.Internal.Serialization { }
 namespace ZenveDex.Core.Internal.Pbs.Commands.JSpaceContainer { }
 namespace Com.ZenveDex.Provider.Interop { }
+// Imported (unused) by the legacy PBS commands PbsIRemoteJSpaceAdminGetTypeDescriptor/Start/Stop and
+// PbsISpaceProxySetSecurityContext; the JuggerNET runtime (014) is not referenced by this part.
+namespace Ralsanor.JuggerNET { }
 // Not declared: ZenveDex.Core.Internal.Utils.Thread (imported only by the old-generation
 // Internal/ReadOnlySpaceProxy.cs; as a namespace it would hide System.Threading.Thread from the
 // Utils files) and ZenveDex.Core.Query (it would hide the type ZenveDex.Core.Persistency.Query

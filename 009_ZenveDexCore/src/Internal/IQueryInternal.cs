@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Text;
 using ZenveDex.Core.Internal.Pbs;
-using ZenveDex.Core.Internal.Utils;
 using ZenveDex.Core.Metadata;
 
 namespace ZenveDex.Core.Internal

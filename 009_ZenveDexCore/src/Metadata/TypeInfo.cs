@@ -139,14 +139,12 @@ namespace ZenveDex.Core.Metadata
 
         /// <summary>
         /// The code written when the value's own type is inspected at run time: generic lists and
-        /// maps send their type arguments, and boxed enums are written as objects.
+        /// maps send their type arguments (boxed enums unbox to their underlying type).
         /// </summary>
         public SpaceTypeCode RuntimePbsCode
         {
             get
             {
-                if (_isEnum)
-                    return SpaceTypeCode.Object;
                 if (_type.IsGenericType)
                 {
                     switch (_pbsCode)

@@ -141,6 +141,7 @@ namespace ZenveDex.NetToJava
                 _jvm = jvm;
                 // The creating thread is attached by JNI_CreateJavaVM itself.
                 _cachedJNIEnv = (IntPtr)env;
+                RegisterAutoDetach();
                 LogCLRInfo("JVM created.");
             }
             finally
@@ -306,6 +307,10 @@ namespace ZenveDex.NetToJava
                 _jclass* globalClass = (_jclass*)NewGlobalRef(env, (_jobject*)localClass);
                 DeleteLocalRef(env, (_jobject*)localClass);
                 AssertNotNull(globalClass, "Failed to create a global reference to the PBS executer class.");
+                // Java -> .NET calls: ZenveDex.JavaToNet (built on this assembly, so named here) registers
+                // the Dispatcher natives with the JVM and this AppDomain's entry points.
+                Type javaToNet = Type.GetType("Module1, ZenveDex.JavaToNet", false);
+                if (javaToNet != null) javaToNet.GetMethod("InitializeJavaToNet", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic).Invoke(null, new object[] { (IntPtr)env });
                 _pbsExecuterClass = globalClass;
                 LogCLRVerbose("PBS initialized.");
             }
@@ -414,7 +419,6 @@ namespace ZenveDex.NetToJava
 
         #region JNI calls (JNIEnv function table)
 
-        private const int JavaVMDestroyJavaVM = 3;
         private const int JavaVMAttachCurrentThread = 4;
         private const int JavaVMDetachCurrentThread = 5;
         private const int JavaVMGetEnv = 6;

@@ -17,6 +17,9 @@ using ZenveDex.Core.Replication;
 
 namespace ZenveDex.Core.Internal.Pbs
 {
+    // Inside the namespace so that WeakReference<T> binds to Utils.WeakReference<T>, not System.WeakReference<T>.
+    using ZenveDex.Core.Internal.Utils;
+
 	/// <summary>
 	/// Provides functionality for writing templates and entries (including their properties) to a stream in PBS serialization format. 
 	/// </summary>

@@ -5,6 +5,9 @@ using ZenveDex.Core.Internal.Utils;
 
 namespace ZenveDex.Core.Internal.Pbs
 {
+    // Inside the namespace so that WeakReference<T> binds to Utils.WeakReference<T>, not System.WeakReference<T>.
+    using ZenveDex.Core.Internal.Utils;
+
     /// <summary>
     /// Per-thread pools of reusable input and output streams. A stream is handed out with Used set
     /// to true and goes back to its slot only when ReleaseStream clears the flag. A stream that is

@@ -5,7 +5,6 @@ using ZenveDex.Core.Exceptions;
 using ZenveDex.Core.Internal.Pbs;
 using ZenveDex.Core.Internal.Utils;
 using ZenveDex.Core.Metadata;
-using ZenveDex.Core.Query;
 using ZenveDex.Core.Admin;
 using SpaceMode = ZenveDex.Core.Admin.SpaceMode;
 

@@ -32,11 +32,16 @@ namespace ZenveDex.Core.Internal.Providers.Cmd
         {
             ApplyJetProviderConfig(ZenveDexFactory.Configuration.Provider.JetProviderSettings);
 
-            JVMConfig jvmConfig = new JVMConfig(ZenveDexFactory.XapNetEnvironment);
-            jvmConfig.EnablePBS = true;
-            if (!JVMBridge.InitJVM(jvmConfig))
+            // A JVM already running in the process (for example when Java hosts this code) is
+            // joined as it is; otherwise one is started from the configuration.
+            if (!JVMBridge.InitJVM())
             {
-                throw new ZenveDexException("Failed to start or attach to the JVM, see the ZenveDex.NetToJava log for more information");
+                JVMConfig jvmConfig = new JVMConfig(ZenveDexFactory.XapNetEnvironment);
+                jvmConfig.EnablePBS = true;
+                if (!JVMBridge.InitJVM(jvmConfig))
+                {
+                    throw new ZenveDexException("Failed to start the JVM, see the ZenveDex.NetToJava log for more information");
+                }
             }
             if (!JVMBridge.InitPBS())
             {

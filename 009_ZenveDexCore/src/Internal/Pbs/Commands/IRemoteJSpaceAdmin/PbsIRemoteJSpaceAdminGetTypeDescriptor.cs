@@ -11,14 +11,14 @@ namespace ZenveDex.Core.Internal.Pbs.Commands.IRemoteJSpaceAdmin
         internal static ZenveDex.Core.Metadata.SpaceTypeInfo Execute(CmdServerAdmin admin, string spaceTypeName)
         {
             // create input and output streams
-            System.IO.MemoryStream pbsIS = PbsCommandsBundle.CreateOutputStream
-                (PbsIRemoteJSpaceAdminBundle.BundleCode, PbsIRemoteJSpaceAdminBundle.GetTypeDescriptor, admin.handleId);
+            PbsOutputStream pbsIS = PbsCommandsBundle.CreateOutputStream
+                (PbsIRemoteJSpaceAdminBundle.BundleCode, PbsIRemoteJSpaceAdminBundle.GetTypeDescriptor, admin.RemoteHandleId);
 
             // serialize arguments
             PbsFormatter.WriteString(pbsIS, spaceTypeName);
 
             // execute
-            System.IO.MemoryStream pbsOS = PbsDispatcher.Execute(pbsIS, admin);
+            PbsInputStream pbsOS = PbsDispatcher.Execute(pbsIS, admin);
 
             // deserialize return value
             object returnValue;

@@ -11,11 +11,11 @@ namespace ZenveDex.Core.Internal.Pbs.Commands.IRemoteJSpaceAdmin
         internal static void Execute(CmdServerAdmin admin)
         {
             // create output stream
-            System.IO.MemoryStream pbsIS = PbsCommandsBundle.CreateOutputStream
-                (PbsIRemoteJSpaceAdminBundle.BundleCode, PbsIRemoteJSpaceAdminBundle.Start, admin.handleId);
+            PbsOutputStream pbsIS = PbsCommandsBundle.CreateOutputStream
+                (PbsIRemoteJSpaceAdminBundle.BundleCode, PbsIRemoteJSpaceAdminBundle.Start, admin.RemoteHandleId);
 
             // execute
-            System.IO.MemoryStream pbsOS = PbsDispatcher.Execute(pbsIS, admin);
+            PbsInputStream pbsOS = PbsDispatcher.Execute(pbsIS, admin);
         }
     }
 }

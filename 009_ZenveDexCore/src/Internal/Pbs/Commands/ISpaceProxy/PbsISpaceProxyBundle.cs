@@ -6,7 +6,7 @@ namespace ZenveDex.Core.Internal.Pbs.Commands.ISpaceProxy
 {
     /// <summary>
     /// Command codes for bundle 0, plus a weak back-reference cache from remote handle id to proxy.
-    /// Code 18 is not assigned.
+    /// Code 18 sets the security context (PbsISpaceProxySetSecurityContext).
     /// </summary>
     internal static class PbsISpaceProxyBundle
     {
@@ -27,6 +27,7 @@ namespace ZenveDex.Core.Internal.Pbs.Commands.ISpaceProxy
         internal const byte Count = 15;
         internal const byte Snapshot = 16;
         internal const byte GetDirectProxy = 17;
+        internal const byte SetSecurityContext = 18;
         internal const byte Shutdown = 19;
         internal const byte RegisterToSpaceModeEvents = 20;
         internal const byte SetContextClassLoader = 21;

@@ -11,8 +11,8 @@ namespace ZenveDex.Core.Internal.Pbs.Commands.ISpaceProxy
          internal static void Execute(CmdSpaceProxy proxy, SecurityContext context)
         {
             // create input and output streams
-            System.IO.MemoryStream pbsIS = PbsCommandsBundle.CreateOutputStream
-                (PbsISpaceProxyBundle.BundleCode, PbsISpaceProxyBundle.SetSecurityContext, proxy.handleId);
+            PbsOutputStream pbsIS = PbsCommandsBundle.CreateOutputStream
+                (PbsISpaceProxyBundle.BundleCode, PbsISpaceProxyBundle.SetSecurityContext, proxy.RemoteHandleId);
 
             // serialize arguments
             if (context != null)
@@ -27,7 +27,7 @@ namespace ZenveDex.Core.Internal.Pbs.Commands.ISpaceProxy
                 PbsFormatter.WriteBoolean(pbsIS, false);
 
             // execute
-            System.IO.MemoryStream pbsOS = PbsDispatcher.Execute(pbsIS, proxy);
+            PbsInputStream pbsOS = PbsDispatcher.Execute(pbsIS, proxy);
         }
     }
 }

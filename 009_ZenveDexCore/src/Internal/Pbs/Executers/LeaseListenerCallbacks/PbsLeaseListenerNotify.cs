@@ -6,6 +6,9 @@ using ZenveDex.Core.Events;
 
 namespace ZenveDex.Core.Internal.Pbs.Executers.LeaseListenerCallbacks
 {
+    // Inside the namespace so that WeakReference<T> binds to Utils.WeakReference<T>, not System.WeakReference<T>.
+    using ZenveDex.Core.Internal.Utils;
+
     /// <summary>
     /// Reports a failed automatic lease renewal to the listener, if it is still alive.
     /// </summary>

@@ -85,7 +85,7 @@ namespace ZenveDex.Core.Internal.Providers.Cmd.Admin
             return Pbs.Commands.IRemoteJSpaceAdmin.PbsIRemoteJSpaceAdminGetRuntimeInfo.Execute(this, spaceTypeName);
         }
 
-        protected override Metadata.ITypeDescriptor GetTypeDescriptorImpl(string spaceTypeName)
+        protected override ZenveDex.Core.Metadata.ITypeDescriptor GetTypeDescriptorImpl(string spaceTypeName)
         {
             return Pbs.Commands.IRemoteJSpaceAdmin.PbsIRemoteJSpaceAdminGetTypeDescriptor.Execute(this, spaceTypeName);
         }

@@ -1,14 +1,19 @@
 // Stand-in for the product's Java system boot (com.zenvedex.start.SystemBoot), which is not in
 // this repository: reads "services=<list>" from its arguments, starts one plain service thread per
-// listed service and keeps running until the process is stopped.
+// listed service and keeps running until the process is stopped or every service is shut down
+// (the admin CLI stand-in's "shutdown" command, in the same JVM).
 package com.zenvedex.start;
 
 import java.util.ArrayList;
 import java.util.List;
+import java.util.Map;
+import java.util.TreeMap;
 import standin.StartInfo;
 
 public class SystemBoot {
     private static final String SERVICES_PREFIX = "services=";
+    // Services running in this JVM, by name.
+    private static final Map<String, Thread> RUNNING = new TreeMap<>();
 
     public static void main(String[] args) throws InterruptedException {
         StartInfo.print("SystemBoot", args);
@@ -32,13 +37,38 @@ public class SystemBoot {
         List<Thread> threads = new ArrayList<>();
         for (String service : services) {
             Thread thread = new Thread(() -> runService(service), service);
+            synchronized (RUNNING) {
+                RUNNING.put(service, thread);
+            }
             thread.start();
             threads.add(thread);
         }
-        // A boot runs until the process is stopped.
+        // A boot runs until the process is stopped or its services are shut down.
         for (Thread thread : threads) {
             thread.join();
         }
+        System.out.println("SystemBoot: all services " + services + " stopped.");
+    }
+
+    /** Names of the services running in this JVM. */
+    public static List<String> running() {
+        synchronized (RUNNING) {
+            return new ArrayList<>(RUNNING.keySet());
+        }
+    }
+
+    /** Stops a running service ("all" stops every one); returns the names stopped. */
+    public static List<String> shutdown(String service) {
+        List<String> stopped = new ArrayList<>();
+        synchronized (RUNNING) {
+            for (String name : new ArrayList<>(RUNNING.keySet())) {
+                if (service.equals("all") || service.equalsIgnoreCase(name)) {
+                    RUNNING.remove(name).interrupt();
+                    stopped.add(name);
+                }
+            }
+        }
+        return stopped;
     }
 
     private static void runService(String service) {
@@ -50,7 +80,7 @@ public class SystemBoot {
                 try {
                     forever.wait();
                 } catch (InterruptedException e) {
-                    System.out.println("SystemBoot: service " + service + " interrupted.");
+                    System.out.println("SystemBoot: service " + service + " stopped.");
                     return;
                 }
             }

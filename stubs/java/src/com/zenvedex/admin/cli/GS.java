@@ -1,6 +1,7 @@
 // Stand-in for the product's admin command line (com.zenvedex.admin.cli.GS), which is not in this
 // repository: its first argument is the services configuration file; it reads commands from
-// standard input, one a line, and answers plainly until "exit" (or the end of input).
+// standard input, one a line, and answers plainly until "exit" (or the end of input). "services"
+// and "shutdown" act on the system boot stand-in's services running in the same JVM.
 package com.zenvedex.admin.cli;
 
 import java.io.BufferedReader;
@@ -8,6 +9,8 @@ import java.io.File;
 import java.io.IOException;
 import java.io.InputStreamReader;
 import java.util.Arrays;
+import com.zenvedex.start.SystemBoot;
+import java.util.List;
 import standin.StartInfo;
 
 public class GS {
@@ -37,7 +40,7 @@ public class GS {
                     System.out.println("bye.");
                     return;
                 case "help":
-                    System.out.println("commands: help, echo <text>, args, prop <name>, exit");
+                    System.out.println("commands: help, echo <text>, args, prop <name>, services, shutdown <service|all>, exit");
                     break;
                 case "echo":
                     System.out.println(rest);
@@ -47,6 +50,13 @@ public class GS {
                     break;
                 case "prop":
                     System.out.println(rest + " = " + System.getProperty(rest));
+                    break;
+                case "services":
+                    System.out.println("running services: " + SystemBoot.running());
+                    break;
+                case "shutdown":
+                    List<String> stopped = SystemBoot.shutdown(rest);
+                    System.out.println(stopped.isEmpty() ? "no running service " + rest : "shutting down " + stopped);
                     break;
                 default:
                     System.out.println("unknown command: " + line + " (type help)");
