@@ -15,7 +15,8 @@ namespace ZenveDex.Core
 
         /// <summary>
         /// The core configuration: the "ZenveDex" section of the application configuration, else the
-        /// built-in defaults. Read once and then kept.
+        /// built-in defaults. Read once and then kept; <see cref="SpaceProxyProviderFactory.Configuration"/>
+        /// gives the same object unless its external configuration file is set.
         /// </summary>
         public static ZenveDexCoreConfiguration Configuration
         {

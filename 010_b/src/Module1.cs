@@ -59,35 +59,35 @@ internal unsafe partial class Module1
     [DllImport("KERNEL32.dll", EntryPoint = "EncodePointer"), SecurityCritical, SuppressUnmanagedCodeSecurity, ReliabilityContract(Consistency.WillNotCorruptState, Cer.Success)]
     public static extern void* EncodePointer(void* Ptr);
 
-    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
-    internal static extern _jclass* FindClass(JNIEnv_* env, sbyte* name);
+    [MethodImpl(MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
+    internal static _jclass* FindClass(JNIEnv_* env, sbyte* name) => ((delegate* unmanaged[Cdecl]<JNIEnv_*, sbyte*, _jclass*>)(*(void***) env)[6])(env, name);
 
-    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
-    internal static extern int ThrowNew(JNIEnv_* env, _jclass* clazz, sbyte* message);
+    [MethodImpl(MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
+    internal static int ThrowNew(JNIEnv_* env, _jclass* clazz, sbyte* message) => ((delegate* unmanaged[Cdecl]<JNIEnv_*, _jclass*, sbyte*, int>)(*(void***) env)[14])(env, clazz, message);
 
-    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
-    internal static extern int GetStringUTFLength(JNIEnv_* env, _jstring* str);
+    [MethodImpl(MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
+    internal static int GetStringUTFLength(JNIEnv_* env, _jstring* str) => ((delegate* unmanaged[Cdecl]<JNIEnv_*, _jstring*, int>)(*(void***) env)[168])(env, str);
 
-    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
-    internal static extern sbyte* GetStringUTFChars(JNIEnv_* env, _jstring* str, byte* isCopy);
+    [MethodImpl(MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
+    internal static sbyte* GetStringUTFChars(JNIEnv_* env, _jstring* str, byte* isCopy) => ((delegate* unmanaged[Cdecl]<JNIEnv_*, _jstring*, byte*, sbyte*>)(*(void***) env)[169])(env, str, isCopy);
 
-    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
-    internal static extern void ReleaseStringUTFChars(JNIEnv_* env, _jstring* str, sbyte* chars);
+    [MethodImpl(MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
+    internal static void ReleaseStringUTFChars(JNIEnv_* env, _jstring* str, sbyte* chars) => ((delegate* unmanaged[Cdecl]<JNIEnv_*, _jstring*, sbyte*, void>)(*(void***) env)[170])(env, str, chars);
 
-    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
-    internal static extern _jbyteArray* NewByteArray(JNIEnv_* env, int length);
+    [MethodImpl(MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
+    internal static _jbyteArray* NewByteArray(JNIEnv_* env, int length) => ((delegate* unmanaged[Cdecl]<JNIEnv_*, int, _jbyteArray*>)(*(void***) env)[176])(env, length);
 
-    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
-    internal static extern sbyte* GetByteArrayElements(JNIEnv_* env, _jbyteArray* array, byte* isCopy);
+    [MethodImpl(MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
+    internal static sbyte* GetByteArrayElements(JNIEnv_* env, _jbyteArray* array, byte* isCopy) => ((delegate* unmanaged[Cdecl]<JNIEnv_*, _jbyteArray*, byte*, sbyte*>)(*(void***) env)[184])(env, array, isCopy);
 
-    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
-    internal static extern void ReleaseByteArrayElements(JNIEnv_* env, _jbyteArray* array, sbyte* elements, int mode);
+    [MethodImpl(MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
+    internal static void ReleaseByteArrayElements(JNIEnv_* env, _jbyteArray* array, sbyte* elements, int mode) => ((delegate* unmanaged[Cdecl]<JNIEnv_*, _jbyteArray*, sbyte*, int, void>)(*(void***) env)[192])(env, array, elements, mode);
 
-    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
-    internal static extern void SetByteArrayRegion(JNIEnv_* env, _jbyteArray* array, int start, int length, sbyte* buffer);
+    [MethodImpl(MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
+    internal static void SetByteArrayRegion(JNIEnv_* env, _jbyteArray* array, int start, int length, sbyte* buffer) => ((delegate* unmanaged[Cdecl]<JNIEnv_*, _jbyteArray*, int, int, sbyte*, void>)(*(void***) env)[208])(env, array, start, length, buffer);
 
-    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
-    internal static extern std.g* ConstructFuncPtrMap(std.g* map);
+    [MethodImpl(MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
+    internal static std.g* ConstructFuncPtrMap(std.g* map) { *map = default(std.g); return map; }
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
     internal static extern std.i* MapBegin(std.h* map, std.i* result);
@@ -118,64 +118,64 @@ internal unsafe partial class Module1
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
     internal static extern std.m* MapInsert(std.h* map, std.m* result, std.l* pair);
 
-    [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.ThisCall), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+    [DllImport("MSVCR100.dll", EntryPoint = "??0exception@std@@QAE@ABV01@@Z", SetLastError = true, CallingConvention = CallingConvention.ThisCall), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
     internal static extern std.exception* CopyException(std.exception* target, std.exception* source);
 
-    [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+    [DllImport("libc.so.6", EntryPoint = "malloc", SetLastError = true, CallingConvention = CallingConvention.Cdecl), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
     internal static extern void* @new(uint size);
 
-    [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+    [DllImport("libc.so.6", EntryPoint = "free", SetLastError = true, CallingConvention = CallingConvention.Cdecl), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
     internal static extern void delete(void* memory);
 
-    [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.ThisCall), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+    [DllImport("MSVCR100.dll", EntryPoint = "??1exception@std@@UAE@XZ", SetLastError = true, CallingConvention = CallingConvention.ThisCall), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
     internal static extern void DestroyException(std.exception* exception);
 
-    [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.StdCall), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+    [DllImport("KERNEL32.dll", EntryPoint = "SetEvent", SetLastError = true, CallingConvention = CallingConvention.StdCall), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
     internal static extern int SetEvent(void* handle);
 
-    [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.StdCall), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+    [DllImport("KERNEL32.dll", EntryPoint = "LeaveCriticalSection", SetLastError = true, CallingConvention = CallingConvention.StdCall), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
     internal static extern void LeaveCriticalSection(_RTL_CRITICAL_SECTION* criticalSection);
 
-    [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.StdCall), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+    [DllImport("KERNEL32.dll", EntryPoint = "ResetEvent", SetLastError = true, CallingConvention = CallingConvention.StdCall), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
     internal static extern int ResetEvent(void* handle);
 
-    [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.StdCall), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+    [DllImport("KERNEL32.dll", EntryPoint = "EnterCriticalSection", SetLastError = true, CallingConvention = CallingConvention.StdCall), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
     internal static extern void EnterCriticalSection(_RTL_CRITICAL_SECTION* criticalSection);
 
-    [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.StdCall), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+    [DllImport("KERNEL32.dll", EntryPoint = "WaitForSingleObject", SetLastError = true, CallingConvention = CallingConvention.StdCall), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
     internal static extern uint WaitForSingleObject(void* handle, uint milliseconds);
 
-    [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.StdCall), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+    [DllImport("KERNEL32.dll", EntryPoint = "CloseHandle", SetLastError = true, CallingConvention = CallingConvention.StdCall), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
     internal static extern int CloseHandle(void* handle);
 
-    [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.StdCall), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+    [DllImport("KERNEL32.dll", EntryPoint = "DeleteCriticalSection", SetLastError = true, CallingConvention = CallingConvention.StdCall), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
     internal static extern void DeleteCriticalSection(_RTL_CRITICAL_SECTION* criticalSection);
 
-    [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.StdCall), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+    [DllImport("KERNEL32.dll", EntryPoint = "InitializeCriticalSection", SetLastError = true, CallingConvention = CallingConvention.StdCall), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
     internal static extern void InitializeCriticalSection(_RTL_CRITICAL_SECTION* criticalSection);
 
-    [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.StdCall), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+    [DllImport("KERNEL32.dll", EntryPoint = "CreateEventW", SetLastError = true, CallingConvention = CallingConvention.StdCall), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
     internal static extern void* CreateEventW(_SECURITY_ATTRIBUTES* attributes, int manualReset, int initialState, char* name);
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
     internal static extern void* _getFiberPtrId();
 
-    [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+    [DllImport("MSVCR100.dll", EntryPoint = "_amsg_exit", SetLastError = true, CallingConvention = CallingConvention.Cdecl), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
     internal static extern void _amsg_exit(int code);
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
     internal static extern void __security_init_cookie();
 
-    [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.StdCall), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+    [DllImport("KERNEL32.dll", EntryPoint = "Sleep", SetLastError = true, CallingConvention = CallingConvention.StdCall), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
     internal static extern void Sleep(uint milliseconds);
 
-    [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+    [DllImport("MSVCR100.dll", EntryPoint = "_cexit", SetLastError = true, CallingConvention = CallingConvention.Cdecl), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
     internal static extern void _cexit();
 
-    [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+    [DllImport("MSVCR100.dll", EntryPoint = "__FrameUnwindFilter", SetLastError = true, CallingConvention = CallingConvention.Cdecl), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
     internal static extern int __FrameUnwindFilter(_EXCEPTION_POINTERS* exceptionPointers);
 
-    [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+    [DllImport("MSVCR100.dll", EntryPoint = "?terminate@@YAXXZ", SetLastError = true, CallingConvention = CallingConvention.Cdecl), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
     internal static extern void terminate();
 
     internal static unsafe void Java_com_zenvedex_serialization_pbs_commands_Dispatcher_initializeDotnet(JNIEnv_* env, _jclass* __unnamed001, _jstring* dotnetAssemblyFile, _jstring* gsHomeDir, int loggingLevel)

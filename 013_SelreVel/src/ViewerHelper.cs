@@ -288,7 +288,7 @@ namespace SelreVel
                 }                            
             }
 
-            return new TokenizedSqlQuery(SqlOperation.SELECT,
+            return new TokenizedSqlQuery(SqlOperation.Select,
                                          fieldList,
                                          className,
                                          fieldsDataTypeDictionary,
@@ -736,7 +736,7 @@ namespace SelreVel
         /// <summary>
         /// Fixed at type initialisation. Evaluating it already creates the preferences folder.
         /// </summary>
-        private static string _configPathname = UserPreferencesFolder() + "\\SpaceViewer.xml";
+        private static string _configPathname = System.IO.Path.Combine(UserPreferencesFolder(), "SpaceViewer.xml");
         private static int _maxUrlEntries = 30;
 
         /// <summary>
@@ -771,8 +771,8 @@ namespace SelreVel
         public static string UserPreferencesFolder()
         {
             string userPreferenceFolder;
-            userPreferenceFolder = System.Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData) +
-                                    "\\ZenveDex\\SpaceViewer";
+            userPreferenceFolder = System.IO.Path.Combine(System.Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData),
+                                    "ZenveDex", "SpaceViewer");
             
             if (!System.IO.Directory.Exists(userPreferenceFolder))
             {

@@ -99,10 +99,5 @@ namespace ZenveDex.Core.Document
                 return Enum.ToObject(_nullableUnderlyingType ?? _type, value);
             return value;
         }
-
-        public override string ToString()
-        {
-            return _name + " (" + _spaceTypeName + ")";
-        }
     }
 }

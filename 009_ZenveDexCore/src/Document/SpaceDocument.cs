@@ -25,13 +25,6 @@ namespace ZenveDex.Core.Document
             _properties = new DocumentProperties();
         }
 
-        public SpaceDocument(string typeName, IDictionary<string, object> properties) : this(typeName)
-        {
-            if (properties != null)
-                foreach (KeyValuePair<string, object> pair in properties)
-                    _properties[pair.Key] = pair.Value;
-        }
-
         /// <summary>
         /// Gets or sets the type name of the document.
         /// </summary>
@@ -84,22 +77,6 @@ namespace ZenveDex.Core.Document
         {
             get { return _transient; }
             set { _transient = value; }
-        }
-
-        public bool ContainsProperty(string propertyName)
-        {
-            return _properties.ContainsKey(propertyName);
-        }
-
-        public bool RemoveProperty(string propertyName)
-        {
-            return _properties.Remove(propertyName);
-        }
-
-        public override string ToString()
-        {
-            return "SpaceDocument [typeName=" + _typeName + ", version=" + _version + ", transient=" + _transient +
-                   ", properties=" + _properties.Count + "]";
         }
     }
 }

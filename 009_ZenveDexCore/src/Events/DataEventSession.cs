@@ -103,15 +103,16 @@ namespace ZenveDex.Core.Events
             if (_disposed)
                 return;
             Dispose(true);
-            _disposed = true;
             GC.SuppressFinalize(this);
         }
 
         /// <summary>
-        /// Releases the registrations of the provider.
+        /// Releases the registrations of the provider; overrides call the base last, which marks
+        /// the session disposed so no listener can be added any more.
         /// </summary>
         protected virtual void Dispose(bool disposing)
         {
+            _disposed = true;
         }
     }
 }

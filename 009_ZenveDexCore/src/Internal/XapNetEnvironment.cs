@@ -22,12 +22,19 @@ namespace ZenveDex.Core.Internal
         {
             _coreConfig = coreConfig;
 
-            // The settings file is the one configured; the config directory is its directory, else
-            // the Config directory beside the program's directory.
+            // The config directory is the directory of the configured settings file, else the Config
+            // directory beside the program's directory (with XapNetSettings.config as settings file),
+            // so an environment built from SettingsPath (a processing unit domain) finds the same one.
             _settingsPath = NormalizePath(coreConfig.XapNetSettingsFile.Path);
-            _configPath = string.IsNullOrEmpty(_settingsPath)
-                              ? NormalizePath(Path.Combine("..", "Config"))
-                              : Path.GetDirectoryName(_settingsPath);
+            if (string.IsNullOrEmpty(_settingsPath))
+            {
+                _configPath = NormalizePath(Path.Combine("..", "Config"));
+                _settingsPath = Path.Combine(_configPath, "XapNetSettings.config");
+            }
+            else
+            {
+                _configPath = Path.GetDirectoryName(_settingsPath);
+            }
 
             var macros = new Dictionary<string, string>();
             macros["XapNet.Config.Path"] = _configPath;
@@ -39,7 +46,7 @@ namespace ZenveDex.Core.Internal
             macros["XapNet.Groups"] = string.Empty;
             macros["XapNet.Locators"] = string.Empty;
             // The settings file (appSettings of a .NET configuration file) may set or override macros.
-            if (!string.IsNullOrEmpty(_settingsPath) && File.Exists(_settingsPath))
+            if (File.Exists(_settingsPath))
             {
                 var fileMap = new ExeConfigurationFileMap();
                 fileMap.ExeConfigFilename = _settingsPath;
@@ -71,7 +78,7 @@ namespace ZenveDex.Core.Internal
         }
 
         /// <summary>
-        /// The XapNet settings file, empty when none is configured.
+        /// The XapNet settings file (it need not exist).
         /// </summary>
         public string SettingsPath
         {

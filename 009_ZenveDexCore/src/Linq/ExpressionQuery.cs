@@ -54,14 +54,6 @@ namespace ZenveDex.Core.Linq
         }
 
         /// <summary>
-        /// Gets the where-clause.
-        /// </summary>
-        public string Sql
-        {
-            get { return _sql; }
-        }
-
-        /// <summary>
         /// Gets the values of the '?' parameters, in order (null when there are none).
         /// </summary>
         public object[] Parameters

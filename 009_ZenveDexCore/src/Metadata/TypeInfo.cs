@@ -230,10 +230,5 @@ namespace ZenveDex.Core.Metadata
         {
             return Activator.CreateInstance(_type, true);
         }
-
-        public override string ToString()
-        {
-            return _type.FullName + " (" + _javaName + ", " + _pbsCode + ")";
-        }
     }
 }

@@ -14,25 +14,24 @@ namespace ZenveDex.Core.Internal.Utils
 
         /// <summary>
         /// Expands a path whose file name part holds wildcards ('*', '?') to the matching files, in
-        /// name order; a path without wildcards is returned as the only item. Environment variables
-        /// are expanded and a relative directory is searched under the program's base directory.
+        /// name order; a path without wildcards is the only item. Environment variables are expanded
+        /// and a relative path is taken relative to the program's base directory. An empty path is
+        /// returned as it is.
         /// </summary>
         public static string[] ExpandWildcards(string path)
         {
-            path = Environment.ExpandEnvironmentVariables(path);
-            string fileName = Path.GetFileName(path);
-            if (fileName.IndexOf('*') == -1 && fileName.IndexOf('?') == -1)
+            if (string.IsNullOrEmpty(path))
                 return new[] { path };
+            path = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, Environment.ExpandEnvironmentVariables(path));
+            string fileName = Path.GetFileName(path);
+            string directory = Path.GetFullPath(Path.GetDirectoryName(path));
+            if (fileName.IndexOf('*') == -1 && fileName.IndexOf('?') == -1)
+                return new[] { Path.Combine(directory, fileName) };
 
-            string directory = Path.GetDirectoryName(path);
-            if (string.IsNullOrEmpty(directory))
-                directory = ".";
-            if (!Path.IsPathRooted(directory))
-                directory = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, directory);
             if (!Directory.Exists(directory))
                 return new string[0];
 
-            string[] files = Directory.GetFiles(Path.GetFullPath(directory), fileName);
+            string[] files = Directory.GetFiles(directory, fileName);
             Array.Sort(files, StringComparer.Ordinal);
             return files;
         }

@@ -1,0 +1,113 @@
+// Stand-in for the product's service-grid admin (the Java admin API the .NET IServiceGridAdmin
+// proxies call by method name through bundle 11). This plain grid has no agents, managers,
+// containers or lookup services of its own; its spaces are the in-memory spaces of this JVM.
+package com.zenvedex.serialization.pbs.admin;
+
+import java.util.ArrayList;
+import java.util.Arrays;
+import java.util.Collections;
+import java.util.List;
+
+public class AdminModel {
+    private final String[] groups;
+    private final String[] locators;
+    private volatile boolean closed;
+
+    public AdminModel(String[] groups, String[] locators) {
+        this.groups = groups == null ? new String[0] : groups;
+        this.locators = locators == null ? new String[0] : locators;
+    }
+
+    public String[] getGroups() {
+        return groups.clone();
+    }
+
+    public List<Object> getLocators() {
+        return new ArrayList<>(Arrays.asList((Object[]) locators));
+    }
+
+    public Components getGridServiceAgents() {
+        return new Components(Collections.emptyList());
+    }
+
+    public Components getLookupServices() {
+        return new Components(Collections.emptyList());
+    }
+
+    public Components getGridServiceManagers() {
+        return new Components(Collections.emptyList());
+    }
+
+    public Components getGridServiceContainers() {
+        return new Components(Collections.emptyList());
+    }
+
+    public Components getMachines() {
+        return new Components(Collections.emptyList());
+    }
+
+    public Components getZones() {
+        return new Components(Collections.emptyList());
+    }
+
+    public Components getTransports() {
+        return new Components(Collections.emptyList());
+    }
+
+    public Components getVirtualMachines() {
+        return new Components(Collections.emptyList());
+    }
+
+    public Components getOperatingSystems() {
+        return new Components(Collections.emptyList());
+    }
+
+    public Components getProcessingUnits() {
+        return new Components(Collections.emptyList());
+    }
+
+    public Components getGateways() {
+        return new Components(Collections.emptyList());
+    }
+
+    public SpacesModel getSpaces() {
+        return new SpacesModel();
+    }
+
+    /** setProcessingUnitMonitorInterval, setSpaceMonitorInterval, ...: accepted, nothing to monitor. */
+    public void setProcessingUnitMonitorInterval(Object... args) {
+    }
+
+    public void setAgentProcessessMonitorInterval(Object... args) {
+    }
+
+    public void setSpaceMonitorInterval(Object... args) {
+    }
+
+    public void setSchedulerCorePoolSize(Object... args) {
+    }
+
+    public void setDefaultTimeout(Object... args) {
+    }
+
+    public void setStatisticsInterval(Object... args) {
+    }
+
+    public void startStatisticsMonitor() {
+    }
+
+    public void stopStatisticsMonitor() {
+    }
+
+    public boolean isMonitoring() {
+        return false;
+    }
+
+    public void close() {
+        closed = true;
+    }
+
+    public boolean isClosed() {
+        return closed;
+    }
+}

@@ -1,0 +1,68 @@
+// Stand-in for the service-grid admin view of the spaces: the in-memory spaces of this JVM.
+package com.zenvedex.serialization.pbs.admin;
+
+import com.zenvedex.serialization.pbs.space.Space;
+
+import java.util.ArrayList;
+import java.util.Iterator;
+import java.util.LinkedHashMap;
+import java.util.List;
+import java.util.Map;
+
+public class SpacesModel implements Iterable<SpaceModel> {
+    public SpaceModel[] getSpaces() {
+        List<SpaceModel> result = new ArrayList<>();
+        for (Space s : Space.all())
+            result.add(new SpaceModel(s));
+        return result.toArray(new SpaceModel[0]);
+    }
+
+    public Iterator<SpaceModel> iterator() {
+        return List.of(getSpaces()).iterator();
+    }
+
+    public int getSize() {
+        return getSpaces().length;
+    }
+
+    public boolean isEmpty() {
+        return getSize() == 0;
+    }
+
+    public SpaceModel getSpaceByName(String name) {
+        Space s = Space.find(name);
+        return s == null ? null : new SpaceModel(s);
+    }
+
+    public SpaceModel getSpaceByUID(String uid) {
+        for (SpaceModel s : getSpaces())
+            if (s.getUid().equals(uid))
+                return s;
+        return null;
+    }
+
+    public Map<String, SpaceModel> getNames() {
+        Map<String, SpaceModel> names = new LinkedHashMap<>();
+        for (SpaceModel s : getSpaces())
+            names.put(s.getName(), s);
+        return names;
+    }
+
+    /** waitFor(name) / waitFor(name, long, TimeUnit): the space when it exists (polled until the timeout). */
+    public SpaceModel waitFor(Object... args) {
+        String name = (String) args[0];
+        long timeout = args.length > 1 && args[1] instanceof Number ? ((Number) args[1]).longValue() : 0;
+        long deadline = System.currentTimeMillis() + timeout;
+        while (true) {
+            SpaceModel s = getSpaceByName(name);
+            if (s != null || System.currentTimeMillis() >= deadline)
+                return s;
+            try {
+                Thread.sleep(Math.min(100, Math.max(1, deadline - System.currentTimeMillis())));
+            } catch (InterruptedException e) {
+                Thread.currentThread().interrupt();
+                return null;
+            }
+        }
+    }
+}

@@ -1,0 +1,149 @@
+// Stand-in for the product's Java -> .NET callback senders: builds the commands the .NET
+// executers read (009_ZenveDexCore/src/Internal/Pbs/Executers: bundle byte, op byte, varint64
+// handle, arguments) and sends them with Dispatcher.executeDotNetCommand from a worker thread.
+package com.zenvedex.serialization.pbs.executers;
+
+import com.zenvedex.serialization.pbs.PbsInputStream;
+import com.zenvedex.serialization.pbs.PbsOutputStream;
+import com.zenvedex.serialization.pbs.commands.Dispatcher;
+import com.zenvedex.serialization.pbs.space.Entry;
+import com.zenvedex.serialization.pbs.space.Proxy;
+import com.zenvedex.serialization.pbs.space.Space;
+import com.zenvedex.serialization.pbs.space.TypeDesc;
+
+import java.util.concurrent.ExecutorService;
+import java.util.concurrent.Executors;
+import java.util.logging.Level;
+import java.util.logging.Logger;
+
+final class Callbacks {
+    // .NET PbsExecuter bundle codes and their ops
+    static final int EVENTS_CALLBACK_BUNDLE = 0, EVENTS_NOTIFY = 1;
+    static final int ASYNC_CALLBACK_BUNDLE = 3, ASYNC_ON_RESULT = 1;
+    /**
+     * Runs a serialized .NET space task (bytes of CommonHelper.Serialize) in the proxy's AppDomain;
+     * op 1 request: int64 proxy handle, byte array task; reply: byte array result. Not in the
+     * repository: the value the lead assigns on the .NET side goes here.
+     */
+    static final int TASK_EXECUTER_BUNDLE = 10, TASK_EXECUTE = 1;
+
+    static final int SPACE_FILTER_BUNDLE = 5, FILTER_INIT = 2, FILTER_PROCESS_ONE_ENTRY = 3;
+
+    private static final Logger logger = Logger.getLogger("com.zenvedex.serialization.pbs.callbacks");
+    private static final ExecutorService notifier = Executors.newSingleThreadExecutor(r -> daemon(r, "pbs-notifier"));
+    private static final ExecutorService workers = Executors.newCachedThreadPool(r -> daemon(r, "pbs-async"));
+
+    private Callbacks() {
+    }
+
+    private static Thread daemon(Runnable r, String name) {
+        Thread t = new Thread(r, name);
+        t.setDaemon(true);
+        return t;
+    }
+
+    static void async(Runnable r) {
+        workers.execute(r);
+    }
+
+    static PbsOutputStream command(int bundle, int op, long handle) {
+        PbsOutputStream out = new PbsOutputStream();
+        out.writeByte(bundle);
+        out.writeByte(op);
+        out.writeLong(handle);
+        return out;
+    }
+
+    /** Sends a command and returns the reply past its OK status; a .NET exception becomes a RuntimeException. */
+    static PbsInputStream send(int appDomainId, PbsOutputStream command) {
+        byte[] reply = Dispatcher.executeDotNetCommand(appDomainId, command.toByteArray());
+        if (reply == null)
+            throw new IllegalStateException("No reply from AppDomain " + appDomainId);
+        PbsInputStream in = new PbsInputStream(reply);
+        if (in.readByte() != PbsExecuter.REPLY_OK) {
+            String type = in.readString();
+            String message = in.readString();
+            throw new RuntimeException(type + ": " + message);
+        }
+        return in;
+    }
+
+    /** Events callback Notify: one event, the entry bytes (or only the uid). */
+    static void notify(int appDomainId, long callbackId, byte[] entry, String uid, int eventType) {
+        PbsOutputStream out = command(EVENTS_CALLBACK_BUNDLE, EVENTS_NOTIFY, callbackId);
+        out.writeInt(1);
+        out.writeBoolean(entry != null);
+        if (entry != null)
+            out.writeFixedByteArray(entry);
+        else
+            out.writeString(uid);
+        out.writeInt(eventType);
+        out.writeBoolean(false); // no operation id
+        notifier.execute(() -> {
+            try {
+                send(appDomainId, out);
+            } catch (Throwable t) {
+                logger.log(Level.WARNING, "Notification to AppDomain " + appDomainId + " failed", t);
+            }
+        });
+    }
+
+    /** Async callback OnResult: exception flag (+ exception), then the result bytes. */
+    static void asyncResult(int appDomainId, long callbackId, byte[] result, Throwable error, boolean executionResult) {
+        PbsOutputStream out = command(ASYNC_CALLBACK_BUNDLE, ASYNC_ON_RESULT, callbackId);
+        out.writeBoolean(error != null);
+        if (error != null)
+            PbsExecuter.writeException(out, error);
+        if (executionResult)
+            out.writeByteArray(result);
+        else
+            out.writeFixedByteArray(result);
+        try {
+            send(appDomainId, out);
+            send(appDomainId, command(ASYNC_CALLBACK_BUNDLE, 0, callbackId)); // destruct the callback handle
+        } catch (Throwable t) {
+            logger.log(Level.WARNING, "Async result to AppDomain " + appDomainId + " failed", t);
+        }
+    }
+
+    /** SpaceFilter Init: a proxy of the space (handle + settings), the space name, properties, priority. */
+    static void initFilter(Ops.FilterConfig f, Space space) {
+        PbsOutputStream out = command(SPACE_FILTER_BUNDLE, FILTER_INIT, f.handle());
+        Proxy p = new Proxy(space, "/./" + space.name, true, false, f.appDomainId());
+        SpaceProxyOps.register(p).writeSettings(out);
+        out.writeString(space.name);
+        out.writeProperties(f.properties() == null ? new java.util.HashMap<>() : f.properties());
+        out.writeInt(f.priority());
+        send(f.appDomainId(), out);
+    }
+
+    /**
+     * SpaceFilter ProcessOneEntry: no security context, the entry, the FilterOperation; the reply
+     * is the entry as the filter left it (PbsObjectFormatter.WriteObjectWithTypeDescIfNeeded).
+     */
+    static Entry processFilter(Ops.FilterConfig f, Entry e, int operation) {
+        PbsOutputStream out = command(SPACE_FILTER_BUNDLE, FILTER_PROCESS_ONE_ENTRY, f.handle());
+        out.writeBoolean(false);
+        out.writeBoolean(true);
+        e.write(out);
+        out.writeByte(operation);
+        PbsInputStream in = send(f.appDomainId(), out);
+        if (!in.readBoolean())
+            return null;
+        if (in.readBoolean())
+            TypeDesc.read(in); // the type is already registered in the space
+        int entryTypeCode = in.readByte();
+        Entry result = Entry.readObject(in);
+        result.dynamic = Entry.readDynamicProperties(in);
+        result.entryTypeCode = entryTypeCode;
+        return result;
+    }
+
+    /** Runs a .NET task in the proxy's AppDomain and returns its serialized result. */
+    static byte[] executeTask(int appDomainId, long proxyHandle, byte[] task) {
+        PbsOutputStream out = command(TASK_EXECUTER_BUNDLE, TASK_EXECUTE, -1);
+        out.writeLong(proxyHandle);
+        out.writeByteArray(task);
+        return send(appDomainId, out).readByteArray();
+    }
+}
