@@ -8,7 +8,7 @@ namespace ZenveDex.Core.Metadata
     /// Marks a class as a space class and sets its space settings. Settings left unset (the
     /// nullable Internal fields) are taken from the base class, else from the defaults.
     /// </summary>
-    [AttributeUsage(AttributeTargets.Class | AttributeTargets.Struct | AttributeTargets.Interface)]
+    [AttributeUsage(AttributeTargets.Class | AttributeTargets.Struct | AttributeTargets.Interface, Inherited = false)]
     public class SpaceClassAttribute : Attribute
     {
         public static readonly bool ReplicateDefaultValue = false;

@@ -195,8 +195,8 @@ namespace ZenveDex.Core.Internal.Pbs
 				routingPropertyName,
 				fifoGroupingPropertyPath,
 				fifoGroupingIndexesPaths,
-				supportsDynamicProperties,
 				supportsOptimisticLocking,
+				supportsDynamicProperties,
 				superClasses,
 				wrapperType,
 				storageType);

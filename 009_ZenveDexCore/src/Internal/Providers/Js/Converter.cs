@@ -17,6 +17,7 @@ namespace ZenveDex.Core.Internal.Providers.Js
     using java.util;
     using com.zenvedex.@internal.reflection;
     using ZenveDex.Core.Internal.Deprecated.Changes;
+    using ZenveDex.Core.Internal.Pbs;
 
 	#endregion using directives
 
@@ -53,9 +54,9 @@ namespace ZenveDex.Core.Internal.Providers.Js
 		/// Imports Java entry from stream into ObjectContainer
 		/// </summary>
 		/// <param name="stream">Stream holding the serialized entry.</param>
-		internal void Import<T>(MemoryStream stream, ref EntryContainer<T> result)
+		internal void Import<T>(PbsInputStream stream, ref EntryContainer<T> result)
 		{
-			_proxy.PbsObjectFormatter.ReadObject<T>(stream, ref result, false);
+			_proxy.PbsObjectFormatter.ReadObject<T>(stream, ref result, false, typeof(T) == typeof(ZenveDex.Core.Document.SpaceDocument) ? QueryResultType.Document : QueryResultType.Object);
 		}
 
 		/// <summary>
@@ -67,9 +68,14 @@ namespace ZenveDex.Core.Internal.Providers.Js
             // A null byte array leaves the result as it was, with no error.
             if (serializedPbsEntry != null)
 			{
-                using (MemoryStream stream = new MemoryStream(serializedPbsEntry))
+                PbsInputStream stream = PbsStreamResource.GetInputStream(serializedPbsEntry);
+				try
 				{
 					this.Import<T>(stream, ref result);
+				}
+				finally
+				{
+					PbsStreamResource.ReleaseStream(stream);
 				}
 			}
 		}
@@ -125,11 +131,25 @@ namespace ZenveDex.Core.Internal.Providers.Js
 		/// <param name="objectContainer">.NET object container that contains .NET entry and its metadata type descriptor.</param>
 		internal com.fendelio.core.client.PbsEntryPacket Export(ObjectContainer objectContainer)
 		{
+			return Export(objectContainer, _proxy.RegisteredTypes[objectContainer.TypeInfo.TypeName] != null);
+		}
+
+		/// <summary>
+		/// The packet bytes: whether the type descriptor follows, the descriptor if so, the entry
+		/// type code, the entry and its dynamic properties.
+		/// </summary>
+		internal com.fendelio.core.client.PbsEntryPacket Export(ObjectContainer objectContainer, bool withMetadata)
+		{
 			// Create java packet.
-			using (MemoryStream stream = new MemoryStream())
+			using (PbsOutputStream stream = new PbsOutputStream())
 			{
 				// Serialize object
-				_proxy.PbsObjectFormatter.WriteObject(stream, objectContainer, false);
+				stream.WriteBoolean(withMetadata);
+				if (withMetadata)
+					PbsObjectFormatter.WriteTypeDescriptor(stream, objectContainer.TypeInfo);
+				stream.WriteByte(objectContainer.EntryTypeCode);
+				_proxy.PbsObjectFormatter.WriteObject(stream, ref objectContainer);
+				objectContainer.WriteDynamicProperties(stream, _proxy.PbsObjectFormatter);
 
 				// Create java packet
 				return new com.fendelio.core.client.PbsEntryPacket(stream.ToArray());
@@ -177,7 +197,7 @@ namespace ZenveDex.Core.Internal.Providers.Js
 			// must carry the UID then.
 			if (objectContainer.RequiresUidUpdate())
 			{
-				objectContainer.TypeInfo.UidField.SetValue(objectContainer.Object, updatedPacket.getUID());
+				objectContainer.SetUid(updatedPacket.getUID());
 			}
 		}
 
@@ -186,20 +206,33 @@ namespace ZenveDex.Core.Internal.Providers.Js
         /// </summary>
         internal object ExportTemplate(ObjectContainer template)
         {
+            return ExportTemplate(template, _proxy.RegisteredTypes[template.TypeInfo.TypeName] != null);
+        }
+
+        internal object ExportTemplate(ObjectContainer template, bool withMetadata)
+        {
 
             switch (template.ObjectType)
             {
                 case ObjectType.Null:
                     return GetNullTemplate();
                 case ObjectType.Query:
-                    return ((IQueryInternal)template.Object).ExportTemplateRalsanor(this, template.ForceMetadata);
+                    // A prepared template holds its Java templates; any other query is sent as its
+                    // PBS template bytes, as the query itself writes them.
+                    if (template.Object is IRalsanorTemplate)
+                        return ((IRalsanorTemplate)template.Object).ExportTemplateRalsanor(this, withMetadata);
+                    using (PbsOutputStream stream = new PbsOutputStream())
+                    {
+                        _proxy.PbsObjectFormatter.WriteTemplateAsByteArray(stream, ref template);
+                        return new com.fendelio.core.client.PbsEntryPacket(stream.ToArray());
+                    }
                 case ObjectType.Template:
                     // A template of plain object type matches everything, so it is sent the same
                     // way as a null template.
-                    if(template.TypeInfo == SpaceTypeInfo.ObjectTypeInfo)
+                    if(template.TypeInfo.Type == typeof(object))
                         return GetNullTemplate();
 
-                    return this.Export(template);
+                    return this.Export(template, withMetadata);
                 default:
                     // Any other object type cannot be sent as a template.
                     throw new NotSupportedException("Object type not supported: " + template.ObjectType);
@@ -209,7 +242,7 @@ namespace ZenveDex.Core.Internal.Providers.Js
         internal object ExportSqlQuery(bool withMetadata, Type entryType, object template, string query)
         {
 
-            ObjectContainer oc = ObjectContainer.CreateTemplate(template, _proxy.TypeInfoCache, withMetadata);
+            ObjectContainer oc = ObjectContainer.CreateTemplate(template, _proxy.TypeNameInfoCache, _proxy.TypeInfoCache, _proxy, withMetadata);
 
             // The template is serialized before it is wrapped, so the query carries a Java packet
             // rather than the .NET object.

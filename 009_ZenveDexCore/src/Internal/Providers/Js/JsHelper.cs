@@ -18,6 +18,8 @@ namespace ZenveDex.Core.Internal.Providers.Js
     using com.fendelio.core.client;
     using com.zenvedex.events;
     using Ralsanor.JuggerNET;
+    // java.lang declares a class System, which would hide the System namespace here.
+    using System = global::System;
 
     /// <summary>
     /// Static helpers that move values, settings and exceptions across the .NET/Java boundary for
@@ -284,11 +286,11 @@ namespace ZenveDex.Core.Internal.Providers.Js
                     case "net.jini.core.entry.UnusableEntryException":
                         return new UnusableEntryException(LogEvents.UnusableEntryException, (System.Exception)ex, new object[] { ex.getMessage() });
                     case "com.fendelio.core.DetailedUnusableEntryException":
-                        return new DetailedUnusableEntryException(LogEvents.DetailedUnusableEntryException, (System.Exception)ex, new object[] { ex.getMessage() });
+                        return new Exceptions.DetailedUnusableEntryException(LogEvents.DetailedUnusableEntryException, (System.Exception)ex, new object[] { ex.getMessage() });
                     case "com.fendelio.core.client.EntryNotInSpaceException":
                         return new EntryNotInSpaceException(LogEvents.EntryNotInSpaceException, (System.Exception)ex, new object[] { ex.getMessage() });
                     case "com.fendelio.core.client.EntryAlreadyInSpaceException":
-                        return new EntryAlreadyInSpaceException(LogEvents.EntryAlreadyInSpaceException, (System.Exception)ex, new object[] { ex.getMessage() });
+                        return new Exceptions.EntryAlreadyInSpaceException(LogEvents.EntryAlreadyInSpaceException, (System.Exception)ex, new object[] { ex.getMessage() });
                     case "net.jini.core.lease.LeaseDeniedException":
                         return new LeaseDeniedException(LogEvents.LeaseDeniedException, (System.Exception)ex, new object[] { ex.getMessage() });
                     case "net.jini.core.lease.UnknownLeaseException":
@@ -298,13 +300,13 @@ namespace ZenveDex.Core.Internal.Providers.Js
                     case "net.jini.core.lease.LeaseException":
                         return new LeaseException(LogEvents.LeaseException, (System.Exception)ex, new object[] { ex.getMessage() });
                     case "com.fendelio.core.client.OperationTimeoutException":
-                        return new OperationTimeoutException(LogEvents.OperationTimeoutException, (System.Exception)ex, new object[] { ex.getMessage() });
+                        return new Exceptions.OperationTimeoutException(LogEvents.OperationTimeoutException, (System.Exception)ex, new object[] { ex.getMessage() });
                     case "java.util.NoSuchElementException":
-                        return new NoSuchElementException(LogEvents.NoSuchElementException, (System.Exception)ex, new object[] { ex.getMessage() });
+                        return new Exceptions.NoSuchElementException(LogEvents.NoSuchElementException, (System.Exception)ex, new object[] { ex.getMessage() });
                     case "com.fendelio.core.client.EntryVersionConflictException":
-                        return new EntryVersionConflictException(ex.getMessage(), (System.Exception)ex);
+                        return new Exceptions.EntryVersionConflictException(ex.getMessage(), (System.Exception)ex);
                     case "com.fendelio.core.SpaceSecurityException":
-                        return new SpaceSecurityException(ex.getMessage(), (System.Exception)ex);
+                        return new Exceptions.SpaceSecurityException(ex.getMessage(), (System.Exception)ex);
                     case "com.fendelio.core.exception.SpaceAlreadyStartedException":
                         return new SpaceAlreadyStartedException(ex.getMessage(), (System.Exception)ex);
                     case "com.fendelio.core.exception.SpaceAlreadyStoppedException":
@@ -355,7 +357,7 @@ namespace ZenveDex.Core.Internal.Providers.Js
             java.lang.Throwable javaException = innerException as java.lang.Throwable;
             if (javaException != null)
             {
-                return new ZenveDex.Core.Exceptions.JavaException(javaException);
+                return new ZenveDex.Core.Exceptions.JavaException(javaException.getMessage(), innerException);
             }
 
             return innerException;
@@ -483,6 +485,31 @@ namespace ZenveDex.Core.Internal.Providers.Js
         #endregion
 
         #region JVM
+
+        /// <summary>
+        /// ImportDictionary with direct casts for keys and values.
+        /// </summary>
+        internal static Dictionary<TKey, TValue> ImportDictionary<TKey, TValue>(java.util.Map javaDictionary)
+        {
+            return ImportDictionary<TKey, TValue>(javaDictionary, null, null);
+        }
+
+        /// <summary>
+        /// Converts a Java Integer to its int value.
+        /// </summary>
+        internal static int JavaIntegerConverter(object javaValue)
+        {
+            return ((java.lang.Integer)javaValue).intValue();
+        }
+
+        /// <summary>
+        /// The java.lang.Object view of a proxy: interface proxies such as IJSpace do not derive
+        /// from java.lang.Object, so they get one over a duplicate of their handle.
+        /// </summary>
+        internal static java.lang.Object AsJavaObject(object proxy)
+        {
+            return proxy as java.lang.Object ?? new java.lang.Object(new JNIHandle(((JavaProxy)proxy).JObjectDuplicate));
+        }
 
         /// <summary>
         /// Converts one Java-side object to T; it is used for keys and values in ImportDictionary.

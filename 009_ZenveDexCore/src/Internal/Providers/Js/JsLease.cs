@@ -2,6 +2,8 @@ namespace ZenveDex.Core.Internal.Providers.Js
 {
     using System;
     using java.lang;
+    // java.lang declares a class System, which would hide the System namespace here.
+    using System = global::System;
 
     /// <summary>
     /// Adapts a Java Jini lease to the .NET Lease base, translating every Java failure through

@@ -17,10 +17,12 @@ namespace ZenveDex.Core.Internal.Providers.Js
 
         private const string PreviousObjectPropertyName = "_previousObject";
         private const string UidPropertyName = "_uid";
+        private const string VersionPropertyName = "_version";
 
         private LeaseContext _leaseContext;
         private JsSpaceProxy _sourceProxy;
         private string _uid;
+        private int _version;
         private T _prevObject;
         /// <summary>
         /// The flag is volatile so readers see it set, but there is no lock, so two threads can
@@ -37,11 +39,12 @@ namespace ZenveDex.Core.Internal.Providers.Js
         /// </summary>
         /// <param name="leaseContext">Lease context that resulted from the written entity</param>
         /// <param name="sourceProxy">Space proxy that produced the lease context</param>
-        internal JsLeaseContext(LeaseContext leaseContext, JsSpaceProxy sourceProxy)
+        internal JsLeaseContext(LeaseContext leaseContext, JsSpaceProxy sourceProxy, int version)
             : base(leaseContext, sourceProxy.NoWriteLeaseMode)
         {
             _leaseContext = leaseContext;
             _sourceProxy = sourceProxy;
+            _version = version;
         }
 
         /// <summary>
@@ -55,6 +58,7 @@ namespace ZenveDex.Core.Internal.Providers.Js
             if (info != null)
             {
                 _uid = info.GetString(UidPropertyName);
+                _version = info.GetInt32(VersionPropertyName);
                 _prevObject = (T)info.GetValue(PreviousObjectPropertyName, typeof(T));
                 _isPrevObjectInitialized = true;
             }
@@ -106,6 +110,14 @@ namespace ZenveDex.Core.Internal.Providers.Js
         }
 
         /// <summary>
+        /// Returns the version of the written entry, as its packet carried it.
+        /// </summary>
+        public int Version
+        {
+            get { return _version; }
+        }
+
+        /// <summary>
         /// Returns a value indicating whether the lease was disabled.
         /// </summary>
         public bool LeaseDisabled
@@ -129,6 +141,7 @@ namespace ZenveDex.Core.Internal.Providers.Js
                 // Reading Uid and Object forces both to load, so serialization needs the Java
                 // context unless they are already cached.
                 info.AddValue(UidPropertyName, Uid);
+                info.AddValue(VersionPropertyName, Version);
                 info.AddValue(PreviousObjectPropertyName, Object);
             }
         }

@@ -5,11 +5,12 @@ namespace ZenveDex.Core.Internal.Providers.Js
     using com.fendelio.core.client;
     using com.zenvedex.serialization;
     using ZenveDex.Core.Internal.Pbs;
+    using ZenveDex.Core.Metadata;
 
     /// <summary>
     /// Holds Java template objects that are prepared ahead of time, both with and without metadata.
     /// </summary>
-    internal class JsPreparedTemplate<T> : PreparedTemplate<T>
+    internal class JsPreparedTemplate<T> : PreparedTemplate<T>, IRalsanorTemplate
     {
         #region Members
 
@@ -19,7 +20,7 @@ namespace ZenveDex.Core.Internal.Providers.Js
         #endregion
 
         internal JsPreparedTemplate(object entry, object entryWithMetadata, Type entryType)
-            : base(entryType)
+            : base(-1, entryType.FullName, QueryResultType.Object)
         {
             _javaEntry = entry;
             _javaEntryWithMetadata = entryWithMetadata;
@@ -40,7 +41,7 @@ namespace ZenveDex.Core.Internal.Providers.Js
 
         #region Public Methods
 
-        public override object ExportTemplateRalsanor(Converter converter, bool withMetadata)
+        public object ExportTemplateRalsanor(Converter converter, bool withMetadata)
         {
             if (withMetadata) return _javaEntryWithMetadata;
             return _javaEntry;
@@ -50,7 +51,7 @@ namespace ZenveDex.Core.Internal.Providers.Js
         /// This provider passes templates as Java objects through ExportTemplateRalsanor instead of
         /// serializing them into a stream.
         /// </summary>
-        public override void WriteTemplate(MemoryStream output, PbsObjectFormatter pbsObjectFormatter, bool withMetadata)
+        public override void WriteTemplate(PbsOutputStream output, PbsObjectFormatter pbsObjectFormatter, ref ObjectContainer templateContainer)
         {
             throw new NotImplementedException("This method should not be called in the Ralsanor provider.");
         }

@@ -26,8 +26,8 @@ namespace ZenveDex.Core.Internal.Providers.Js
         #region C'tor
 
         internal JsSpaceIterator(JsSpaceProxy space, System.Collections.ICollection templates,
-                                IteratorScope iteratorScope, int bufferSize, long leaseTime)
-            : base(space, templates, iteratorScope, bufferSize, leaseTime)
+                                SpaceIteratorConfig config)
+            : base(-1, space.PublicProxy, templates, config)
         {
             try
             {
@@ -155,7 +155,7 @@ namespace ZenveDex.Core.Internal.Providers.Js
                 templateCol = new java.util.ArrayList(Templates.Count);
                 foreach (object template in Templates)
                 {
-                    ObjectContainer oc = ObjectContainer.CreateTemplate(template, _space.TypeInfoCache, true);
+                    ObjectContainer oc = ObjectContainer.CreateTemplate(template, _space.TypeNameInfoCache, _space.TypeInfoCache, _space);
                     templateCol.add(_space.Converter.ExportTemplate(oc));
                 }
             }

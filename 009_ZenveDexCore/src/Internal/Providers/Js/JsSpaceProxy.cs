@@ -21,10 +21,16 @@ using Class=java.lang.Class;
 using Object=System.Object;
 using Exception=System.Exception;
 using net.jini.core.lookup;
+using ZenveDex.Core.Internal.Pbs;
+using ZenveDex.Core.Internal.SpaceProxy;
+using ZenveDex.Core.Metadata;
 
 namespace ZenveDex.Core.Internal.Providers.Js
 {
-	internal class JsSpaceProxy : SpaceProxy
+    using Transaction = net.jini.core.transaction.Transaction;
+    using EventSessionConfig = ZenveDex.Core.Events.EventSessionConfig;
+
+	internal class JsSpaceProxy : AbstractSpaceProxyInternal
 	{
         #region Fields
 
@@ -38,6 +44,18 @@ namespace ZenveDex.Core.Internal.Providers.Js
 
         private JsSpaceModeEvent _spaceModeEventListener;
 
+        private SpaceProxyProviderFactory _factory;
+        private bool _noWriteLeaseMode;
+        internal bool IsLocalCache;
+        internal bool IsLocalView;
+
+        /// <summary>
+        /// Types registered through this proxy; the packets of these types carry their type
+        /// descriptor to the Java space.
+        /// </summary>
+        internal readonly ZenveDex.Core.Internal.Utils.UpdateOnceCache<string, AbstractSpaceTypeDescriptor> RegisteredTypes =
+            new ZenveDex.Core.Internal.Utils.UpdateOnceCache<string, AbstractSpaceTypeDescriptor>();
+
 	    #endregion Fields
 		
 		#region Constructors
@@ -48,6 +66,7 @@ namespace ZenveDex.Core.Internal.Providers.Js
 		/// Java counterpart, and routes any exception through JsHelper.ProcessException.
 		/// </summary>
 		internal JsSpaceProxy(IJSpace javaSpace)
+            : base(-1, CreateSettings((com.fendelio.core.client.ISpaceProxy) javaSpace))
         {
             // The cast requires the object to also implement the client ISpaceProxy interface. If
             // it does not, construction fails here with an InvalidCastException before any field
@@ -62,30 +81,19 @@ namespace ZenveDex.Core.Internal.Providers.Js
             DefaultLeaseTime = Factory.DefaultLeaseTime;
             DefaultTimeout = Factory.DefaultTimeOut;
             DefaultMaxItems = Factory.DefaultMaxItems;
-            DefaultEventSessionConfig =  new EventSessionConfig(Factory.DefaultEventSessionConfig);
+            DefaultEventSessionConfig = Factory.DefaultEventSessionConfig;
             // This relies on DefaultEventSessionConfig being set on the line above. Creating the
             // session also creates JavaEventFactory the first time it is needed.
-            DefaultDataEventSession = CreateDataEventSession(DefaultEventSessionConfig, null);
+            DefaultDataEventSession = CreateDataEventSession(DefaultEventSessionConfig);
 
             // The runtime Java class name tells a local cache or local view apart from a plain
             // space proxy. Matching is by exact string, so a subclass of either class does not
             // match.
-            var currentClassName = ((java.lang.Object)(object)javaSpace).getClass().getName();
+            var currentClassName = JsHelper.AsJavaObject(javaSpace).getClass().getName();
             IsLocalCache = currentClassName == "com.fendelio.core.client.DCacheSpaceImpl";
             IsLocalView = currentClassName == "com.fendelio.core.client.view.LocalSpaceView";
 
-            _name = JavaSpace.getName();
-            _referentUid = new Guid(JavaSpace.getReferentUuid().ToString());
-            _secured = JavaSpace.isSecured();
-            _embedded = JavaSpace.isEmbedded();
-            _clustered = JavaSpace.isClustered();
-            _url = new SpaceUrl(JavaSpace.getURL().getURL());
-            _finderUrl = new SpaceUrl(JavaSpace.getFinderURL().getURL());
-            _fifo = JavaSpace.isFifo();
             _noWriteLeaseMode = JavaSpace.isNOWriteLeaseMode();
-            _optimisticLocking = JavaSpace.isOptimisticLockingEnabled();
-            _readModifiers = (ReadModifiers)JavaSpace.getReadModifiers();
-            _updateModifiers = (UpdateModifiers)JavaSpace.getUpdateModifiers();
             _serverAdminLock = new object();
 
             // With no finder URL the mode is None. A remote protocol or a local view is treated as
@@ -99,17 +107,57 @@ namespace ZenveDex.Core.Internal.Providers.Js
                 _mode = SpaceMode.Primary;
             }
         }
+
+        /// <summary>
+        /// The name, uid, urls, flags and modifiers of the Java proxy, handed to the base in the
+        /// form SpaceProxySettings reads them (no client id on this provider).
+        /// </summary>
+        private static SpaceProxySettings CreateSettings(com.fendelio.core.client.ISpaceProxy JavaSpace)
+        {
+            PbsOutputStream output = new PbsOutputStream();
+            output.WriteString(JavaSpace.getName());
+            output.WriteGuid(new Guid(JavaSpace.getReferentUuid().ToString()));
+            output.WriteString(JavaSpace.getURL().getURL());
+            output.WriteString(JavaSpace.getFinderURL().getURL());
+            output.WriteInt64(0);
+            output.WriteBoolean(JavaSpace.isClustered());
+            output.WriteBoolean(JavaSpace.isEmbedded());
+            output.WriteBoolean(JavaSpace.isSecured());
+            output.WriteBoolean(JavaSpace.isFifo());
+            output.WriteBoolean(JavaSpace.isOptimisticLockingEnabled());
+            output.WriteInt32(JavaSpace.getUpdateModifiers());
+            output.WriteInt32(JavaSpace.getReadModifiers());
+            PbsInputStream input = PbsStreamResource.GetInputStream(output.ToArray());
+            try
+            {
+                return new SpaceProxySettings(input);
+            }
+            finally
+            {
+                PbsStreamResource.ReleaseStream(input);
+            }
+        }
 	    				
 		#endregion Constructors
 
 		#region Properties
+
+        internal SpaceProxyProviderFactory Factory
+        {
+            get { return _factory; }
+        }
+
+        internal bool NoWriteLeaseMode
+        {
+            get { return _noWriteLeaseMode; }
+        }
 
 		/// <summary>
 		/// Created lazily and then reused, so each proxy keeps one transaction manager. There is no
 		/// lock, so two threads calling this at the same time may each build one, and the last
 		/// write wins.
 		/// </summary>
-		public override ITransactionManager LocalTransactionManager
+		public new ITransactionManager LocalTransactionManager
 		{
 			get 
 			{
@@ -132,13 +180,13 @@ namespace ZenveDex.Core.Internal.Providers.Js
         /// holds its own Java resources and its own disposal, separate from this one. For a space
         /// that is not clustered it returns this same instance.
         /// </summary>
-        public override ISpaceProxy GetSingleProxy()
+        public ISpaceProxy GetSingleProxy()
         {
-            ISpaceProxy singleProxy = this;
+            ISpaceProxy singleProxy = PublicProxy;
             if (Clustered)
             {
                 IJSpace clusterMember = JavaSpace.getClusterMember();
-                singleProxy = new JsSpaceProxy(clusterMember);
+                singleProxy = new JsSpaceProxy(clusterMember).PublicProxy;
             }
 
             return singleProxy;
@@ -157,17 +205,17 @@ namespace ZenveDex.Core.Internal.Providers.Js
                     JavaSpace.clean();
                     // The local type-info cache is emptied as well, so that after the space is
                     // cleaned no stale type metadata is used.
-                    TypeInfoCache.Clean();
+                    TypeInfoCache.Clear();
                 }
                 else
                 {
                     // A type with no cached type info is skipped silently, so cleaning a type that
                     // was never used does nothing.
-                    var typeInfo = TypeInfoCache.GetTypeInfo(type);
+                    var typeInfo = TypeInfoCache[type];
                     if (typeInfo != null)
                     {
                         JavaSpace.dropClass(typeInfo.AliasName);
-                        TypeInfoCache.Remove(typeInfo);
+                        TypeInfoCache[type] = null;
                     }
                 }
             }
@@ -177,8 +225,9 @@ namespace ZenveDex.Core.Internal.Providers.Js
             }		
         }
 
-        protected override void ClearImpl(ObjectContainer template, ITransaction tx)
+        protected override int ClearImpl(ref ObjectContainer template, ref CountClearActionInfo actionInfo)
         {
+            ITransaction tx = actionInfo.Tx;
             try
             {
                 Object jTemplate = Converter.ExportTemplate(template);
@@ -188,7 +237,10 @@ namespace ZenveDex.Core.Internal.Providers.Js
                 // converts.
                 Transaction jTx = tx == null ? null : ((JsTransaction)tx).JavaTransaction;
 
+                // The Java clear reports nothing, so the matches are counted just before.
+                int count = JavaSpace.count(jTemplate, jTx, 0);
                 JavaSpace.clear(jTemplate, jTx);
+                return count;
             }
             catch (Exception ex)
             {
@@ -196,8 +248,10 @@ namespace ZenveDex.Core.Internal.Providers.Js
             }
         }
 
-        protected override int CountImpl(ObjectContainer template, ITransaction tx, ReadModifiers modifiers)
+        protected override int CountImpl(ref ObjectContainer template, ref CountClearActionInfo actionInfo)
         {
+            ITransaction tx = actionInfo.Tx;
+            ReadModifiers modifiers = (ReadModifiers)actionInfo.Modifiers;
             try
             {
                 Object jTemplate = Converter.ExportTemplate(template);
@@ -214,17 +268,14 @@ namespace ZenveDex.Core.Internal.Providers.Js
             }
         }
 
-        protected override IPreparedTemplate<T> SnapshotImpl<T>(ObjectContainer template)
+        protected override IPreparedTemplate<T> SnapshotImpl<T>(ref ObjectContainer template)
         {
             try
             {
-                // ForceMetadata is toggled so the same template can be exported twice, first
-                // without and then with the full metadata. The flag is left true afterwards,
-                // including on the success path.
-                template.ForceMetadata = false;
-                var embeddedAll = Converter.ExportTemplate(template);
-                template.ForceMetadata = true;
-                var allMetadata = Converter.ExportTemplate(template);
+                // The same template is exported twice, first without and then with the full
+                // metadata.
+                var embeddedAll = Converter.ExportTemplate(template, false);
+                var allMetadata = Converter.ExportTemplate(template, true);
 
                 var embeddedAllmetadataPacket =
                     ((EntrySnapshot) JavaSpace.snapshot(allMetadata)).getEntryPacket();
@@ -243,7 +294,7 @@ namespace ZenveDex.Core.Internal.Providers.Js
         /// Changes the security context for use with authentication-system.
         /// </summary>
         /// <param name="securityContext"></param>
-        public override void SetSecurityContext(SecurityContext securityContext)
+        public void SetSecurityContext(SecurityContext securityContext)
         {
             try
             {
@@ -299,9 +350,13 @@ namespace ZenveDex.Core.Internal.Providers.Js
 
         #region Protected Methods
 
-        protected override T ReadImpl<T>(ObjectContainer template, ITransaction tx, long timeout,
-                                        ReadModifiers modifiers)
+        protected override T ReadImpl<T>(ref ObjectContainer template, ref ReadTakeActionInfo actionInfo)
         {
+            ITransaction tx = actionInfo.Tx;
+            long timeout = actionInfo.Timeout;
+            ReadModifiers modifiers = (ReadModifiers)actionInfo.Modifiers;
+            if (actionInfo.IfExists)
+                return ReadIfExistsImpl<T>(template, tx, timeout, modifiers);
             try
             {
                 Object jTemplate = Converter.ExportTemplate(template);
@@ -320,7 +375,7 @@ namespace ZenveDex.Core.Internal.Providers.Js
             }
         }
 
-        protected override T ReadIfExistsImpl<T>(ObjectContainer template, ITransaction tx, long timeout,
+        private T ReadIfExistsImpl<T>(ObjectContainer template, ITransaction tx, long timeout,
                                                  ReadModifiers modifiers)
         {
             try
@@ -339,9 +394,11 @@ namespace ZenveDex.Core.Internal.Providers.Js
             }
         }
 
-        protected override T[] ReadMultipleImpl<T>(ObjectContainer template, ITransaction tx, int maxItems,
-                                                   ReadModifiers modifiers)
+        protected override T[] ReadMultipleImpl<T>(ref ObjectContainer template, ref ReadTakeMultipleActionInfo actionInfo)
         {
+            ITransaction tx = actionInfo.Tx;
+            int maxItems = actionInfo.MaxItems;
+            ReadModifiers modifiers = (ReadModifiers)actionInfo.Modifiers;
             try
             {
                 Object jTemplate = Converter.ExportTemplate(template);
@@ -358,8 +415,12 @@ namespace ZenveDex.Core.Internal.Providers.Js
             }
         }
 
-        protected override T TakeImpl<T>(ObjectContainer template, ITransaction tx, long timeout)
+        protected override T TakeImpl<T>(ref ObjectContainer template, ref ReadTakeActionInfo actionInfo)
         {
+            ITransaction tx = actionInfo.Tx;
+            long timeout = actionInfo.Timeout;
+            if (actionInfo.IfExists)
+                return TakeIfExistsImpl<T>(template, tx, timeout);
             try
             {
                 Object jTemplate = Converter.ExportTemplate(template);
@@ -376,7 +437,7 @@ namespace ZenveDex.Core.Internal.Providers.Js
             }
         }
 
-        protected override T TakeIfExistsImpl<T>(ObjectContainer template, ITransaction tx, long timeout)
+        private T TakeIfExistsImpl<T>(ObjectContainer template, ITransaction tx, long timeout)
         {
             try
             {
@@ -394,8 +455,10 @@ namespace ZenveDex.Core.Internal.Providers.Js
             }
         }
 
-        protected override T[] TakeMultipleImpl<T>(ObjectContainer template, ITransaction tx, int maxItems)
+        protected override T[] TakeMultipleImpl<T>(ref ObjectContainer template, ref ReadTakeMultipleActionInfo actionInfo)
         {
+            ITransaction tx = actionInfo.Tx;
+            int maxItems = actionInfo.MaxItems;
             try
             {
                 Object jTemplate = Converter.ExportTemplate(template);
@@ -412,7 +475,7 @@ namespace ZenveDex.Core.Internal.Providers.Js
             }
         }
 
-        protected override T UpdateImpl<T>(ObjectContainer objectContainer, ITransaction tx, long leaseTime,
+        private T UpdateImpl<T>(ObjectContainer objectContainer, ITransaction tx, long leaseTime,
                                            long timeout, UpdateModifiers modifiers)
         {
             try
@@ -436,7 +499,7 @@ namespace ZenveDex.Core.Internal.Providers.Js
         }
 
         [SuppressMessage("Microsoft.Usage", "CA2201:DoNotRaiseReservedExceptionTypes")]
-        protected override T[] UpdateMultipleImpl<T>(ObjectContainer[] objectContainers, ITransaction tx, long[] leaseTimes,
+        private T[] UpdateMultipleImpl<T>(ObjectContainer[] objectContainers, ITransaction tx, long[] leaseTimes,
                                                      UpdateModifiers modifiers)
         {
             try
@@ -458,9 +521,12 @@ namespace ZenveDex.Core.Internal.Providers.Js
         }
 
         [SuppressMessage("Microsoft.Usage", "CA2201:DoNotRaiseReservedExceptionTypes")]
-        protected override ILeaseContext<T> WriteImpl<T>(ObjectContainer objectContainer, ITransaction tx,
-                                                         long leaseTime, long timeout, UpdateModifiers modifiers)
+        protected override ILeaseContext<T> WriteImpl<T>(ref ObjectContainer objectContainer, ref WriteActionInfo actionInfo)
         {
+            ITransaction tx = actionInfo.Tx;
+            long leaseTime = actionInfo.LeaseTime;
+            long timeout = actionInfo.Timeout;
+            WriteModifiers modifiers = actionInfo.Modifiers;
             try
             {
                 PbsEntryPacket entryPacket = Converter.Export(objectContainer);
@@ -473,7 +539,7 @@ namespace ZenveDex.Core.Internal.Providers.Js
 
                 Converter.UpdateUid(objectContainer, entryPacket);
 
-                return lease == null ? null : new JsLeaseContext<T>(lease, this);                
+                return lease == null ? null : new JsLeaseContext<T>(lease, this, entryPacket.getVersion());                
             }
             catch (Exception ex)
             {
@@ -481,11 +547,13 @@ namespace ZenveDex.Core.Internal.Providers.Js
             }
         }
 
-        protected override ILeaseContext<T>[] WriteMultipleImpl<T>(ObjectContainer[] objectContainers, ITransaction tx, long leaseTime)
+        protected override ILeaseContext<T>[] WriteMultipleImpl<T>(ObjectContainer[] objectContainers, ref WriteMultipleActionInfo actionInfo)
         {
+            ITransaction tx = actionInfo.Tx;
+            long leaseTime = actionInfo.LeaseTime;
+            PbsEntryPacket[] entryPackets = null;
             try
             {
-                PbsEntryPacket[] entryPackets;
                 ObjectArray entryPacketArray = Converter.ExportArray(objectContainers, out entryPackets);
 
                 Transaction jTx = tx == null ? null : ((JsTransaction)tx).JavaTransaction;
@@ -498,13 +566,13 @@ namespace ZenveDex.Core.Internal.Providers.Js
                 {
                     Converter.UpdateUid(objectContainers[i], entryPackets[i]);
                     if (leaseContexts != null)
-                        leaseContexts[i] = new JsLeaseContext<T>(result[i], this);
+                        leaseContexts[i] = new JsLeaseContext<T>(result[i], this, entryPackets[i].getVersion());
                 }
                 return leaseContexts;
             }
             catch (WriteMultiplePartialFailureException ex)
             {
-                throw ProcessWriteMultipleException(ex);
+                throw ProcessWriteMultipleException(ex, entryPackets);
             }
             catch (Exception ex)
             {
@@ -512,15 +580,149 @@ namespace ZenveDex.Core.Internal.Providers.Js
             }
         }
 
-        protected override ISpaceIterator<T> GetSpaceIteratorImpl<T>(ICollection templates, IteratorScope iteratorScope, int bufferSize, long leaseTime)
+        public override ISpaceIterator<T> GetSpaceIterator<T>(object[] templates, SpaceIteratorConfig config)
         {
-            return new JsSpaceIterator<T>(this, templates, iteratorScope, bufferSize, leaseTime);
+            return new JsSpaceIterator<T>(this, templates, config);
         }
+
+        /// <summary>
+        /// The Java iterator of this provider takes no transaction or modifiers; the template is
+        /// iterated with the batch size as its buffer size.
+        /// </summary>
+        public override ISpaceIterator<T> GetSpaceIterator<T>(object template, ref SpaceIteratorActionInfo actionInfo)
+        {
+            SpaceIteratorConfig config = new SpaceIteratorConfig();
+            config.BufferSize = actionInfo.BatchSize;
+            return GetSpaceIterator<T>(new object[] { template }, config);
+        }
+
+        protected override IAsyncResult<T> BeginReadImpl<T>(ref ObjectContainer container, ref ReadTakeActionInfo actionInfo, AsyncCallback<T> userCallback, object stateObject)
+        {
+            return BeginReadTake(container, actionInfo, userCallback, stateObject, true);
+        }
+
+        protected override IAsyncResult<T> BeginTakeImpl<T>(ref ObjectContainer container, ref ReadTakeActionInfo actionInfo, AsyncCallback<T> userCallback, object stateObject)
+        {
+            return BeginReadTake(container, actionInfo, userCallback, stateObject, false);
+        }
+
+        /// <summary>
+        /// The Java proxy has no asynchronous read or take, so the blocking call runs on a pool
+        /// thread and completes the result there.
+        /// </summary>
+        private IAsyncResult<T> BeginReadTake<T>(ObjectContainer container, ReadTakeActionInfo actionInfo, AsyncCallback<T> userCallback, object stateObject, bool isRead)
+        {
+            AsyncResult<T> asyncResult = new AsyncResult<T>(null, userCallback, stateObject,
+                isRead ? ZenveDex.Core.Internal.Utils.AsyncOperationType.BeginRead : ZenveDex.Core.Internal.Utils.AsyncOperationType.BeginTake, container.QueryResultType);
+            System.Threading.ThreadPool.QueueUserWorkItem(delegate
+            {
+                try
+                {
+                    asyncResult.ResultArrived(isRead ? ReadImpl<T>(ref container, ref actionInfo) : TakeImpl<T>(ref container, ref actionInfo), null);
+                }
+                catch (Exception ex)
+                {
+                    asyncResult.ResultArrived(null, ex);
+                }
+            });
+            return asyncResult;
+        }
+
+        /// <summary>
+        /// The type is recorded for this proxy; from now on its packets carry the descriptor, which
+        /// is how the Java space learns a type from this provider.
+        /// </summary>
+        protected override void RegisterTypeDescriptorImpl(AbstractSpaceTypeDescriptor info)
+        {
+            foreach (string name in info.TypeNames)
+            {
+                RegisteredTypes[name] = info;
+            }
+        }
+
+        /// <summary>
+        /// A type the Java space does not know gives null; a known one is described by the
+        /// descriptor registered here, else by the .NET type of that name.
+        /// </summary>
+        protected override AbstractSpaceTypeDescriptor GetTypeDescriptorImpl(string typeName, string aliasName)
+        {
+            try
+            {
+                var javaAdmin = (com.fendelio.core.admin.IInternalRemoteJSpaceAdmin)JavaSpace.getAdmin();
+                if (javaAdmin.getClassDescriptor(aliasName) == null)
+                {
+                    return null;
+                }
+                return RegisteredTypes[typeName] ?? SpaceTypeInfoCache.GetTypeInfo(typeName);
+            }
+            catch (Exception ex)
+            {
+                throw JsHelper.ProcessException(ex);
+            }
+        }
+
+        #region Operations the Java proxy of this provider does not offer
+
+        protected override IAggregationResult AggregateImpl<T>(ref ObjectContainer template, ref AggregateActionInfo actionInfo)
+        {
+            throw new NotSupportedException("Aggregate is not supported by the Ralsanor provider");
+        }
+
+        protected override object ReadByIdImpl(ref ObjectContainer templateContainer, ref ReadTakeByIdActionInfo actionInfo)
+        {
+            throw new NotSupportedException("ReadById is not supported by the Ralsanor provider");
+        }
+
+        protected override T[] ReadByIdsImpl<T>(ref ObjectContainer container, ref ReadTakeByIdsActionInfo actionInfo)
+        {
+            throw new NotSupportedException("ReadByIds is not supported by the Ralsanor provider");
+        }
+
+        protected override object TakeByIdImpl(ref ObjectContainer templateContainer, ref ReadTakeByIdActionInfo actionInfo)
+        {
+            throw new NotSupportedException("TakeById is not supported by the Ralsanor provider");
+        }
+
+        protected override T[] TakeByIdsImpl<T>(ref ObjectContainer templateContainer, ref ReadTakeByIdsActionInfo actionInfo)
+        {
+            throw new NotSupportedException("TakeByIds is not supported by the Ralsanor provider");
+        }
+
+        protected override IChangeResult<T> ChangeImpl<T>(ref ObjectContainer container, ref ChangeActionInfo info)
+        {
+            throw new NotSupportedException("Change is not supported by the Ralsanor provider");
+        }
+
+        protected override IAsyncResult<T> BeginExecuteImpl<T>(ref ExecuteTaskActionInfo<T> info, AsyncCallback<T> callback, object stateObject)
+        {
+            throw new NotSupportedException("Task execution is not supported by the Ralsanor provider");
+        }
+
+        protected override IAsyncResult<R> BeginExecuteImpl<R, T>(ref ExecuteDistributedTaskActionInfo<R, T> actionInfo, AsyncCallback<R> callback, object stateObject)
+        {
+            throw new NotSupportedException("Task execution is not supported by the Ralsanor provider");
+        }
+
+        protected override T ExecuteImpl<T>(ref ExecuteTaskActionInfo<T> actionInfo)
+        {
+            throw new NotSupportedException("Task execution is not supported by the Ralsanor provider");
+        }
+
+        /// <summary>
+        /// Space leases come from the PBS provider; the leases of this provider are JsLease objects.
+        /// </summary>
+        public override long UpdateLease(SpaceLease lease, long duration)
+        {
+            throw new NotSupportedException("Space leases are not supported by the Ralsanor provider");
+        }
+
+        #endregion
 
 #pragma warning disable 618
 
-        protected override IDataEventSession CreateDataEventSessionImpl(EventSessionConfig config, ITransaction tx)
+        protected override IDataEventSession CreateDataEventSessionImpl(EventSessionConfig config)
         {
+            ITransaction tx = null;
             try
             {
                 if (JavaEventFactory == null)
@@ -587,9 +789,9 @@ namespace ZenveDex.Core.Internal.Providers.Js
             JavaSpace.setOptimisticLocking(value);
         }
 
-        protected override void UpdateNoWriteLeaseMode(bool value)
+        protected void UpdateNoWriteLeaseMode(bool value)
         {
-            base.UpdateNoWriteLeaseMode(value);
+            _noWriteLeaseMode = value;
             JavaSpace.setNOWriteLeaseMode(value);
         }
 
@@ -612,9 +814,9 @@ namespace ZenveDex.Core.Internal.Providers.Js
             }
         }
 
-        protected override void UpdateUpdateModifiers(UpdateModifiers value)
+        protected override void UpdateWriteModifiers(WriteModifiers value)
         {
-            base.UpdateUpdateModifiers(value);
+            base.UpdateWriteModifiers(value);
             JavaSpace.setUpdateModifiers((int)value);
         }
 
@@ -665,9 +867,9 @@ namespace ZenveDex.Core.Internal.Providers.Js
                     if (increment)
                     {
                         Converter.UpdateUid(objectContainers[i], javaPackets[i]);
-                        if (_optimisticLocking)
+                        if (OptimisticLocking)
                         {
-                            objectContainers[i].TypeInfo.IncrementVersion(objectContainers[i].Object);
+                            objectContainers[i].SetVersion(objectContainers[i].GetVersion() + 1);
                         }
                     }
 	            }
@@ -686,7 +888,7 @@ namespace ZenveDex.Core.Internal.Providers.Js
         /// null. Each lease and each error is wrapped separately, so a slot can carry either or
         /// both. The Java cause is not kept.
         /// </summary>
-        private ZenveDex.Core.Exceptions.WriteMultiplePartialFailureException ProcessWriteMultipleException(WriteMultiplePartialFailureException ex)
+        private ZenveDex.Core.Exceptions.WriteMultiplePartialFailureException ProcessWriteMultipleException(WriteMultiplePartialFailureException ex, PbsEntryPacket[] entryPackets)
         {
             ZenveDex.Core.Exceptions.WriteMultiplePartialFailureException.WriteResult[] writeResults;
             IWriteResultArray result = ex.getResults();
@@ -700,7 +902,7 @@ namespace ZenveDex.Core.Internal.Providers.Js
                     {
                         Throwable error = result[i].getError();
                         LeaseContext lease = (LeaseContext)result[i].getLease();
-                        ILeaseContext<object> leaseContext = lease == null ? null : new JsLeaseContext<object>(lease, this);
+                        ILeaseContext<object> leaseContext = lease == null ? null : new JsLeaseContext<object>(lease, this, entryPackets[i].getVersion());
                         var exception = error == null ? null : JsHelper.ProcessException(error);
                         writeResults[i] = new ZenveDex.Core.Exceptions.WriteMultiplePartialFailureException.WriteResult(leaseContext, exception);
                     }

@@ -5,17 +5,18 @@ using System.Diagnostics.CodeAnalysis;
 using System.Globalization;
 using System.IO;
 using ZenveDex.Core;
-using ZenveDex.Core.Internal.Metadata;
 using ZenveDex.Core.Internal.Pbs.Commands.CallbackCheck;
 using ZenveDex.Core.Internal.Pbs.Executers;
 using ZenveDex.Core.Internal.Providers.Js;
 using ZenveDex.Core.Internal.Utils;
 using ZenveDex.Core.Persistency;
+using ZenveDex.Core.Events;
 using com.zenvedex.datasource.dotnet;
 using com.fendelio.core.client;
 using java.lang;
 using Properties=java.util.Properties;
 using View = ZenveDex.Core.View;
+using IJSpace = com.fendelio.core.IJSpace;
 
 namespace ZenveDex.Core.Internal.Providers.Js
 {
@@ -30,7 +31,7 @@ namespace ZenveDex.Core.Internal.Providers.Js
         /// <summary>
         /// This jar marks a valid home directory and is also placed on the JVM class path.
         /// </summary>
-        private const string FendeLioJarPath = @"lib\FendeLio.jar";
+        private static readonly string FendeLioJarPath = Path.Combine("lib", "FendeLio.jar");
 
         #endregion Constants
 
@@ -120,7 +121,7 @@ namespace ZenveDex.Core.Internal.Providers.Js
         {
             try
             {
-                JsSpaceProxy jsProxy = proxy as JsSpaceProxy;
+                JsSpaceProxy jsProxy = GetJsSpaceProxy(proxy);
                 Properties jProperties = new Properties();
                 if (views != null)
                 {
@@ -151,8 +152,7 @@ namespace ZenveDex.Core.Internal.Providers.Js
                             _callbackCheckWasMade = true;
                         }
 
-                        var dataSourceContainer = new ExternalDataSourceContainer();
-                        dataSourceContainer.Init(spaceConfig.ExternalDataSourceConfig.Instance);
+                        var dataSourceContainer = new ExternalDataSourceContainer(externalDataSourceConfig.Instance, externalDataSourceConfig.EntryType);
 
                         // The .NET data source is registered under a handle. The Java adapter
                         // refers to it through that handle together with the current AppDomain id.
@@ -177,10 +177,10 @@ namespace ZenveDex.Core.Internal.Providers.Js
                 // the space's loader.
                 if (JvmInitiator == JvmInitiator.Java)
                 {
-                    _singleton.SetThreadContext(jsSpaceProxy);
+                    _singleton.SetThreadContext(jsSpaceProxy.PublicProxy);
                 }
 
-                return jsSpaceProxy;
+                return jsSpaceProxy.PublicProxy;
             }
             catch (System.Exception e)
             {
@@ -194,7 +194,7 @@ namespace ZenveDex.Core.Internal.Providers.Js
         {
             try
             {
-                IJSpace jspace = (spaceProxy as JsSpaceProxy).JavaSpace;
+                IJSpace jspace = GetJsSpaceProxy(spaceProxy).JavaSpace;
                 return new JsTransactionManager(LocalTransactionManager.getInstance(jspace));
             }
             catch (System.Exception e)
@@ -229,10 +229,10 @@ namespace ZenveDex.Core.Internal.Providers.Js
 
         public override void SetThreadContext(ISpaceProxy proxy)
         {
-            JsSpaceProxy jsProxy = proxy as JsSpaceProxy;
+            JsSpaceProxy jsProxy = GetJsSpaceProxy(proxy);
             // The current thread's context class loader is set to the loader of the space proxy
             // class, so that classes resolve the same way the proxy does.
-            var jSpaceClassLoader = ((java.lang.Object)(object)jsProxy.JavaSpace).getClass().getClassLoader();
+            var jSpaceClassLoader = JsHelper.AsJavaObject(jsProxy.JavaSpace).getClass().getClassLoader();
             com.zenvedex.serialization.pbs.AttachNativeThreadHelper.setContextClassLoader(
                 jSpaceClassLoader);
         }
@@ -247,7 +247,7 @@ namespace ZenveDex.Core.Internal.Providers.Js
             {
                 // Unknown means nothing has claimed the JVM yet, so this code is the one starting
                 // it. A value that was already set is kept.
-                if (JvmInitiator == JvmInitiator.Unknown)
+                if (JvmInitiator == JvmInitiator.Uninitiated)
                 {
                     JvmInitiator = JvmInitiator.DotNet;
                 }
@@ -255,13 +255,11 @@ namespace ZenveDex.Core.Internal.Providers.Js
                 //Set system properties per config file.
                 string externalConfigFilePath = ExternalConfigFilePath;
 
-                // Without an explicit config file the JVM options are taken from
-                // "<executable>.config", for example "App.exe.config". The file is used only if it
-                // exists.
+                // Without an explicit config file the JVM options are taken from the program's own
+                // config file, for example "App.exe.config". The file is used only if it exists.
                 if (string.IsNullOrEmpty(externalConfigFilePath))
                 {
-                    var executable = Process.GetCurrentProcess().MainModule.FileName;
-                    externalConfigFilePath = string.Format(CultureInfo.InvariantCulture, "{0}.config", executable);
+                    externalConfigFilePath = AppDomain.CurrentDomain.SetupInformation.ConfigurationFile;
                 }
 
                 if (File.Exists(externalConfigFilePath))
@@ -272,18 +270,18 @@ namespace ZenveDex.Core.Internal.Providers.Js
                 string homeDir = GetHomeDir();
 
                 JvmLoader = Ralsanor.JuggerNET.JvmLoader.GetJvmLoader();
-                JvmLoader.SecurityPolicy = homeDir + @"\policy\policy.all";
+                JvmLoader.SecurityPolicy = Path.Combine(homeDir, "policy", "policy.all");
                 JvmLoader.DashDOption["com.gs.home"] = homeDir;
 
                 // Class path order matters. The current directory, its parents, and then the home
                 // directory jars are searched in that order.
                 JsHelper.AppendToClassPath(JvmLoader, ".", true);
                 JvmLoader.AppendToClassPath("..");
-                JvmLoader.AppendToClassPath(@"..\..");
-                JvmLoader.AppendToClassPath(homeDir + @"\lib\common\backport-util-concurrent.jar");
-                JvmLoader.AppendToClassPath(homeDir + "\\" + FendeLioJarPath);
-                JvmLoader.AppendToClassPath(homeDir + @"\lib\jini\jsk-platform.jar");
-                JsHelper.AppendToClassPath(JvmLoader, homeDir + @"\lib\ext", true);
+                JvmLoader.AppendToClassPath(Path.Combine("..", ".."));
+                JvmLoader.AppendToClassPath(Path.Combine(homeDir, "lib", "common", "backport-util-concurrent.jar"));
+                JvmLoader.AppendToClassPath(Path.Combine(homeDir, FendeLioJarPath));
+                JvmLoader.AppendToClassPath(Path.Combine(homeDir, "lib", "jini", "jsk-platform.jar"));
+                JsHelper.AppendToClassPath(JvmLoader, Path.Combine(homeDir, "lib", "ext"), true);
 
                 // Zero means the heap size is unset. The defaults here are 16 MB initial and 256
                 // MB maximum, and any configured value is kept.
@@ -312,7 +310,9 @@ namespace ZenveDex.Core.Internal.Providers.Js
         /// </summary>
         private static string GetHomeDir()
         {
-            string homeDir = Configuration.HomeDir.Path;
+            // The home directory setting: the JSHOMEDIR environment variable, the default of the
+            // HomeDir element, which today's configuration section does not carry.
+            string homeDir = new ZenveDex.Core.Configuration.HomeDirConfigurationElement().Path;
             homeDir = Environment.ExpandEnvironmentVariables(homeDir);
             if (!string.IsNullOrEmpty(homeDir))
             {
@@ -323,7 +323,7 @@ namespace ZenveDex.Core.Internal.Providers.Js
             }
             else
             {
-                string[] possibleRelativePaths = { @"..\..\..\..", @"..\..\.." };
+                string[] possibleRelativePaths = { Path.Combine("..", "..", "..", ".."), Path.Combine("..", "..", "..") };
 
                 foreach (string relativeDir in possibleRelativePaths)
                 {
@@ -336,6 +336,15 @@ namespace ZenveDex.Core.Internal.Providers.Js
                 throw new ZenveDex.Core.Exceptions.SpaceException(LogEvents.HomeDirNotDefined);
             }
             return homeDir;
+        }
+
+        /// <summary>
+        /// The provider proxy behind a facade made by this factory, or null for any other proxy.
+        /// </summary>
+        internal static JsSpaceProxy GetJsSpaceProxy(IReadOnlySpaceProxy proxy)
+        {
+            var facade = proxy as ZenveDex.Core.Internal.SpaceProxy.ReadOnlySpaceProxy;
+            return facade == null ? null : facade._proxy as JsSpaceProxy;
         }
 
         #endregion
@@ -354,11 +363,12 @@ namespace ZenveDex.Core.Internal.Providers.Js
                 for (int i = 0; i < views.Length; i++)
                 {
                     ObjectContainer viewTemplate = ObjectContainer.CreateTemplate(
-                        views[i].Template,
+                        views[i],
+                        jsProxy.TypeNameInfoCache,
                         jsProxy.TypeInfoCache,
-                        true);
+                        jsProxy);
                     views1[i] = new com.fendelio.core.client.view.View(
-                        jsProxy.Converter.Export(viewTemplate),
+                        jsProxy.Converter.ExportTemplate(viewTemplate),
                         views[i].Query);
                 }
             }

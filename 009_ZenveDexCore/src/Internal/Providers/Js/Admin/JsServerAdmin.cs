@@ -7,6 +7,8 @@ namespace ZenveDex.Core.Internal.Providers.Js.Admin
     using com.fendelio.core;
     using com.fendelio.core.client;
     using ZenveDex.Core.Internal.Providers.Js;
+    using ZenveDex.Core.Internal.Pbs.Executers;
+    using ISpaceProxy = ZenveDex.Core.ISpaceProxy;
 
     /// <summary>
     /// Implementation of <see cref="IServerAdmin" />.
@@ -29,6 +31,9 @@ namespace ZenveDex.Core.Internal.Providers.Js.Admin
         /// <summary>Cache for <see cref="GetDirectProxy" /> method</summary>
         private ISpaceProxy _directProxy;
 
+        /// <summary>Cache for <see cref="GetClusteredProxy" /> method</summary>
+        private ISpaceProxy _clusteredProxy;
+
         #endregion Fields
         
         #region Ctor
@@ -38,7 +43,7 @@ namespace ZenveDex.Core.Internal.Providers.Js.Admin
         /// </summary>
         /// <param name="proxy">The proxy.</param>
         internal JsServerAdmin(JsSpaceProxy proxy)
-            : base(proxy)
+            : base(-1, proxy)
         {
             // The admin is taken from the proxy's Java space once; every admin call below goes
             // through it until Dispose clears it.
@@ -109,17 +114,31 @@ namespace ZenveDex.Core.Internal.Providers.Js.Admin
             {
                 // For a non-clustered proxy the direct proxy is the proxy itself, so closing it
                 // closes the caller's own proxy too.
-                _directProxy = (ISpaceProxy)_proxy;
+                _directProxy = _proxy.PublicProxy;
 
                 // If a cluster proxy then create a JsSpaceProxy against the cluster member directly.
                 if (_proxy.Clustered)
                 {
                     // A clustered proxy gets a new JsSpaceProxy bound to the single cluster member
                     // hosting this container.
-                    _directProxy = new JsSpaceProxy(((JsSpaceProxy)_proxy).JavaSpace.getClusterMember());
+                    _directProxy = new JsSpaceProxy(((JsSpaceProxy)_proxy).JavaSpace.getClusterMember()).PublicProxy;
                 }
             }
             return _directProxy;
+        }
+
+        /// <summary>
+        /// The clustered proxy of the container: this proxy when it is clustered, else a
+        /// JsSpaceProxy against the clustered space of the Java proxy. Built once and cached.
+        /// </summary>
+        public override ISpaceProxy GetClusteredProxy()
+        {
+            if (_clusteredProxy == null)
+            {
+                _clusteredProxy = _proxy.Clustered ? _proxy.PublicProxy
+                    : new JsSpaceProxy(((JsSpaceProxy)_proxy).JavaSpace.getClusteredSpace()).PublicProxy;
+            }
+            return _clusteredProxy;
         }
 
         /// <summary>See base.</summary>
@@ -163,6 +182,27 @@ namespace ZenveDex.Core.Internal.Providers.Js.Admin
             {
                 throw JsHelper.ProcessException(ex);
             }
+        }
+
+        /// <summary>
+        /// Helper method. Imports java runtime info into .NET runtime info: one type per class name,
+        /// with the entries and templates counts at the same index. A null Java info gives null.
+        /// </summary>
+        private static ISpaceRuntimeInfo ImportRuntimeInfo(com.fendelio.core.admin.SpaceRuntimeInfo javaInfo)
+        {
+            if (javaInfo == null)
+            {
+                return null;
+            }
+            java.util.List names = javaInfo.m_ClassNames;
+            TypeRuntimeInfo[] types = new TypeRuntimeInfo[names.size()];
+            for (int i = 0; i < types.Length; i++)
+            {
+                types[i] = new TypeRuntimeInfo((string)names.get(i),
+                    JsHelper.JavaIntegerConverter(javaInfo.m_NumOFEntries.get(i)),
+                    JsHelper.JavaIntegerConverter(javaInfo.m_NumOFTemplates.get(i)));
+            }
+            return new SpaceRuntimeInfo(types);
         }
 
         /// <summary>Helper method. Imports java type descriptor into .NET type descriptor.</summary>
@@ -264,7 +304,7 @@ namespace ZenveDex.Core.Internal.Providers.Js.Admin
 		/// <summary>
 		/// NET implementation returns <see cref="SpaceCopyResult" />.
 		/// </summary>
-		protected override ISpaceCopyResult SpaceCopyImpl(string sourceUrl, ObjectContainer template, int batchSize)
+		protected override ISpaceCopyResult SpaceCopyImpl(string sourceUrl, ref ObjectContainer template, int batchSize)
 		{
 			try
 			{
@@ -284,11 +324,11 @@ namespace ZenveDex.Core.Internal.Providers.Js.Admin
 		/// <summary>
 		/// NET implementation returns <see cref="SpaceCopyResult" />.
 		/// </summary>
-		protected override ISpaceCopyResult SpaceCopyImpl(IReadOnlySpaceProxy sourceProxy, ObjectContainer template, int batchSize)
+		protected override ISpaceCopyResult SpaceCopyImpl(IReadOnlySpaceProxy sourceProxy, ref ObjectContainer template, int batchSize)
 		{
 			try
 			{
-                com.fendelio.core.IJSpace javaSourceSpace = ((JsSpaceProxy)sourceProxy).JavaSpace;
+                com.fendelio.core.IJSpace javaSourceSpace = JsSpaceProxyFactory.GetJsSpaceProxy(sourceProxy).JavaSpace;
                 JsSpaceProxy jsProxy = (JsSpaceProxy)_proxy;
                 object javaTemplate = jsProxy.Converter.ExportTemplate(template);
 
@@ -347,7 +387,7 @@ namespace ZenveDex.Core.Internal.Providers.Js.Admin
 
         #region IInternalCpp
 
-        internal override void Stop()
+        internal void Stop()
         {
             try
             {
@@ -359,7 +399,7 @@ namespace ZenveDex.Core.Internal.Providers.Js.Admin
             }
         }
 
-        internal override void Start()
+        internal void Start()
         {
             try
             {

@@ -49,7 +49,9 @@ namespace ZenveDex.Core.Internal.Providers.Js.Admin
             {
                 // The listener goes on the direct proxy's admin so mode changes are those of the
                 // local member, not the cluster proxy.
-                JsSpaceProxy directProxy = (JsSpaceProxy)_proxy.GetServerAdmin().GetDirectProxy();
+                // The direct proxy is found as JsServerAdmin.GetDirectProxy finds it, without the
+                // server admin, whose construction is what registers this listener.
+                JsSpaceProxy directProxy = JsSpaceProxyFactory.GetJsSpaceProxy(_proxy.GetSingleProxy());
                 _javaRemoteAdmin = (com.fendelio.core.admin.IInternalRemoteJSpaceAdmin)directProxy.JavaSpace.getAdmin();
                 com.zenvedex.cluster.activeelection.SpaceMode javaSpaceMode = _javaRemoteAdmin.addSpaceModeListener(this);
                 proxy.SpaceMode = ImportSpaceMode(javaSpaceMode);

@@ -14,6 +14,7 @@ namespace ZenveDex.Core.Internal.Providers.Js.Events
 	using ZenveDex.Core.Internal.Providers.Cmd.Events;
 	using ZenveDex.Core.Internal.Pbs.Executers;
 	using ZenveDex.Core.Internal.Providers.Js;
+	using ISpaceProxy = ZenveDex.Core.ISpaceProxy;
 
 	/// <summary> 
 	/// Implementation of <see cref="DataEventSession" />.
@@ -58,7 +59,7 @@ namespace ZenveDex.Core.Internal.Providers.Js.Events
 		#region DataEventSession
 
 		/// <summary>See base.</summary>
-		protected override IEventRegistration AddListenerImpl<T>(ObjectContainer template, EventHandler<SpaceDataEventArgs<T>> listener, DataEventType eventType, long leaseTime)
+		internal override IEventRegistration AddListenerImpl<T>(ObjectContainer template, EventHandler<SpaceDataEventArgs<T>> listener, DataEventType eventType, long leaseTime)
 		{
 			try
 			{
@@ -80,6 +81,14 @@ namespace ZenveDex.Core.Internal.Providers.Js.Events
 			{
 				throw JsHelper.ProcessException(ex);
 			}
+		}
+
+		/// <summary>
+		/// The Java session of this provider delivers events one by one; it has no batch listener.
+		/// </summary>
+		internal override IEventRegistration AddBatchListenerImpl(ObjectContainer template, EventHandler<SpaceBatchDataEventArgs<object>> listener, DataEventType eventType, long leaseTime, bool uidsOnly)
+		{
+			throw new NotSupportedException("Batch listeners are not supported by the Ralsanor provider");
 		}
 
         /// <summary> See base.</summary>
@@ -257,7 +266,7 @@ namespace ZenveDex.Core.Internal.Providers.Js.Events
 			}
 
 			/// <summary> See Java.Class DataEventSession.</summary>
-			internal void Callback(byte[] streamedObject, DataEventType type)
+			internal void Callback(byte[] streamedObject, string uid, DataEventType type)
 			{
 				// The entry stays as serialized bytes here and is decoded by the args, not by this
 				// callback.
@@ -365,7 +374,7 @@ namespace ZenveDex.Core.Internal.Providers.Js.Events
 			EntryContainer<T> container;
 			container = new EntryContainer<T>();
 
-			((JsSpaceProxy)Space).Converter.Import<T>(_javaPacket, ref container);
+			JsSpaceProxyFactory.GetJsSpaceProxy(Space).Converter.Import<T>(_javaPacket, ref container);
 		    _object = container.Object;
 			_uid = container.Uid;
 		    // Set last, so a failed import is retried on the next read.
