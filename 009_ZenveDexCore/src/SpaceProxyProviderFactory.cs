@@ -12,9 +12,7 @@ using ZenveDex.Core.Persistency;
 using ZenveDex.Core.Transactions.Distributed;
 using ZenveDex.Core.Admin;
 using ZenveDex.Core.Configuration;
-#if JS_PROVIDER
 using ZenveDex.Core.Internal.Providers.Js;
-#endif
 using ZenveDex.Core.Internal.Providers.Cmd;
 using ZenveDex.Core.Internal.Utils;
 using ZenveDex.Core.Diagnostics.TraceSwitches;
@@ -99,11 +97,9 @@ namespace ZenveDex.Core
                     ZenveDexCoreConfiguration cc = Configuration;
 					switch (cc.Provider.Type)
 					{
-#if JS_PROVIDER
                         case Provider.Ralsanor:
 							_instance = JsSpaceProxyFactory.Instance;
 							break;
-#endif
                         case Provider.Hybrid:
 							_instance = CmdSpaceProxyFactory.Instance;
 							break;
@@ -122,9 +118,7 @@ namespace ZenveDex.Core
 		/// </summary>
 		internal static void ResetInstance()
 		{
-#if JS_PROVIDER
 			JsSpaceProxyFactory.ResetInstance();
-#endif
 			CmdSpaceProxyFactory.ResetInstance();
 			_instance = null;
 		}

@@ -25,7 +25,7 @@ namespace ZenveDex.Core.Internal
         /// Passes the lease bundle code to the proxy base, so the handle is tied to lease commands.
         /// </summary>
         protected Lease(long handleId, bool proxiedDisposeEnabled, bool leaseDisabled)
-            : base(handleId, Pbs.Commands.Lease.PbsLeaseBundle.BundleCode, proxiedDisposeEnabled)
+            : base(proxiedDisposeEnabled ? handleId : -1, Pbs.Commands.Lease.PbsLeaseBundle.BundleCode)
         {
             // Readonly, so whether a lease is disabled is fixed for its lifetime.
             _leaseDisabled = leaseDisabled;

@@ -188,7 +188,7 @@ namespace ZenveDex.Core.Internal.SpaceProxy
         /// Created lazily, so a proxy that never uses local transactions never creates a manager.
         /// Dispose releases it only if it was created.
         /// </summary>
-        public ITransactionManager LocalTransactionManager
+        public virtual ITransactionManager LocalTransactionManager
         {
             get
             {

@@ -157,7 +157,7 @@ namespace ZenveDex.Core.Internal.Providers.Js
 		/// lock, so two threads calling this at the same time may each build one, and the last
 		/// write wins.
 		/// </summary>
-		public new ITransactionManager LocalTransactionManager
+		public override ITransactionManager LocalTransactionManager
 		{
 			get 
 			{
