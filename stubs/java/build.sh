@@ -14,6 +14,8 @@ rm -rf "$classes"
 mkdir -p "$classes"
 find "$here/src" -name '*.java' > "$out/sources.txt"
 javac --release 17 -encoding UTF-8 -d "$classes" @"$out/sources.txt"
+# Resources (e.g. META-INF/services) go into the jar as they are.
+(cd "$here/src" && find . -type f ! -name '*.java' -exec sh -c 'mkdir -p "$0/$(dirname "$1")" && cp "$1" "$0/$1"' "$classes" {} \;)
 jar --create --file "$out/zenvedex-standin.jar" -C "$classes" .
 rm -rf "$classes" "$out/sources.txt"
 echo "built $out/zenvedex-standin.jar"

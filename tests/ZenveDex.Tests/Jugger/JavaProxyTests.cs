@@ -12,6 +12,7 @@ namespace ZenveDex.Tests.Jugger
     {
         public JavaProxyTests()
         {
+            TestJvm.Ensure();
             JvmLoader.GetJvmLoader().Load();
         }
 

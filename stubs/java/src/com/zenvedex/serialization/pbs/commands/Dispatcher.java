@@ -14,8 +14,9 @@ public final class Dispatcher {
     public static native void initializeAppDomain();
 
     /**
-     * (I[B)[B: runs one PBS command in the given AppDomain (.NET PbsExecuter.ExecuteCommand) and
-     * returns its reply (status byte first, as PbsExecuter.ExecuteCommand writes it).
+     * (I[BI)[B: runs the first length bytes of buffer as one PBS command in the given AppDomain
+     * (.NET PbsExecuter.ExecuteCommand) and returns its reply (status byte first, as
+     * PbsExecuter.ExecuteCommand writes it). A .NET failure arrives as a JavaToNetException.
      */
-    public static native byte[] executeDotNetCommand(int appDomainId, byte[] command);
+    public static native byte[] executeDotNetCommand(int appDomainId, byte[] buffer, int length);
 }

@@ -28,6 +28,9 @@ final class Callbacks {
     static final int TASK_EXECUTER_BUNDLE = 10, TASK_EXECUTE = 1;
 
     static final int SPACE_FILTER_BUNDLE = 5, FILTER_INIT = 2, FILTER_PROCESS_ONE_ENTRY = 3;
+    static final int PERSISTENCY_BUNDLE = 6, PERSISTENCY_ENUMERATOR_QUERY = 1;
+    static final int PERSISTENCY_ENUMERATOR_BUNDLE = 7, ENUMERATOR_NEXT_BATCH = 1;
+    static final int LOAD_BATCH_SIZE = 1000;
 
     private static final Logger logger = Logger.getLogger("com.zenvedex.serialization.pbs.callbacks");
     private static final ExecutorService notifier = Executors.newSingleThreadExecutor(r -> daemon(r, "pbs-notifier"));
@@ -56,7 +59,8 @@ final class Callbacks {
 
     /** Sends a command and returns the reply past its OK status; a .NET exception becomes a RuntimeException. */
     static PbsInputStream send(int appDomainId, PbsOutputStream command) {
-        byte[] reply = Dispatcher.executeDotNetCommand(appDomainId, command.toByteArray());
+        byte[] request = command.toByteArray();
+        byte[] reply = Dispatcher.executeDotNetCommand(appDomainId, request, request.length);
         if (reply == null)
             throw new IllegalStateException("No reply from AppDomain " + appDomainId);
         PbsInputStream in = new PbsInputStream(reply);
@@ -137,6 +141,42 @@ final class Callbacks {
         result.dynamic = Entry.readDynamicProperties(in);
         result.entryTypeCode = entryTypeCode;
         return result;
+    }
+
+    /**
+     * Loads the entries the .NET data source has for one type: Persistency EnumeratorQuery with
+     * "FROM <type> WHERE 1 = 1" and no parameters, then NextBatch until a batch comes back
+     * short; each object is written into the space. The enumerator handle is destructed.
+     */
+    static void load(long dataSourceHandle, int appDomainId, Space space, TypeDesc type) {
+        PbsOutputStream query = command(PERSISTENCY_BUNDLE, PERSISTENCY_ENUMERATOR_QUERY, dataSourceHandle);
+        query.writeString("FROM " + type.alias + " WHERE 1 = 1");
+        query.writeInt(0);
+        long enumerator = send(appDomainId, query).readLong();
+        try {
+            while (true) {
+                PbsOutputStream next = command(PERSISTENCY_ENUMERATOR_BUNDLE, ENUMERATOR_NEXT_BATCH, enumerator);
+                next.writeInt(LOAD_BATCH_SIZE);
+                PbsInputStream in = send(appDomainId, next);
+                int count = in.readInt();
+                for (int i = 0; i < count; i++) {
+                    if (in.readBoolean()) {
+                        TypeDesc t = TypeDesc.read(in);
+                        if (space.type(t.alias) == null)
+                            space.registerType(t);
+                    }
+                    int entryTypeCode = in.readByte();
+                    Entry e = Entry.readObject(in);
+                    e.dynamic = Entry.readDynamicProperties(in);
+                    e.entryTypeCode = entryTypeCode;
+                    space.write(e, null, 0, Space.UPDATE_OR_WRITE, false);
+                }
+                if (count < LOAD_BATCH_SIZE)
+                    break;
+            }
+        } finally {
+            send(appDomainId, command(PERSISTENCY_ENUMERATOR_BUNDLE, 0, enumerator));
+        }
     }
 
     /** Runs a .NET task in the proxy's AppDomain and returns its serialized result. */

@@ -155,13 +155,23 @@ final class Ops {
     record FilterConfig(long handle, int appDomainId, String name, Set<Integer> operations, Map<String, String> properties, int priority) {
     }
 
-    /** What a new space is given: the .NET space filters (and a .NET data source, not called by the plain space). */
+    /**
+     * What a new space is given: the .NET space filters, and a .NET external data source that
+     * loads each type's entries when the type is registered (GetEnumerator of the type).
+     */
     static final class Hooks {
         long dataSourceHandle = -1;
         int dataSourceAppDomain;
         final List<FilterConfig> filters = new ArrayList<>();
 
         void attach(Space space) {
+            if (dataSourceHandle != -1 && space.loader == null) {
+                long handle = dataSourceHandle;
+                int appDomain = dataSourceAppDomain;
+                space.loader = (s, type) -> Callbacks.load(handle, appDomain, s, type);
+                for (TypeDesc t : space.types())
+                    Callbacks.load(handle, appDomain, space, t);
+            }
             for (FilterConfig f : filters) {
                 Callbacks.initFilter(f, space);
                 space.filters.add((e, operation) -> f.operations() == null || f.operations().contains(operation)
@@ -383,7 +393,8 @@ final class Ops {
             case 3 -> {
                 GSIterator it = (GSIterator) PbsExecuter.GSIteratorBundle.getInstance(handle);
                 long timeout = in.readLong();
-                Entry e = it.proxy.space.next(it.templates, it.seen, it.maxSeq, timeout);
+                // existing entries only: nothing that arrives later can match, so there is no wait
+                Entry e = it.proxy.space.next(it.templates, it.seen, it.maxSeq, it.scope == EXISTING_ENTRIES ? 0 : timeout);
                 SpaceProxyOps.writeNullable(out, e);
             }
             case 4 -> ((GSIterator) PbsExecuter.GSIteratorBundle.getInstance(handle)).expiration = Space.expirationOf(in.readLong());

@@ -107,8 +107,13 @@ public final class Space {
 
     // ---- types ----
 
+    /** The space's data source: loads the entries of a type when the type is first registered. */
+    public volatile java.util.function.BiConsumer<Space, TypeDesc> loader;
+
     public synchronized void registerType(TypeDesc t) {
-        types.put(t.alias, t);
+        boolean isNew = types.put(t.alias, t) == null;
+        if (isNew && loader != null)
+            loader.accept(this, t);
     }
 
     public synchronized TypeDesc type(String alias) {
@@ -192,7 +197,7 @@ public final class Space {
 
     private String newUid(String typeName) {
         int hash = typeName == null ? 0 : typeName.hashCode();
-        return hash + "^" + (typeName == null ? 0 : typeName.length()) + "^" + (++seq) + "^" + System.nanoTime();
+        return hash + "^" + (typeName == null ? 0 : typeName.length()) + "^" + (++seq) + "^0^" + System.currentTimeMillis();
     }
 
     // ---- operations ----
@@ -203,10 +208,19 @@ public final class Space {
         long now = System.currentTimeMillis();
         purge(now);
         if (e.uid == null) {
-            Object id = t == null || t.idProperty == null ? null : idValue(e, t);
-            e.uid = id != null && !t.autoGenerateId ? t.alias + "^" + id : newUid(e.typeName);
-            if (t != null && t.autoGenerateId && t.idProperty != null)
-                e.set(t, t.idProperty, V.of(e.uid));
+            Object id = t == null || t.idProperty == null || t.autoGenerateId ? null : idValue(e, t);
+            if (id != null) {
+                // the uid .NET gives ids (AbstractSpaceTypeDescriptor.GenerateUid), unless an entry
+                // of that id is already there (a partial update sends no uid)
+                e.uid = e.typeName.hashCode() + "^" + e.typeName.length() + "^" + id + "^0^0";
+                for (Entry other : entries.values())
+                    if (e.typeName.equals(other.typeName) && Values.same(id, idValue(other, t)))
+                        e.uid = other.uid;
+            } else {
+                e.uid = newUid(e.typeName);
+                if (t != null && t.autoGenerateId && t.idProperty != null)
+                    e.set(t, t.idProperty, V.of(e.uid));
+            }
         }
         Entry existing = entries.get(e.uid);
         if (existing != null && !visible(existing, tx, now))

@@ -1,0 +1,33 @@
+// Stand-in for the space finder: a space URL ("/./name", "jini://*/*/name?...", "java://...")
+// finds the one plain in-memory space of that name in this JVM, creating it when it is not there
+// yet (as the PBS executer's FindSpace does), and returns a proxy of it.
+package com.fendelio.core.client;
+
+import com.fendelio.core.IJSpace;
+import com.fendelio.core.SecurityContext;
+import com.sun.jini.start.LifeCycle;
+import com.zenvedex.serialization.pbs.space.Proxy;
+import com.zenvedex.serialization.pbs.space.Space;
+
+import java.util.Properties;
+
+public class SpaceFinder {
+    public static Object find(String url) {
+        String name = Proxy.spaceName(url);
+        if (name == null)
+            throw new FinderException("No space name in space url " + url);
+        return new PlainSpaceProxy(Space.get(name), url);
+    }
+
+    public static Object find(String url, Properties properties) {
+        return find(url);
+    }
+
+    public static Object find(String url, IJSpace proxy, Properties properties, LifeCycle lifeCycle,
+            SecurityContext securityContext) {
+        PlainSpaceProxy result = (PlainSpaceProxy) find(url);
+        if (securityContext != null)
+            result.setSecurityContext(securityContext);
+        return result;
+    }
+}
