@@ -79,6 +79,7 @@ namespace ZenveDex.Core.Linq
                         throw new NotSupportedException("ConstantExpression with null value is not supported in this context");
                     if (!ReflectionHelper.IsConstructedFrom(value.GetType(), typeof(Query<>)))
                         throw new NotSupportedException("Value is not instance of Query<>");                    
+                    SetPredicateType(((IQueryable)value).ElementType);
                     break;
 
                 default:

@@ -54,7 +54,7 @@ namespace ZenveDex.Core.Internal.SpaceProxy
 
         private SpaceTaskResult<T> ConvertTaskResult(SpaceTaskResult<object> spaceTaskResult)
         {
-            return new SpaceTaskResult<T>((T)spaceTaskResult.Result, spaceTaskResult.Exception);
+            return new SpaceTaskResult<T>(spaceTaskResult.Result == null ? default(T) : (T)spaceTaskResult.Result, spaceTaskResult.Exception);
         }
     }
 }

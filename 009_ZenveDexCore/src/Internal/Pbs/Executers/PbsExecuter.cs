@@ -10,8 +10,10 @@ using ZenveDex.Core.Internal.Pbs.Executers.LeaseListenerCallbacks;
 using ZenveDex.Core.Internal.Pbs.Executers.Persistency;
 using ZenveDex.Core.Internal.Pbs.Executers.PersistencyEnumerator;
 using ZenveDex.Core.Internal.Pbs.Executers.ProcessingUnit;
+using ZenveDex.Core.Internal.Pbs.Executers.ReducerCallbacks;
 using ZenveDex.Core.Internal.Pbs.Executers.SpaceFilter;
 using ZenveDex.Core.Internal.Pbs.Executers.SpaceModeEventsCallbacks;
+using ZenveDex.Core.Internal.Pbs.Executers.TaskExecuters;
 
 namespace ZenveDex.Core.Internal.Pbs.Executers
 {
@@ -22,7 +24,8 @@ namespace ZenveDex.Core.Internal.Pbs.Executers
     /// operation wrote, or PbsExceptionFormatter.ReplyException followed by the exception).
     /// Bundle codes: 0 events callbacks, 1 space mode events callbacks, 2 lease listener
     /// callbacks, 3 async callbacks, 4 callback check, 5 space filters, 6 persistency (external
-    /// data sources), 7 persistency enumerators, 8 processing units, 9 admin callbacks.
+    /// data sources), 7 persistency enumerators, 8 processing units, 9 admin callbacks, 10 task executers,
+    /// 11 distributed task reducer callbacks.
     /// </summary>
     public static class PbsExecuter
     {
@@ -36,6 +39,8 @@ namespace ZenveDex.Core.Internal.Pbs.Executers
         internal const byte PersistencyEnumeratorBundleCode = 7;
         internal const byte ProcessingUnitBundleCode = 8;
         internal const byte AdminCallbacksBundleCode = 9;
+        internal const byte TaskExecutersBundleCode = 10;
+        internal const byte ReducerCallbacksBundleCode = 11;
 
         private static readonly PbsEventsCallbacksBundle _eventsCallbackBundle = new PbsEventsCallbacksBundle();
         private static readonly PbsSpaceModeEventsCallbacksBundle _spaceModeEventsCallbackBundle = new PbsSpaceModeEventsCallbacksBundle();
@@ -47,6 +52,8 @@ namespace ZenveDex.Core.Internal.Pbs.Executers
         private static readonly PbsPersistencyEnumeratorBundle _persistencyEnumeratorBundle = new PbsPersistencyEnumeratorBundle();
         private static readonly PbsProcessingUnitBundle _processingUnitBundle = new PbsProcessingUnitBundle();
         private static readonly PbsAdminCallbacksBundle _adminCallbacksBundle = new PbsAdminCallbacksBundle();
+        private static readonly PbsTaskExecutersBundle _taskExecutersBundle = new PbsTaskExecutersBundle();
+        private static readonly PbsReducerCallbacksBundle _reducerCallbacksBundle = new PbsReducerCallbacksBundle();
 
         internal static PbsEventsCallbacksBundle EventsCallbackBundle { get { return _eventsCallbackBundle; } }
         internal static PbsSpaceModeEventsCallbacksBundle SpaceModeEventsCallbackBundle { get { return _spaceModeEventsCallbackBundle; } }
@@ -58,6 +65,7 @@ namespace ZenveDex.Core.Internal.Pbs.Executers
         internal static PbsPersistencyEnumeratorBundle PersistencyEnumeratorBundle { get { return _persistencyEnumeratorBundle; } }
         internal static PbsProcessingUnitBundle ProcessingUnitBundle { get { return _processingUnitBundle; } }
         internal static PbsAdminCallbacksBundle AdminCallbacksBundle { get { return _adminCallbacksBundle; } }
+        internal static PbsReducerCallbacksBundle ReducerCallbacksBundle { get { return _reducerCallbacksBundle; } }
 
         /// <summary>
         /// Runs one request held in the input stream and returns the reply. Any exception of the
@@ -126,6 +134,12 @@ namespace ZenveDex.Core.Internal.Pbs.Executers
                     break;
                 case AdminCallbacksBundleCode:
                     _adminCallbacksBundle.Execute(operationCode, handleId, input, output);
+                    break;
+                case TaskExecutersBundleCode:
+                    _taskExecutersBundle.Execute(operationCode, handleId, input, output);
+                    break;
+                case ReducerCallbacksBundleCode:
+                    _reducerCallbacksBundle.Execute(operationCode, handleId, input, output);
                     break;
                 default:
                     throw new NotSupportedException("Unknown executers bundle " + bundleCode);

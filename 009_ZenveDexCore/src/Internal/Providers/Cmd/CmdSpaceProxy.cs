@@ -8,6 +8,7 @@ using ZenveDex.Core.Internal.Pbs.Commands.ISpaceProxy;
 using ZenveDex.Core.Internal.Pbs.Commands.SpaceIterator;
 using ZenveDex.Core.Internal.Pbs.Executers;
 using ZenveDex.Core.Internal.Pbs.Executers.AsyncCallbacks;
+using ZenveDex.Core.Internal.Pbs.Executers.ReducerCallbacks;
 using ZenveDex.Core.Internal.Providers.Cmd.Events;
 using ZenveDex.Core.Internal.SpaceProxy;
 using ZenveDex.Core.Internal.Utils;
@@ -215,7 +216,7 @@ namespace ZenveDex.Core.Internal.Providers.Cmd
 
         protected override IAsyncResult<T> BeginExecuteImpl<T>(ref ExecuteTaskActionInfo<T> info, AsyncCallback<T> callback, object stateObject)
         {
-            AsyncResult<T> asyncResult = new AsyncResult<T>(PbsObjectFormatter, callback, stateObject, AsyncOperationType.BeginExecute, null);
+            AsyncResult<T> asyncResult = new AsyncResult<T>(null, callback, stateObject, AsyncOperationType.BeginExecute, null);
             long callbackId = PbsExecuter.AsyncCallbackBundle.AddHandle(new CmdAsyncCallbackListener(asyncResult));
             try
             {
@@ -230,20 +231,20 @@ namespace ZenveDex.Core.Internal.Providers.Cmd
         }
 
         /// <summary>
-        /// The reduced result of a distributed task comes back like a single task result, through
-        /// the async callback bundle under the handle sent with the task.
+        /// The partition results of a distributed task come back to the reducer registered under
+        /// the handle sent with the task, which reduces them and completes the async result.
         /// </summary>
         protected override IAsyncResult<R> BeginExecuteImpl<R, T>(ref ExecuteDistributedTaskActionInfo<R, T> actionInfo, AsyncCallback<R> callback, object stateObject)
         {
-            AsyncResult<R> asyncResult = new AsyncResult<R>(PbsObjectFormatter, callback, stateObject, AsyncOperationType.BeginExecute, null);
-            long callbackId = PbsExecuter.AsyncCallbackBundle.AddHandle(new CmdAsyncCallbackListener(asyncResult));
+            AsyncResult<R> asyncResult = new AsyncResult<R>(null, callback, stateObject, AsyncOperationType.BeginExecute, null);
+            long callbackId = PbsExecuter.ReducerCallbacksBundle.AddHandle(new CmdReducerCallback(new DistributedTaskReducerSink<R, T>(actionInfo.Task), asyncResult.ResultArrived));
             try
             {
                 PbsISpaceProxyExecuteTask.Execute<R, T>(this, callbackId, ref actionInfo);
             }
             catch
             {
-                PbsExecuter.AsyncCallbackBundle.RemoveHandle(callbackId);
+                PbsExecuter.ReducerCallbacksBundle.RemoveHandle(callbackId);
                 throw;
             }
             return asyncResult;

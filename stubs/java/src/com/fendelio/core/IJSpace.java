@@ -1,6 +1,7 @@
 // Stand-in for the space interface as the 011 proxies IJSpaceImpl and ISpaceProxyImpl bind it:
 // only the methods (name and JNI signature) the Js provider and 012 call. Templates are entry
-// packets (com.fendelio.core.client.PbsEntryPacket), SQL queries (SQLQuery), ExternalEntry or null.
+// packets (com.fendelio.core.client.PbsEntryPacket), SQL queries (SQLQuery), snapshots or null; snapshot(Entry)
+// of an ExternalEntry makes its class known to the space.
 package com.fendelio.core;
 
 import net.jini.core.entry.Entry;

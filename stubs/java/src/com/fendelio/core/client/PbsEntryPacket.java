@@ -72,12 +72,19 @@ public class PbsEntryPacket extends com.fendelio.core.EntryPacket {
         return entry == null ? null : entry.uid;
     }
 
+    @Override
     public void setUID(String uid) {
         entry.uid = uid;
     }
 
+    @Override
     public int getVersion() {
         return entry == null ? 0 : entry.version;
+    }
+
+    @Override
+    public void setVersion(int version) {
+        entry.version = version;
     }
 
     /** As a template: equal non-null properties (and uid) match. */

@@ -8,11 +8,14 @@ import com.fendelio.core.IJSpace;
 import com.fendelio.core.IJSpaceContainer;
 import com.fendelio.core.LeaseContext;
 import com.fendelio.core.SecurityContext;
+import com.fendelio.core.multiple.write.IWriteResult;
+import com.fendelio.core.multiple.write.WriteMultiplePartialFailureException;
 import com.zenvedex.serialization.pbs.space.Entry;
 import com.zenvedex.serialization.pbs.space.Space;
 import com.zenvedex.serialization.pbs.space.SpaceException;
 import com.zenvedex.serialization.pbs.space.Template;
 import com.zenvedex.serialization.pbs.space.Txn;
+import com.zenvedex.serialization.pbs.space.TypeDesc;
 import net.jini.core.transaction.Transaction;
 
 import java.nio.ByteBuffer;
@@ -31,6 +34,8 @@ public class PlainSpaceProxy implements ISpaceProxy {
     private int updateModifiers;
     private SecurityContext securityContext;
     private PlainSpaceAdmin admin;
+    /** A local view's templates: only entries matching one of them are seen (null = all). */
+    protected List<Template> view;
 
     public PlainSpaceProxy(Space space, String url) {
         this.space = space;
@@ -72,8 +77,23 @@ public class PlainSpaceProxy implements ISpaceProxy {
         return tx == null ? null : ((LocalTransactionManager.PlainTransaction) tx).txn;
     }
 
-    /** Registers the type a packet carries, then gives the template it stands for. */
-    Template template(Object template) {
+    /** Registers the type a packet carries, then gives the template it stands for (within the view, if any). */
+    protected Template template(Object template) {
+        Template t = plainTemplate(template);
+        if (view == null)
+            return t;
+        Template w = new Template();
+        w.kind = t.kind;
+        w.typeName = t.typeName;
+        w.entryTypeCode = t.entryTypeCode;
+        w.object = t.object;
+        w.sql = t.sql;
+        w.id = t.id;
+        w.within = view;
+        return w;
+    }
+
+    private Template plainTemplate(Object template) {
         if (template == null)
             return Template.all();
         if (template instanceof EntrySnapshot)
@@ -81,12 +101,6 @@ public class PlainSpaceProxy implements ISpaceProxy {
         if (template instanceof SQLQuery) {
             register(((SQLQuery) template).packet());
             return ((SQLQuery) template).toTemplate();
-        }
-        if (template instanceof ExternalEntry) {
-            ExternalEntry x = (ExternalEntry) template;
-            Template t = Template.all();
-            t.typeName = x.m_ClassName;
-            return t;
         }
         register((PbsEntryPacket) template);
         return ((PbsEntryPacket) template).toTemplate();
@@ -108,10 +122,15 @@ public class PlainSpaceProxy implements ISpaceProxy {
         return result;
     }
 
-    /** The stored entry with the packet's uid (null when there is none). */
+    /** A copy of the stored entry with the packet's uid, or with its id (null when there is none). */
     private Entry stored(Entry e, Txn tx) {
-        if (e.uid == null)
-            return null;
+        if (e.uid == null) {
+            TypeDesc t = space.type(e.typeName);
+            if (t == null || t.idProperty == null || t.autoGenerateId || e.get(t, t.idProperty) == null)
+                return null;
+            Entry found = space.byId(e.typeName, e.get(t, t.idProperty), tx, 0, false);
+            return found == null ? null : found.copy();
+        }
         Entry probe = new Entry();
         probe.typeName = e.typeName;
         probe.uid = e.uid;
@@ -120,7 +139,7 @@ public class PlainSpaceProxy implements ISpaceProxy {
         t.typeName = e.typeName;
         t.object = probe;
         List<Entry> found = space.readTakeMultiple(t, tx, 1, false);
-        return found.isEmpty() ? null : found.get(0);
+        return found.isEmpty() ? null : found.get(0).copy();
     }
 
     // ---- identity and settings ----
@@ -273,18 +292,44 @@ public class PlainSpaceProxy implements ISpaceProxy {
     public LeaseContext write(Object entry, Transaction tx, long lease, long timeout, int modifiers) {
         PbsEntryPacket p = (PbsEntryPacket) entry;
         register(p);
+        Entry previous = call(() -> stored(p.entry, txn(tx)));
         Entry e = p.entry.copy();
         Entry result = call(() -> space.write(e, txn(tx), lease, modifiers, optimisticLocking));
         p.entry.uid = e.uid;
         p.entry.version = e.version;
-        return noWriteLease ? null : new EntryLease(space, e, result);
+        return noWriteLease ? null : new EntryLease(space, e, result, packet(previous));
     }
 
+    /** Writes each entry; when some fail, the others stay written and the failure lists every outcome. */
     @Override
     public LeaseContext[] writeMultiple(Object[] entries, Transaction tx, long lease) {
         LeaseContext[] result = new LeaseContext[entries.length];
-        for (int i = 0; i < entries.length; i++)
-            result[i] = write(entries[i], tx, lease, 0, updateModifiers);
+        IWriteResult[] outcomes = new IWriteResult[entries.length];
+        boolean failed = false;
+        for (int i = 0; i < entries.length; i++) {
+            RuntimeException error = null;
+            try {
+                result[i] = write(entries[i], tx, lease, 0, updateModifiers);
+            } catch (RuntimeException e) {
+                error = e;
+                failed = true;
+            }
+            LeaseContext l = result[i];
+            Throwable t = error;
+            outcomes[i] = new IWriteResult() {
+                @Override
+                public Throwable getError() {
+                    return t;
+                }
+
+                @Override
+                public net.jini.core.lease.Lease getLease() {
+                    return l;
+                }
+            };
+        }
+        if (failed)
+            throw new WriteMultiplePartialFailureException(outcomes);
         return noWriteLease ? null : result;
     }
 
@@ -369,21 +414,24 @@ public class PlainSpaceProxy implements ISpaceProxy {
         return template;
     }
 
-    /** The lease of one stored entry: its expiration, renew and cancel through the space. */
+    /** The lease of one stored entry: its expiration, renew and cancel through the space, and the version it replaced. */
     static final class EntryLease implements LeaseContext {
         private final Space space;
         private final Entry stored;
         private final String uid;
+        private final PbsEntryPacket previous;
 
-        EntryLease(Space space, Entry written, Entry stored) {
+        EntryLease(Space space, Entry written, Entry stored, PbsEntryPacket previous) {
             this.space = space;
             this.stored = stored;
             this.uid = written.uid;
+            this.previous = previous;
         }
 
+        /** The entry this write replaced (null for a new entry). */
         @Override
         public Object getObject() {
-            return null;
+            return previous;
         }
 
         @Override

@@ -1,10 +1,13 @@
 // Stand-in for the space finder: a space URL ("/./name", "jini://*/*/name?...", "java://...")
 // finds the one plain in-memory space of that name in this JVM, creating it when it is not there
-// yet (as the PBS executer's FindSpace does), and returns a proxy of it.
+// yet (as the PBS executer's FindSpace does), and returns a proxy of it (a LocalSpaceView when the
+// properties carry "views").
 package com.fendelio.core.client;
 
 import com.fendelio.core.IJSpace;
 import com.fendelio.core.SecurityContext;
+import com.fendelio.core.client.view.LocalSpaceView;
+import com.fendelio.core.client.view.View;
 import com.sun.jini.start.LifeCycle;
 import com.zenvedex.serialization.pbs.space.Proxy;
 import com.zenvedex.serialization.pbs.space.Space;
@@ -25,7 +28,10 @@ public class SpaceFinder {
 
     public static Object find(String url, IJSpace proxy, Properties properties, LifeCycle lifeCycle,
             SecurityContext securityContext) {
-        PlainSpaceProxy result = (PlainSpaceProxy) find(url);
+        Object views = properties == null ? null : properties.get("views");
+        PlainSpaceProxy result = views instanceof View[]
+                ? new LocalSpaceView(((PlainSpaceProxy) find(url)).space, url, (View[]) views)
+                : (PlainSpaceProxy) find(url);
         if (securityContext != null)
             result.setSecurityContext(securityContext);
         return result;

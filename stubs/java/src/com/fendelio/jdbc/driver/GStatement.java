@@ -9,7 +9,6 @@ package com.fendelio.jdbc.driver;
 
 import com.zenvedex.serialization.pbs.space.Entry;
 import com.zenvedex.serialization.pbs.space.Space;
-import com.zenvedex.serialization.pbs.space.SpaceException;
 import com.zenvedex.serialization.pbs.space.Sql;
 import com.zenvedex.serialization.pbs.space.Template;
 import com.zenvedex.serialization.pbs.space.TypeDesc;
@@ -79,7 +78,7 @@ public class GStatement implements Statement {
         try {
             t.sql = new Sql((condition.isEmpty() ? "" : "WHERE " + condition) + " " + orderBy, null);
             entries = space.readTakeMultiple(t, null, limit, false);
-        } catch (SpaceException e) {
+        } catch (RuntimeException e) { // the space's SQL errors, values that cannot be compared
             throw new SQLException(e.getMessage(), e);
         }
         String[] columns;

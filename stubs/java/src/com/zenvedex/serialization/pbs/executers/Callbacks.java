@@ -19,22 +19,33 @@ import java.util.logging.Logger;
 final class Callbacks {
     // .NET PbsExecuter bundle codes and their ops
     static final int EVENTS_CALLBACK_BUNDLE = 0, EVENTS_NOTIFY = 1;
+    static final int LEASE_LISTENER_BUNDLE = 2, LEASE_LISTENER_NOTIFY = 1;
     static final int ASYNC_CALLBACK_BUNDLE = 3, ASYNC_ON_RESULT = 1;
     /**
      * Runs a serialized .NET space task (bytes of CommonHelper.Serialize) in the proxy's AppDomain;
-     * op 1 request: int64 proxy handle, byte array task; reply: byte array result. Not in the
-     * repository: the value the lead assigns on the .NET side goes here.
+     * op 1 request: int64 proxy handle, byte array task; reply: byte array result
+     * (PbsExecuter.TaskExecutersBundleCode, PbsTaskExecutersBundle).
      */
     static final int TASK_EXECUTER_BUNDLE = 10, TASK_EXECUTE = 1;
+    /**
+     * The reducer of a distributed task execution, under the handle sent with the task
+     * (PbsExecuter.ReducerCallbacksBundleCode, PbsReducerCallbacksBundle): op 1 one partition
+     * result (int total expected, exception flag + exception, byte array result; reply byte
+     * decision 0 continue / 1 break), op 2 reduce and complete, op 0 destruct.
+     */
+    static final int REDUCER_BUNDLE = 11, REDUCER_ON_RESULT = 1, REDUCER_REDUCE = 2;
 
     static final int SPACE_FILTER_BUNDLE = 5, FILTER_INIT = 2, FILTER_PROCESS_ONE_ENTRY = 3;
-    static final int PERSISTENCY_BUNDLE = 6, PERSISTENCY_ENUMERATOR_QUERY = 1;
+    static final int PERSISTENCY_BUNDLE = 6, PERSISTENCY_ENUMERATOR_QUERY = 1, PERSISTENCY_INIT = 2,
+            PERSISTENCY_INITIAL_LOAD = 3, PERSISTENCY_EXECUTE_BULK = 4, PERSISTENCY_SHUTDOWN = 5;
     static final int PERSISTENCY_ENUMERATOR_BUNDLE = 7, ENUMERATOR_NEXT_BATCH = 1;
     static final int LOAD_BATCH_SIZE = 1000;
 
     private static final Logger logger = Logger.getLogger("com.zenvedex.serialization.pbs.callbacks");
     private static final ExecutorService notifier = Executors.newSingleThreadExecutor(r -> daemon(r, "pbs-notifier"));
-    private static final ExecutorService workers = Executors.newCachedThreadPool(r -> daemon(r, "pbs-async"));
+    // Idle workers end after a second: a Java thread that called into .NET keeps the process from exiting while it lives.
+    private static final ExecutorService workers = new java.util.concurrent.ThreadPoolExecutor(0, Integer.MAX_VALUE, 1,
+            java.util.concurrent.TimeUnit.SECONDS, new java.util.concurrent.SynchronousQueue<>(), r -> daemon(r, "pbs-async"));
 
     private Callbacks() {
     }
@@ -67,7 +78,7 @@ final class Callbacks {
         if (in.readByte() != PbsExecuter.REPLY_OK) {
             String type = in.readString();
             String message = in.readString();
-            throw new RuntimeException(type + ": " + message);
+            throw new com.zenvedex.serialization.pbs.space.SpaceException(type, message);
         }
         return in;
     }
@@ -90,6 +101,24 @@ final class Callbacks {
                 logger.log(Level.WARNING, "Notification to AppDomain " + appDomainId + " failed", t);
             }
         });
+    }
+
+    /**
+     * Lease listener Notify: the renewal failure, the desired expiration of the lease (the end of
+     * the total auto renew duration) and the handle of the lease; the reply says whether the
+     * listener was alive.
+     */
+    static void leaseRenewalFailed(Ops.AutoRenew a, long leaseHandle, long desiredExpiration, Throwable error) {
+        PbsOutputStream out = command(LEASE_LISTENER_BUNDLE, LEASE_LISTENER_NOTIFY, a.listener());
+        out.writeBoolean(true);
+        PbsExecuter.writeException(out, error);
+        out.writeLong(desiredExpiration);
+        out.writeLong(leaseHandle);
+        try {
+            send(a.appDomainId(), out);
+        } catch (Throwable t) {
+            logger.log(Level.WARNING, "Lease renewal failure could not be reported to AppDomain " + a.appDomainId(), t);
+        }
     }
 
     /** Async callback OnResult: exception flag (+ exception), then the result bytes. */
@@ -152,7 +181,52 @@ final class Callbacks {
         PbsOutputStream query = command(PERSISTENCY_BUNDLE, PERSISTENCY_ENUMERATOR_QUERY, dataSourceHandle);
         query.writeString("FROM " + type.alias + " WHERE 1 = 1");
         query.writeInt(0);
-        long enumerator = send(appDomainId, query).readLong();
+        readAll(appDomainId, send(appDomainId, query).readLong(), space);
+    }
+
+    /** Persistency Init: the data source's custom properties. */
+    static void initDataSource(long dataSourceHandle, int appDomainId, java.util.Map<String, String> properties) {
+        PbsOutputStream out = command(PERSISTENCY_BUNDLE, PERSISTENCY_INIT, dataSourceHandle);
+        out.writeProperties(properties == null ? new java.util.HashMap<>() : properties);
+        send(appDomainId, out);
+    }
+
+    /** Persistency InitialLoad: the enumerator it returns is read into the space like a query's. */
+    static void initialLoad(long dataSourceHandle, int appDomainId, Space space) {
+        long enumerator = send(appDomainId, command(PERSISTENCY_BUNDLE, PERSISTENCY_INITIAL_LOAD, dataSourceHandle)).readLong();
+        readAll(appDomainId, enumerator, space);
+    }
+
+    /** Persistency ExecuteBulk with one item: the BulkOperation byte, then the entry. */
+    static void executeBulk(long dataSourceHandle, int appDomainId, Entry e, int bulkOperation) {
+        PbsOutputStream out = command(PERSISTENCY_BUNDLE, PERSISTENCY_EXECUTE_BULK, dataSourceHandle);
+        out.writeInt(1);
+        out.writeByte(bulkOperation);
+        e.write(out);
+        send(appDomainId, out);
+    }
+
+    /** Persistency Shutdown, then the data source handle is destructed. */
+    static void shutdownDataSource(long dataSourceHandle, int appDomainId) {
+        try {
+            send(appDomainId, command(PERSISTENCY_BUNDLE, PERSISTENCY_SHUTDOWN, dataSourceHandle));
+            send(appDomainId, command(PERSISTENCY_BUNDLE, 0, dataSourceHandle));
+        } catch (Throwable t) {
+            logger.log(Level.WARNING, "Data source shutdown in AppDomain " + appDomainId + " failed", t);
+        }
+    }
+
+    /** SpaceFilter destruct: the .NET filter is disposed and its handle removed. */
+    static void disposeFilter(Ops.FilterConfig f) {
+        try {
+            send(f.appDomainId(), command(SPACE_FILTER_BUNDLE, 0, f.handle()));
+        } catch (Throwable t) {
+            logger.log(Level.WARNING, "Disposing filter " + f.name() + " failed", t);
+        }
+    }
+
+    /** NextBatch until a batch comes back short, each object written into the space; the enumerator is destructed. */
+    private static void readAll(int appDomainId, long enumerator, Space space) {
         try {
             while (true) {
                 PbsOutputStream next = command(PERSISTENCY_ENUMERATOR_BUNDLE, ENUMERATOR_NEXT_BATCH, enumerator);
@@ -169,13 +243,33 @@ final class Callbacks {
                     Entry e = Entry.readObject(in);
                     e.dynamic = Entry.readDynamicProperties(in);
                     e.entryTypeCode = entryTypeCode;
-                    space.write(e, null, 0, Space.UPDATE_OR_WRITE, false);
+                    space.load(e);
                 }
                 if (count < LOAD_BATCH_SIZE)
                     break;
             }
         } finally {
             send(appDomainId, command(PERSISTENCY_ENUMERATOR_BUNDLE, 0, enumerator));
+        }
+    }
+
+    /**
+     * Hands the result of a distributed task to its .NET reducer: the one plain space is one
+     * partition, so one result, then reduce, then the handle is destructed.
+     */
+    static void reduce(int appDomainId, long reducerId, byte[] result, Throwable error) {
+        try {
+            PbsOutputStream out = command(REDUCER_BUNDLE, REDUCER_ON_RESULT, reducerId);
+            out.writeInt(1);
+            out.writeBoolean(error != null);
+            if (error != null)
+                PbsExecuter.writeException(out, error);
+            out.writeByteArray(result);
+            send(appDomainId, out).readByte(); // the filter's decision: there is nothing more to wait for
+            send(appDomainId, command(REDUCER_BUNDLE, REDUCER_REDUCE, reducerId));
+            send(appDomainId, command(REDUCER_BUNDLE, 0, reducerId));
+        } catch (Throwable t) {
+            logger.log(Level.WARNING, "Reduce in AppDomain " + appDomainId + " failed", t);
         }
     }
 

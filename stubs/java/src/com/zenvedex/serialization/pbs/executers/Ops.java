@@ -23,6 +23,9 @@ import java.util.LinkedHashMap;
 import java.util.List;
 import java.util.Map;
 import java.util.Set;
+import java.util.concurrent.Executors;
+import java.util.concurrent.ScheduledExecutorService;
+import java.util.concurrent.TimeUnit;
 
 final class Ops {
     // SpaceEntryMutatorType
@@ -73,13 +76,23 @@ final class Ops {
         }
     }
 
+    /** EventSessionConfig auto renew: lease duration, total duration, round trip time, the .NET lease listener and its AppDomain. */
+    record AutoRenew(long duration, long total, long rtt, long listener, int appDomainId) {
+    }
+
+    private static final ScheduledExecutorService renewer = Executors.newSingleThreadScheduledExecutor(r -> {
+        Thread t = new Thread(r, "pbs-lease-renewal");
+        t.setDaemon(true);
+        return t;
+    });
+
     static final class Session {
         final Proxy proxy;
-        /** Auto renew: the registrations' leases are kept alive for as long as the session lives. */
-        final boolean autoRenew;
+        /** Auto renew (null: off): the registrations' leases are renewed until the total duration is over. */
+        final AutoRenew autoRenew;
         final List<Registration> registrations = new ArrayList<>();
 
-        Session(Proxy proxy, boolean autoRenew) {
+        Session(Proxy proxy, AutoRenew autoRenew) {
             this.proxy = proxy;
             this.autoRenew = autoRenew;
         }
@@ -93,6 +106,8 @@ final class Ops {
         final int eventTypes;
         final boolean uidsOnly;
         long expiration;
+        long leaseHandle;
+        volatile boolean renewing;
 
         Registration(Session session, Template template, long callbackId, int appDomainId, int eventTypes, long leaseTime, boolean uidsOnly) {
             this.session = session;
@@ -101,7 +116,42 @@ final class Ops {
             this.appDomainId = appDomainId;
             this.eventTypes = eventTypes;
             this.uidsOnly = uidsOnly;
-            this.expiration = session.autoRenew ? Long.MAX_VALUE : Space.expirationOf(leaseTime);
+            this.expiration = Space.expirationOf(session.autoRenew != null ? session.autoRenew.duration() : leaseTime);
+        }
+
+        /** Renews the lease before it runs out until the total duration is over; a lease that is gone is reported to the .NET listener. */
+        void startRenewal() {
+            long deadline = Space.expirationOf(session.autoRenew.total());
+            long period = Math.max(10, session.autoRenew.duration() - session.autoRenew.rtt());
+            renewing = true;
+            renewer.schedule(() -> renewOnce(period, deadline), period, TimeUnit.MILLISECONDS);
+        }
+
+        private void renewOnce(long period, long deadline) {
+            if (!renewing)
+                return;
+            boolean active;
+            synchronized (session.registrations) {
+                active = session.registrations.contains(this) && session.proxy.space.state != 0;
+            }
+            if (!active) {
+                renewing = false;
+                Callbacks.leaseRenewalFailed(session.autoRenew, leaseHandle, deadline, new com.zenvedex.serialization.pbs.space.SpaceException(
+                        "ZenveDex.Core.Exceptions.UnknownLeaseException", "The event registration lease is gone (cancelled or its space stopped)"));
+                return;
+            }
+            if (System.currentTimeMillis() >= deadline) {
+                renewing = false; // the total duration is over: the lease runs out
+                return;
+            }
+            expiration = Math.min(Space.expirationOf(session.autoRenew.duration()), deadline);
+            renewer.schedule(() -> renewOnce(period, deadline), period, TimeUnit.MILLISECONDS);
+        }
+
+        /** Removed by its session: the renewal stops, then the registration is cancelled. */
+        void remove() {
+            renewing = false;
+            cancel();
         }
 
         public void onEvent(Entry e, int eventType) {
@@ -162,17 +212,31 @@ final class Ops {
     static final class Hooks {
         long dataSourceHandle = -1;
         int dataSourceAppDomain;
+        Map<String, String> dataSourceProperties;
+        boolean managedOnly; // an IManagedDataSource that is no AbstractExternalDataSource: no queries, no bulks
+        boolean readOnly; // space-config.external-data-source.usage=read-only: changes are not passed on
         final List<FilterConfig> filters = new ArrayList<>();
 
         void attach(Space space) {
             if (dataSourceHandle != -1 && space.loader == null) {
                 long handle = dataSourceHandle;
                 int appDomain = dataSourceAppDomain;
-                space.loader = (s, type) -> Callbacks.load(handle, appDomain, s, type);
-                for (TypeDesc t : space.types())
-                    Callbacks.load(handle, appDomain, space, t);
+                List<TypeDesc> known = space.types();
+                Callbacks.initDataSource(handle, appDomain, dataSourceProperties);
+                Callbacks.initialLoad(handle, appDomain, space);
+                if (!managedOnly) {
+                    space.loader = (s, type) -> Callbacks.load(handle, appDomain, s, type);
+                    for (TypeDesc t : known)
+                        Callbacks.load(handle, appDomain, space, t);
+                    if (!readOnly)
+                        space.persister = (e, operation) -> Callbacks.executeBulk(handle, appDomain, e, operation);
+                } else {
+                    space.loader = (s, type) -> { }; // attached: the space has its data source
+                }
+                space.closers.add(() -> Callbacks.shutdownDataSource(handle, appDomain));
             }
             for (FilterConfig f : filters) {
+                space.closers.add(() -> Callbacks.disposeFilter(f));
                 Callbacks.initFilter(f, space);
                 space.filters.add((e, operation) -> f.operations() == null || f.operations().contains(operation)
                         ? Callbacks.processFilter(f, e, operation) : null);
@@ -187,9 +251,9 @@ final class Ops {
                 registrations = new ArrayList<>(s.registrations);
             }
             for (Registration r : registrations)
-                r.cancel();
+                r.remove();
         } else if (removed instanceof Registration r) {
-            r.cancel();
+            r.remove();
         }
     }
 
@@ -198,8 +262,8 @@ final class Ops {
             return;
         hooks.dataSourceHandle = in.readLong();
         hooks.dataSourceAppDomain = in.readInt();
-        in.readProperties();
-        in.readByte(); // 0 AbstractExternalDataSource, 1 IManagedDataSource
+        hooks.dataSourceProperties = in.readProperties();
+        hooks.managedOnly = in.readByte() == 1; // 0 AbstractExternalDataSource, 1 IManagedDataSource
     }
 
     static void readSpaceFilters(PbsInputStream in, Hooks hooks) {
@@ -225,17 +289,12 @@ final class Ops {
 
     /**
      * PbsObjectFormatter.WriteEventSessionConfig; only auto renew is kept (the plain space notifies
-     * at once, one event per call). Returns whether auto renew is on.
+     * at once, one event per call). Returns the auto renew settings, null when it is off.
      */
-    static boolean readEventSessionConfig(PbsInputStream in) {
-        boolean autoRenew = in.readBoolean();
-        if (autoRenew) {
-            in.readLong();
-            in.readLong();
-            in.readLong();
-            in.readLong();
-            in.readInt();
-        }
+    static AutoRenew readEventSessionConfig(PbsInputStream in) {
+        AutoRenew autoRenew = null;
+        if (in.readBoolean())
+            autoRenew = new AutoRenew(in.readLong(), in.readLong(), in.readLong(), in.readLong(), in.readInt());
         if (in.readBoolean()) {
             in.readInt();
             in.readLong();
@@ -334,7 +393,7 @@ final class Ops {
             case 1 -> {
                 Proxy p = SpaceProxyOps.proxy(in.readLong());
                 in.readLong(); // transaction
-                boolean autoRenew = readEventSessionConfig(in);
+                AutoRenew autoRenew = readEventSessionConfig(in);
                 in.readInt(); // AppDomain id
                 out.writeLong(PbsExecuter.DataEventSessionBundle.addInstance(new Session(p, autoRenew)));
             }
@@ -353,13 +412,15 @@ final class Ops {
                 }
                 s.proxy.space.addListener(r);
                 out.writeLong(PbsExecuter.EventRegistrationBundle.addInstance(r));
-                out.writeLong(PbsExecuter.LeaseBundle.addInstance(r));
+                out.writeLong(r.leaseHandle = PbsExecuter.LeaseBundle.addInstance(r));
+                if (s.autoRenew != null)
+                    r.startRenewal();
             }
             case 3 -> {
                 PbsExecuter.DataEventSessionBundle.getInstance(handle);
                 Object r = PbsExecuter.EventRegistrationBundle.removeInstance(in.readLong());
                 if (r != null)
-                    ((Registration) r).cancel();
+                    ((Registration) r).remove();
             }
             default -> unsupported(PbsExecuter.DATA_EVENT_SESSION, op);
         }
@@ -705,7 +766,7 @@ final class Ops {
     private static Object aggregateValue(Space space, Agg a, List<Entry> entries) {
         List<V> values = new ArrayList<>();
         for (Entry e : entries) {
-            if (a.type() == COUNT && "*".equals(a.path())) {
+            if (a.type() == COUNT && (a.path() == null || "*".equals(a.path()))) { // no path: Linq g.Count()
                 values.add(V.NULL_VALUE);
                 continue;
             }
@@ -805,7 +866,10 @@ final class Ops {
             } catch (Throwable t) {
                 error = t;
             }
-            Callbacks.asyncResult(appDomain, callback, result, error, true);
+            if (taskType == 1)
+                Callbacks.asyncResult(appDomain, callback, result, error, true);
+            else
+                Callbacks.reduce(appDomain, callback, result, error);
         });
     }
 }

@@ -16,6 +16,7 @@ import com.zenvedex.serialization.pbs.space.V;
 
 import java.util.ArrayList;
 import java.util.List;
+import java.util.Map;
 
 final class SpaceProxyOps {
     static final int FIND_SPACE = 1, SET_PROPERTIES = 2, WRITE = 3, READ = 4, TAKE = 5, WRITE_MULTIPLE = 7,
@@ -101,8 +102,8 @@ final class SpaceProxyOps {
                 Txn tx = tx(in.readLong());
                 long timeout = in.readLong();
                 in.readInt(); // modifiers
-                in.readBoolean(); // if exists
-                writeNullable(out, space.readTake(t, tx, timeout, op == TAKE));
+                boolean ifExists = in.readBoolean();
+                writeNullable(out, space.readTake(t, tx, timeout, op == TAKE, ifExists));
             }
             case WRITE_MULTIPLE -> {
                 int count = in.readInt();
@@ -186,11 +187,11 @@ final class SpaceProxyOps {
                 Txn tx = tx(in.readLong());
                 long timeout = in.readLong();
                 in.readInt(); // modifiers
-                in.readBoolean(); // if exists
+                boolean ifExists = in.readBoolean();
                 in.readByte(); // entry type code
                 Template.skipProjection(in);
                 space.requireType(typeName);
-                writeNullable(out, space.byId(typeName, id, tx, timeout, op == TAKE_BY_ID));
+                writeNullable(out, space.byId(typeName, id, tx, timeout, op == TAKE_BY_ID, ifExists));
             }
             case READ_BY_IDS, TAKE_BY_IDS -> {
                 String typeName = in.readString();
@@ -264,7 +265,7 @@ final class SpaceProxyOps {
             readTypeDescriptors(in, types);
             skipGateway(in);
         }
-        in.readProperties();
+        hooks.readOnly = "read-only".equals(java.util.Objects.requireNonNullElse(in.readProperties(), Map.<String, String>of()).get("space-config.external-data-source.usage"));
         in.readNullableGuidBytes(); // processing unit context
         int appDomain = in.readInt();
         String name = Proxy.spaceName(url);
@@ -285,7 +286,7 @@ final class SpaceProxyOps {
         String name = in.readString();
         if (remote)
             in.readString(); // instance id
-        in.readProperties();
+        Map<String, String> properties = in.readProperties();
         in.readString(); // lookup groups
         in.readString(); // lookup locators
         in.readNullableInt(); // lookup timeout
@@ -293,6 +294,7 @@ final class SpaceProxyOps {
         skipSecurityContext(in);
         List<TypeDesc> types = new ArrayList<>();
         Ops.Hooks hooks = new Ops.Hooks();
+        hooks.readOnly = properties != null && "read-only".equals(properties.get("space-config.external-data-source.usage"));
         if (!remote) {
             in.readString(); // cluster schema
             in.readNullableBoolean(); // mirrored

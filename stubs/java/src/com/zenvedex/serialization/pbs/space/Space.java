@@ -20,7 +20,7 @@ public final class Space {
     public static final int EVENT_WRITE = 1, EVENT_UPDATE = 2, EVENT_TAKE = 4, EVENT_LEASE_EXPIRATION = 8;
 
     // FilterOperation (009_ZenveDexCore/src/Filters/FilterOperation.cs)
-    public static final int BEFORE_WRITE = 0, AFTER_WRITE = 1, AFTER_READ = 3, AFTER_TAKE = 5, BEFORE_UPDATE = 6,
+    public static final int BEFORE_WRITE = 0, AFTER_WRITE = 1, BEFORE_READ = 2, AFTER_READ = 3, BEFORE_TAKE = 4, AFTER_TAKE = 5, BEFORE_UPDATE = 6,
             AFTER_UPDATE = 7, BEFORE_REMOVE_BY_LEASE = 9;
 
     /** A space filter: sees (and may replace) an entry at the given FilterOperation. */
@@ -29,6 +29,43 @@ public final class Space {
     }
 
     public final List<Filter> filters = new CopyOnWriteArrayList<>();
+
+    /** The space's external data source: gets each change (BulkOperation 0 write, 1 update, 2 remove). */
+    public interface Persister {
+        void persist(Entry entry, int bulkOperation);
+    }
+
+    public volatile Persister persister;
+    /** Run when the space shuts down (data source shutdown, filter disposal). */
+    public final List<Runnable> closers = new CopyOnWriteArrayList<>();
+    private int loading;
+
+    /** Hands a change to the data source, at once or when the transaction commits; loads are not changes. */
+    private void persist(Entry e, int bulkOperation, Txn tx) {
+        Persister p = persister;
+        if (p == null || loading > 0)
+            return;
+        if (tx == null)
+            p.persist(e, bulkOperation);
+        else
+            inTx(tx, () -> p.persist(e, bulkOperation), null);
+    }
+
+    /** The filters see an object template before a read or take; a template they change is used as changed. */
+    private void filterTemplate(Template template, boolean take) {
+        if (template.kind == Template.OBJECT && template.object != null && !filters.isEmpty())
+            template.object = filter(template.object, take ? BEFORE_TAKE : BEFORE_READ);
+    }
+
+    /** Writes (or updates) an entry loaded from the data source, without handing it back as a change. */
+    public synchronized void load(Entry e) {
+        loading++;
+        try {
+            write(e, null, 0, UPDATE_OR_WRITE, false);
+        } finally {
+            loading--;
+        }
+    }
 
     /** Runs the filters; changes made before a write or update are kept, later ones only go to the caller. */
     private Entry filter(Entry e, int operation) {
@@ -55,7 +92,10 @@ public final class Space {
     private static final Map<String, Space> spaces = new HashMap<>();
 
     public static synchronized Space get(String name) {
-        return spaces.computeIfAbsent(name, Space::new);
+        return spaces.computeIfAbsent(name, n -> {
+            System.out.println("Space " + n + " started"); // as a space server logs its start
+            return new Space(n);
+        });
     }
 
     public static synchronized Space find(String name) {
@@ -66,6 +106,8 @@ public final class Space {
     public static synchronized void shutdown(Space space) {
         space.state = 0; // SpaceState.Stopped
         spaces.remove(space.name, space);
+        for (Runnable closer : space.closers)
+            closer.run();
     }
 
     public static synchronized List<Space> all() {
@@ -246,6 +288,7 @@ public final class Space {
                 inTx(tx, () -> e.writeTx = null, () -> entries.remove(e.uid, e));
             fire(e, EVENT_WRITE);
             notifyAll();
+            persist(e, 0, tx);
             return filter(e, AFTER_WRITE);
         }
         Entry before = existing.copy();
@@ -267,6 +310,7 @@ public final class Space {
             inTx(tx, null, () -> entries.put(before.uid, before));
         fire(existing, EVENT_UPDATE);
         notifyAll();
+        persist(existing, 1, tx);
         return filter(existing, AFTER_UPDATE);
     }
 
@@ -322,11 +366,18 @@ public final class Space {
             inTx(tx, () -> entries.remove(e.uid, e), () -> e.takeTx = null);
         }
         fire(e, EVENT_TAKE);
+        persist(e, 2, tx);
     }
 
     /** Read or take one entry, waiting up to timeout (ms) for a match. */
     public synchronized Entry readTake(Template template, Txn tx, long timeout, boolean take) {
+        return readTake(template, tx, timeout, take, false);
+    }
+
+    /** ifExists: waits only while a matching entry is there but locked by a transaction; none at all -> null at once. */
+    public synchronized Entry readTake(Template template, Txn tx, long timeout, boolean take, boolean ifExists) {
         checkTemplateType(template);
+        filterTemplate(template, take);
         long deadline = timeout <= 0 ? 0 : timeout == Long.MAX_VALUE ? Long.MAX_VALUE : System.currentTimeMillis() + timeout;
         while (true) {
             List<Entry> found = matching(template, tx, 1, orderOf(template));
@@ -339,6 +390,8 @@ public final class Space {
             long remaining = deadline == Long.MAX_VALUE ? 0 : deadline - System.currentTimeMillis();
             if (deadline == 0 || remaining <= 0 && deadline != Long.MAX_VALUE)
                 return null;
+            if (ifExists && entries.values().stream().noneMatch(e -> template.matches(e, this)))
+                return null;
             try {
                 wait(remaining);
             } catch (InterruptedException ex) {
@@ -350,6 +403,7 @@ public final class Space {
 
     public synchronized List<Entry> readTakeMultiple(Template template, Txn tx, int maxItems, boolean take) {
         checkTemplateType(template);
+        filterTemplate(template, take);
         List<Entry> found = matching(template, tx, maxItems <= 0 ? Integer.MAX_VALUE : maxItems, orderOf(template));
         for (int i = 0; i < found.size(); i++) {
             if (take)
@@ -370,11 +424,15 @@ public final class Space {
 
     /** Entry of the given type and id (uid for auto-generated ids). */
     public synchronized Entry byId(String typeName, V id, Txn tx, long timeout, boolean take) {
+        return byId(typeName, id, tx, timeout, take, false);
+    }
+
+    public synchronized Entry byId(String typeName, V id, Txn tx, long timeout, boolean take, boolean ifExists) {
         Template t = new Template();
         t.kind = Template.ID;
         t.typeName = typeName;
         t.id = id;
-        return readTake(t, tx, timeout, take);
+        return readTake(t, tx, timeout, take, ifExists);
     }
 
     /** Changes every matching entry in place (change operations); returns fn's result per entry. */
@@ -414,6 +472,7 @@ public final class Space {
             inTx(tx, null, () -> entries.put(before.uid, before));
         fire(e, EVENT_UPDATE);
         notifyAll();
+        persist(e, 1, tx);
     }
 
     /** Copies all visible entries into the target space (space copy); returns how many. */
@@ -448,15 +507,26 @@ public final class Space {
         while (true) {
             long now = System.currentTimeMillis();
             purge(now);
+            Entry first = null; // with an ORDER BY the iterator goes through the matches in that order
             for (Entry e : entries.values()) {
                 if (e.seq > maxSeq || seen.contains(e.uid) || !visible(e, null, now))
                     continue;
                 for (Template t : templates) {
                     if (t.matches(e, this)) {
-                        seen.add(e.uid);
-                        return e;
+                        Comparator<Entry> order = orderOf(t);
+                        if (order == null) {
+                            seen.add(e.uid);
+                            return e;
+                        }
+                        if (first == null || order.compare(e, first) < 0)
+                            first = e;
+                        break;
                     }
                 }
+            }
+            if (first != null) {
+                seen.add(first.uid);
+                return first;
             }
             long remaining = deadline - System.currentTimeMillis();
             if (remaining <= 0)

@@ -1,0 +1,127 @@
+// Stand-in for the product's Java host of .NET processing units (the part of a grid service
+// container that runs a .NET processing unit): through the JavaToNet dispatcher it asks .NET to
+// create the processing unit container in its own AppDomain from the deployment directory
+// (.NET PbsProcessingUnitBundle: op 1 Init, op 2 Monitor, op 0 destruct), and keeps what .NET
+// reports back about the hosted units.
+// main: deploy <appDomainId> <puDirectory> [name=value ...] | monitor <puName> | undeploy <puName>
+package com.zenvedex.serialization.pbs.executers;
+
+import com.zenvedex.serialization.pbs.PbsInputStream;
+import com.zenvedex.serialization.pbs.PbsOutputStream;
+
+import java.io.File;
+import java.security.SecureRandom;
+import java.util.ArrayList;
+import java.util.LinkedHashMap;
+import java.util.List;
+import java.util.Map;
+
+public final class DotnetProcessingUnits {
+    // .NET PbsExecuter.ProcessingUnitBundleCode and its ops
+    static final int PROCESSING_UNIT_BUNDLE = 8, PU_INIT = 1, PU_MONITOR = 2;
+
+    /** One hosted unit: its .NET handle, the container type .NET reports and its services (id, type, sub type, description). */
+    public record Hosted(String name, int appDomainId, long handle, String containerType, String containerShortName, List<String[]> services) {
+    }
+
+    private static final Map<String, Hosted> hosted = new LinkedHashMap<>();
+
+    private DotnetProcessingUnits() {
+    }
+
+    /** Init: name, implementation type (none: the configuration chooses), arguments, directory, cluster info, properties, deployment id. */
+    public static Hosted deploy(int appDomainId, String puDirectory, Map<String, String> properties) {
+        String name = new File(puDirectory).getName();
+        PbsOutputStream out = Callbacks.command(PROCESSING_UNIT_BUNDLE, PU_INIT, -1);
+        out.writeString(name);
+        out.writeString(null);
+        out.writeStringArray(new String[0]);
+        out.writeString(puDirectory);
+        out.writeBoolean(false); // no cluster info: a single instance
+        out.writeProperties(properties);
+        byte[] deploymentId = new byte[16];
+        new SecureRandom().nextBytes(deploymentId);
+        out.writeBytes(deploymentId);
+        PbsInputStream in = Callbacks.send(appDomainId, out);
+        long handle = in.readLong();
+        String containerType = in.readString();
+        String containerShortName = in.readString();
+        List<String[]> services = new ArrayList<>();
+        int count = in.readInt();
+        for (int i = 0; i < count; i++) {
+            services.add(new String[] { in.readString(), in.readString(), in.readString(), in.readString() });
+            in.readString(); // long description
+            int attributes = in.readInt();
+            for (int j = 0; j < attributes; j++) {
+                in.readString();
+                in.readString();
+            }
+        }
+        Hosted h = new Hosted(name, appDomainId, handle, containerType, containerShortName, services);
+        synchronized (hosted) {
+            hosted.put(name, h);
+        }
+        return h;
+    }
+
+    /** Monitor: per service its id and its monitors (key = value). */
+    public static Map<String, Map<String, String>> monitor(String name) {
+        Hosted h = get(name);
+        PbsInputStream in = Callbacks.send(h.appDomainId(), Callbacks.command(PROCESSING_UNIT_BUNDLE, PU_MONITOR, h.handle()));
+        Map<String, Map<String, String>> result = new LinkedHashMap<>();
+        int count = in.readInt();
+        for (int i = 0; i < count; i++) {
+            String id = in.readString();
+            Map<String, String> values = new LinkedHashMap<>();
+            int n = in.readInt();
+            for (int j = 0; j < n; j++)
+                values.put(in.readString(), in.readString());
+            result.put(id, values);
+        }
+        return result;
+    }
+
+    /** Destruct: .NET disposes the container and unloads its AppDomain. */
+    public static void undeploy(String name) {
+        Hosted h = get(name);
+        Callbacks.send(h.appDomainId(), Callbacks.command(PROCESSING_UNIT_BUNDLE, 0, h.handle()));
+        synchronized (hosted) {
+            hosted.remove(name);
+        }
+    }
+
+    public static List<Hosted> all() {
+        synchronized (hosted) {
+            return new ArrayList<>(hosted.values());
+        }
+    }
+
+    private static Hosted get(String name) {
+        synchronized (hosted) {
+            Hosted h = hosted.get(name);
+            if (h == null)
+                throw new IllegalArgumentException("No processing unit named " + name + " is deployed");
+            return h;
+        }
+    }
+
+    public static void main(String[] args) {
+        if (args.length >= 3 && args[0].equals("deploy")) {
+            Map<String, String> properties = new LinkedHashMap<>();
+            for (int i = 3; i < args.length; i++) {
+                int eq = args[i].indexOf('=');
+                if (eq > 0)
+                    properties.put(args[i].substring(0, eq), args[i].substring(eq + 1));
+            }
+            Hosted h = deploy(Integer.parseInt(args[1]), args[2], properties);
+            System.out.println("Deployed processing unit " + h.name() + " (" + h.containerShortName() + ", " + h.services().size() + " services)");
+        } else if (args.length == 2 && args[0].equals("monitor")) {
+            System.out.println(args[1] + " monitors " + monitor(args[1]));
+        } else if (args.length == 2 && args[0].equals("undeploy")) {
+            undeploy(args[1]);
+            System.out.println("Undeployed processing unit " + args[1]);
+        } else {
+            System.out.println("usage: deploy <appDomainId> <puDirectory> [name=value ...] | monitor <puName> | undeploy <puName>");
+        }
+    }
+}

@@ -1,0 +1,30 @@
+using System.Linq;
+using Xunit;
+using ZenveDex.Core;
+
+namespace ZenveDex.Tests.Space
+{
+    /// <summary>
+    /// Job 12: a space iterator goes through the entries that match, batch by batch, in the order
+    /// its query asks for.
+    /// </summary>
+    public class SpaceIteratorTests
+    {
+        [Fact]
+        public void IteratesOverTheMatchingEntries()
+        {
+            TestJvm.Ensure();
+            var space = new EmbeddedSpaceFactory("jobs12Space").Create();
+            space.Clear(null);
+            space.WriteMultiple(Enumerable.Range(1, 5).Select(i => new Person { Id = i, Name = "P" + i, Age = i * 10 }).ToArray());
+            space.Write(new Product { Sku = "p1" });
+
+            var ids = space.GetSpaceIterator(new Person(), 2).Select(p => p.Id.Value).OrderBy(i => i);
+            Assert.Equal(new[] { 1, 2, 3, 4, 5 }, ids);
+            var ages = space.GetSpaceIterator<Person>(new SqlQuery<Person>("Age >= ? ORDER BY Age DESC").SetParameters(30), 1).Select(p => p.Age.Value);
+            Assert.Equal(new[] { 50, 40, 30 }, ages);
+            Assert.Empty(space.GetSpaceIterator(new Person { Name = "none" }));
+            space.Clear(null);
+        }
+    }
+}

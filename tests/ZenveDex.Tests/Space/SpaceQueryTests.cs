@@ -1,0 +1,92 @@
+using System.Linq;
+using Xunit;
+using ZenveDex.Core;
+using ZenveDex.Core.Document;
+using ZenveDex.Core.Exceptions;
+using ZenveDex.Core.Linq;
+using ZenveDex.Core.Metadata;
+
+namespace ZenveDex.Tests.Space
+{
+    /// <summary>
+    /// Job 11: SqlQuery, IdQuery/IdsQuery, SpaceDocument and Linq queries run on an embedded space.
+    /// </summary>
+    public class SpaceQueryTests
+    {
+        private static ISpaceProxy Space()
+        {
+            TestJvm.Ensure();
+            var space = new EmbeddedSpaceFactory("jobs11Space").Create();
+            space.Clear(null);
+            space.WriteMultiple(new[]
+            {
+                new Person { Id = 1, Name = "Ann", Age = 30 },
+                new Person { Id = 2, Name = "Bob", Age = 40 },
+                new Person { Id = 3, Name = "Cid", Age = 50 },
+            });
+            space.WriteMultiple(new[]
+            {
+                new Product { Sku = "p1", Category = "tools", Price = 9.5 },
+                new Product { Sku = "p2", Category = "tools", Price = 20.25 },
+                new Product { Sku = "p3", Category = "food", Price = 1.75 },
+            });
+            return space;
+        }
+
+        [Fact]
+        public void SqlAndIdQueriesSelectEntries()
+        {
+            var space = Space();
+            Assert.Equal(new[] { "Bob", "Cid" }, space.ReadMultiple<Person>(new SqlQuery<Person>("Age > ? ORDER BY Age").SetParameters(35)).Select(p => p.Name));
+            Assert.Equal(new[] { "Ann" }, space.ReadMultiple<Person>(new SqlQuery<Person>("Age >= ? AND Name like ?").SetParameters(30, "%n")).Select(p => p.Name));
+            Assert.Equal(new[] { "Cid", "Ann" }, space.ReadMultiple<Person>(new SqlQuery<Person>("Id IN (?, ?) ORDER BY Age DESC").SetParameters(1, 3)).Select(p => p.Name));
+            Assert.Equal(2, space.Count(new SqlQuery<Person>("Age < ?").SetParameters(45)));
+            Assert.Equal("p3", space.Read<Product>(new SqlQuery<Product>("Category = 'food'")).Sku);
+
+            Assert.Equal("Bob", space.ReadById(new IdQuery<Person>(2)).Name);
+            Assert.Equal(new[] { "p1", null }, space.ReadByIds(new IdsQuery<Product>(new object[] { "p1", "zz" })).Select(p => p == null ? null : p.Sku));
+            space.Clear(null);
+        }
+
+        [Fact]
+        public void DocumentsOfARegisteredTypeAreQueriedAndAnUnregisteredTypeIsRefused()
+        {
+            var space = Space();
+            var builder = new SpaceTypeDescriptorBuilder("Jobs11Order");
+            builder.SetIdProperty("OrderId");
+            space.TypeManager.RegisterTypeDescriptor(builder.Create());
+            foreach (var values in new[] { new object[] { "o1", 12.5, 3 }, new object[] { "o2", 99.0, 1 } })
+            {
+                var doc = new SpaceDocument("Jobs11Order");
+                doc["OrderId"] = values[0];
+                doc["Amount"] = values[1];
+                doc["Qty"] = values[2];
+                space.Write(doc);
+            }
+
+            var template = new SpaceDocument("Jobs11Order");
+            template["Qty"] = 1;
+            Assert.Equal("o2", space.Read(template)["OrderId"]);
+            Assert.Equal(new object[] { "o1" }, space.ReadMultiple<SpaceDocument>(new SqlQuery<SpaceDocument>("Jobs11Order", "Amount < ?").SetParameters(50.0)).Select(d => d["OrderId"]));
+            Assert.Equal(99.0, space.ReadById(new IdQuery<SpaceDocument>("Jobs11Order", "o2"))["Amount"]);
+
+            Assert.Throws<SpaceMetadataMissingException>(() => space.Read(new SpaceDocument("Jobs11Unregistered")));
+            space.Clear(null);
+        }
+
+        [Fact]
+        public void LinqQueriesRunOnTheSpace()
+        {
+            var space = Space();
+            Assert.Equal(2, space.Query<Product>().Count(p => p.Category == "tools"));
+            Assert.Equal(new[] { "Ann" }, space.Query<Person>().Where(p => p.Name.StartsWith("A")).Select(p => p.Name).ToArray());
+            // Without a Where the entry type comes from the query's root.
+            Assert.Equal(new[] { "p3", "p1", "p2" }, space.Query<Product>().OrderBy(p => p.Price).Select(p => p.Sku).ToArray());
+            Assert.Equal(20.25, space.Query<Product>().Max(p => p.Price));
+            var groups = space.Query<Product>().GroupBy(p => p.Category).Select(g => new { g.Key, N = g.Count() }).ToList();
+            Assert.Equal(2, groups.Single(g => g.Key == "tools").N);
+            Assert.Equal(1, groups.Single(g => g.Key == "food").N);
+            space.Clear(null);
+        }
+    }
+}
