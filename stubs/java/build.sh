@@ -1,5 +1,6 @@
 #!/bin/sh
-# Builds the Java stand-ins (stubs/java/src) into OUTROOT/java/zenvedex-standin.jar.
+# Builds the Java stand-ins (stubs/java/src) into OUTROOT/java/zenvedex-standin.jar and lays out
+# OUTROOT/java/home, the home of the Js provider.
 # Usage: stubs/java/build.sh OUTROOT
 set -e
 if [ $# -ne 1 ]; then
@@ -19,3 +20,7 @@ javac --release 17 -encoding UTF-8 -d "$classes" @"$out/sources.txt"
 jar --create --file "$out/zenvedex-standin.jar" -C "$classes" .
 rm -rf "$classes" "$out/sources.txt"
 echo "built $out/zenvedex-standin.jar"
+# The home the Js ("Ralsanor") provider reads (JSHOMEDIR): lib/FendeLio.jar, the stand-in jar in the
+# product jar's place, and the lib/ext, lib/common and lib/jini folders whose jars it adds.
+mkdir -p "$out/home/lib/ext" "$out/home/lib/common" "$out/home/lib/jini"
+cp "$out/zenvedex-standin.jar" "$out/home/lib/FendeLio.jar"

@@ -10,7 +10,8 @@
 //   verbs: select <A1>  create-view  configure  refresh  toolbar  dump  show  wait <ms>
 //          connect <url>  class <name>  fields <a,b,..>  where <field> <op> <value>
 //          sort <field> <ASC|DESC>  limit <rows>  interval <ms>  generate-sql  ok  cancel
-//          close-workbook
+//          close-workbook  demo-data (the add-in's DemoDataManager writes its Person and Car data
+//          into the space it last connected to; the add-in has no button for it)
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -131,6 +132,7 @@ namespace ExcelHost
                     case "refresh": AddSheetStep(verb, () => ClickToolbar("Refresh View")); break;
                     case "toolbar": AddSheetStep(verb, PrintToolbar); break;
                     case "dump": AddSheetStep(verb, Dump); break;
+                    case "demo-data": AddSheetStep(verb, DemoData); break;
                     case "close-workbook": AddSheetStep(verb, () => { _app.CloseWorkbook(_app.Active); PrintToolbar(); }); break;
                     case "show": AddStep(verb, () => true, () => { Form f = TopDialog(); if (f == null) Console.WriteLine("[host] no dialog"); else PrintForm(f); }); break;
                     case "wait":
@@ -313,6 +315,20 @@ namespace ExcelHost
             throw new InvalidOperationException("no toolbar button '" + caption + "'");
         }
 
+        private static void DemoData()
+        {
+            Type demo = _addIn.GetType().Assembly.GetType("SelreVel.DemoDataManager", true);
+            try
+            {
+                demo.GetMethod("GeneratePersonData").Invoke(null, null);
+                demo.GetMethod("GenerateCarData").Invoke(null, null);
+            }
+            catch (TargetInvocationException ex)
+            {
+                throw ex.InnerException;
+            }
+        }
+
         private static Control Find(Control parent, string name)
         {
             Control[] found = parent.Controls.Find(name, true);
@@ -383,6 +399,8 @@ namespace ExcelHost
         private static void SetFieldCells(Form form, string field, string column1, string value1, string column2, string value2)
         {
             DataGridViewRow row = FieldRow(form, field);
+            DataGridViewComboBoxCell offered = row.Cells[column1] as DataGridViewComboBoxCell;
+            if (offered != null && !offered.Items.Contains(value1)) throw new InvalidOperationException(field + " offers no '" + value1 + "' among: " + string.Join(", ", offered.Items.Cast<object>()));
             row.Cells[column1].Value = value1;
             if (column2 != null) row.Cells[column2].Value = value2;
         }

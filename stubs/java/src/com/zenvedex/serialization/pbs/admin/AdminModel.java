@@ -62,8 +62,12 @@ public class AdminModel {
         return new Components(Collections.emptyList());
     }
 
+    /** The .NET processing units this JVM hosts. */
     public Components getProcessingUnits() {
-        return new Components(Collections.emptyList());
+        List<ProcessingUnitModel> units = new ArrayList<>();
+        for (com.zenvedex.serialization.pbs.executers.DotnetProcessingUnits.Hosted h : com.zenvedex.serialization.pbs.executers.DotnetProcessingUnits.all())
+            units.add(new ProcessingUnitModel(h));
+        return new Components(units);
     }
 
     public Components getGateways() {

@@ -115,6 +115,9 @@ public class Components implements Iterable<Object> {
     }
 
     public Object getProcessingUnit(String name) {
+        for (Object item : items)
+            if (item instanceof ProcessingUnitModel p && p.getName().equals(name))
+                return p;
         return null;
     }
 }

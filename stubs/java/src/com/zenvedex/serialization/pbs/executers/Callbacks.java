@@ -42,7 +42,9 @@ final class Callbacks {
     static final int LOAD_BATCH_SIZE = 1000;
 
     private static final Logger logger = Logger.getLogger("com.zenvedex.serialization.pbs.callbacks");
-    private static final ExecutorService notifier = Executors.newSingleThreadExecutor(r -> daemon(r, "pbs-notifier"));
+    // One notifier thread keeps the events in order; like the workers it ends when idle for a second.
+    private static final ExecutorService notifier = new java.util.concurrent.ThreadPoolExecutor(0, 1, 1,
+            java.util.concurrent.TimeUnit.SECONDS, new java.util.concurrent.LinkedBlockingQueue<>(), r -> daemon(r, "pbs-notifier"));
     // Idle workers end after a second: a Java thread that called into .NET keeps the process from exiting while it lives.
     private static final ExecutorService workers = new java.util.concurrent.ThreadPoolExecutor(0, Integer.MAX_VALUE, 1,
             java.util.concurrent.TimeUnit.SECONDS, new java.util.concurrent.SynchronousQueue<>(), r -> daemon(r, "pbs-async"));

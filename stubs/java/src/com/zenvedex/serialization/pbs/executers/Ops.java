@@ -23,8 +23,7 @@ import java.util.LinkedHashMap;
 import java.util.List;
 import java.util.Map;
 import java.util.Set;
-import java.util.concurrent.Executors;
-import java.util.concurrent.ScheduledExecutorService;
+import java.util.concurrent.ScheduledThreadPoolExecutor;
 import java.util.concurrent.TimeUnit;
 
 final class Ops {
@@ -80,11 +79,17 @@ final class Ops {
     record AutoRenew(long duration, long total, long rtt, long listener, int appDomainId) {
     }
 
-    private static final ScheduledExecutorService renewer = Executors.newSingleThreadScheduledExecutor(r -> {
+    // Ends when no renewal is pending for a second: it may have called into .NET (Callbacks.workers).
+    private static final ScheduledThreadPoolExecutor renewer = new ScheduledThreadPoolExecutor(1, r -> {
         Thread t = new Thread(r, "pbs-lease-renewal");
         t.setDaemon(true);
         return t;
     });
+
+    static {
+        renewer.setKeepAliveTime(1, TimeUnit.SECONDS);
+        renewer.allowCoreThreadTimeOut(true);
+    }
 
     static final class Session {
         final Proxy proxy;

@@ -157,7 +157,7 @@ final class SpaceProxyOps {
             case REGISTER_TO_SPACE_MODE_EVENTS -> {
                 in.readLong(); // .NET SpaceModeEventCallback handle
                 in.readInt(); // AppDomain id
-                out.writeString("Primary"); // the one plain space is always primary
+                out.writeString(space.state == 2 ? "Primary" : "None"); // a started plain space is its own primary
             }
             case ASYNC_READ_TAKE -> {
                 long callback = in.readLong();
@@ -191,7 +191,7 @@ final class SpaceProxyOps {
                 in.readByte(); // entry type code
                 Template.skipProjection(in);
                 space.requireType(typeName);
-                writeNullable(out, space.byId(typeName, id, tx, timeout, op == TAKE_BY_ID, ifExists));
+                writeNullable(out, inView(p, space.byId(typeName, id, tx, timeout, op == TAKE_BY_ID, ifExists)));
             }
             case READ_BY_IDS, TAKE_BY_IDS -> {
                 String typeName = in.readString();
@@ -213,7 +213,7 @@ final class SpaceProxyOps {
                 out.writeBoolean(true);
                 out.writeInt(count);
                 for (V id : ids)
-                    writeNullable(out, space.byId(typeName, id, tx, 0, op == TAKE_BY_IDS));
+                    writeNullable(out, inView(p, space.byId(typeName, id, tx, 0, op == TAKE_BY_IDS)));
             }
             case EXECUTE_TASK -> Ops.executeTask(p, in, out);
             case REGISTER_TYPE_DESCRIPTOR -> space.registerType(TypeDesc.read(in));
@@ -234,6 +234,11 @@ final class SpaceProxyOps {
             case AGGREGATE -> Ops.aggregate(p, template(in, p), in, out);
             default -> throw new UnsupportedOperationException("Space proxy operation " + op + " is not supported by the stand-in space");
         }
+    }
+
+    /** A local view serves only the entries its views' queries match. */
+    static Entry inView(Proxy p, Entry e) {
+        return e == null || p.view == null || p.view.stream().anyMatch(v -> v.matches(e, p.space)) ? e : null;
     }
 
     /** A flag, then the object (PbsObjectFormatter.ReadObject, isNullable). */

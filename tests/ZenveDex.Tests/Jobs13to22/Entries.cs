@@ -1,0 +1,13 @@
+using ZenveDex.Core.Metadata;
+
+namespace ZenveDex.Tests.Jobs13to22
+{
+    /// <summary>The entry type the jobs 13-19 tests write, as a user's code declares it.</summary>
+    public class Trade
+    {
+        [SpaceID]
+        public int? Id { get; set; }
+        public string Desk { get; set; }
+        public int? Amount { get; set; }
+    }
+}

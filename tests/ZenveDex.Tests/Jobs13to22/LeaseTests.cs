@@ -1,0 +1,77 @@
+using System.Threading;
+using Xunit;
+using ZenveDex.Core;
+using ZenveDex.Core.Events;
+using ZenveDex.Core.Exceptions;
+
+namespace ZenveDex.Tests.Jobs13to22
+{
+    /// <summary>
+    /// Job 14: the lease context of a written entry is renewed and cancelled; an event session
+    /// with auto renew keeps its registration's short lease alive, and tells its configuration
+    /// (CmdLeaseRenewalListener, called from Java) when the lease can no longer be renewed.
+    /// </summary>
+    public class LeaseTests
+    {
+        [Fact]
+        public void EntryLeaseIsRenewedAndCancelled()
+        {
+            TestJvm.Ensure();
+            var space = new EmbeddedSpaceFactory("jobs14Space").Create();
+            ILeaseContext<Trade> lease = space.Write(new Trade { Id = 1, Desk = "eq" }, 300);
+            Assert.NotNull(lease.Uid);
+            long now = System.DateTimeOffset.UtcNow.ToUnixTimeMilliseconds();
+            lease.Renew(60000);
+            Thread.Sleep(500);
+            Assert.Equal(1, space.Count(new Trade { Id = 1 }));
+            Assert.InRange(lease.Expiration, now + 59000, now + 61000);
+
+            lease.Cancel();
+            Assert.Equal(0, space.Count(new Trade { Id = 1 }));
+
+            space.Write(new Trade { Id = 2, Desk = "eq" }, 300);
+            Thread.Sleep(500);
+            Assert.Equal(0, space.Count(new Trade { Id = 2 }));
+        }
+
+        [Fact]
+        public void AutoRenewKeepsTheRegistrationAndReportsItsFailure()
+        {
+            TestJvm.Ensure();
+            var space = new EmbeddedSpaceFactory("jobs14RenewSpace").Create();
+            var config = new EventSessionConfig { AutoRenew = true, AutoRenewLeaseDuration = 300, AutoRenewRTT = 100 };
+            LeaseRenewalEventArgs failure = null;
+            var failed = new ManualResetEvent(false);
+            config.AutoRenewFailed += (sender, e) => { failure = e; failed.Set(); };
+            int renewedEvents = 0, plainEvents = 0;
+            space.CreateDataEventSession(config).AddListener(new Trade { Desk = "ar" }, (s, e) => Interlocked.Increment(ref renewedEvents));
+            space.CreateDataEventSession().AddListener(new Trade { Desk = "ar" }, (s, e) => Interlocked.Increment(ref plainEvents), DataEventType.Write, 300);
+
+            Thread.Sleep(700);
+            space.Write(new Trade { Id = 1, Desk = "ar" });
+            Thread.Sleep(300);
+            Assert.Equal(1, renewedEvents);
+            Assert.Equal(0, plainEvents);
+            Assert.False(failed.WaitOne(0));
+
+            space.GetServerAdmin().Shutdown();
+            Assert.True(failed.WaitOne(3000));
+            Assert.IsType<UnknownLeaseException>(failure.Exception);
+            Assert.Equal(long.MaxValue, failure.Expiration);
+        }
+
+        [Fact]
+        public void RemovedListenerIsNotReportedAsARenewalFailure()
+        {
+            TestJvm.Ensure();
+            var space = new EmbeddedSpaceFactory("jobs14RemoveSpace").Create();
+            var config = new EventSessionConfig { AutoRenew = true, AutoRenewLeaseDuration = 200, AutoRenewRTT = 100 };
+            var failed = new ManualResetEvent(false);
+            config.AutoRenewFailed += (sender, e) => failed.Set();
+            IDataEventSession session = space.CreateDataEventSession(config);
+            session.RemoveListener(session.AddListener(new Trade(), (s, e) => { }));
+            session.Dispose();
+            Assert.False(failed.WaitOne(600));
+        }
+    }
+}

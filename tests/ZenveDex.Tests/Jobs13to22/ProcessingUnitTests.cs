@@ -1,0 +1,126 @@
+using System;
+using System.IO;
+using Xunit;
+using ZenveDex.Core;
+using ZenveDex.Core.Admin;
+using ZenveDex.Core.Admin.ServiceGrid;
+
+using ZenveDex.Core.Internal.JavaExecuter;
+using ZenveDex.Core.Metadata;
+using ZenveDex.XAP.Events;
+using ZenveDex.XAP.Events.Polling;
+using ZenveDex.XAP.ProcessingUnit.Containers.BasicContainer;
+
+namespace ZenveDex.Tests.Jobs13to22.Pu22
+{
+    public class Order
+    {
+        [SpaceID]
+        public int? Id { get; set; }
+        public string State { get; set; }
+        public int? Total { get; set; }
+    }
+
+    public class Marker
+    {
+        [SpaceID]
+        public string Key { get; set; }
+        public string Value { get; set; }
+    }
+
+    /// <summary>A component of the processing unit: says when the container is ready and when its space is primary.</summary>
+    [BasicProcessingUnitComponent(Name = "jobs22Greeter")]
+    public class Greeter
+    {
+        [ContainerInitialized]
+        public void Ready(BasicProcessingUnitContainer container)
+        {
+            container.GetSpaceProxy("jobs22Space").Write(new Marker { Key = "initialized", Value = container.GetProcessingUnitComponents().Count + " components" });
+        }
+
+        [PostPrimary]
+        public void Primary(ISpaceProxy proxy, SpaceMode mode)
+        {
+            proxy.Write(new Marker { Key = "mode", Value = mode.ToString() });
+        }
+    }
+
+    /// <summary>An event listener of the processing unit: completes each new order.</summary>
+    [PollingEventDriven(Name = "jobs22Orders", ReceiveTimeout = 300)]
+    public class OrderProcessor
+    {
+        [EventTemplate]
+        public Order Template { get { return new Order { State = "new" }; } }
+
+        [DataEventHandler]
+        public void Process(Order order, ISpaceProxy space)
+        {
+            space.Write(new Order { Id = order.Id, State = "done", Total = order.Total * 2 });
+        }
+    }
+}
+
+namespace ZenveDex.Tests.Jobs13to22
+{
+    using ZenveDex.Tests.Jobs13to22.Pu22;
+
+    /// <summary>
+    /// Job 22: the Java side hosts a processing unit the way it hosts .NET ones (its host asks .NET
+    /// through JavaToNet to create the container gateway in a new AppDomain from the deployment
+    /// directory); the basic container creates the configured embedded space, scans the assembly
+    /// for the container attributes, creates the component and the polling container they name,
+    /// and tells the component that its space is primary; the service-grid admin lists the unit.
+    /// </summary>
+    public class ProcessingUnitTests
+    {
+        private const string Config = @"<?xml version=""1.0"" encoding=""utf-8""?>
+<configuration>
+  <configSections>
+    <section name=""ProcessingUnit"" type=""ZenveDex.XAP.Configuration.ProcessingUnitConfigurationSection, ZenveDex.Core"" />
+  </configSections>
+  <ProcessingUnit>
+    <EmbeddedSpaces>
+      <add Name=""jobs22Space"" />
+    </EmbeddedSpaces>
+    <ScanAssemblies>
+      <add AssemblyName=""ZenveDex.Tests"" NameSpace=""ZenveDex.Tests.Jobs13to22.Pu22"" />
+    </ScanAssemblies>
+  </ProcessingUnit>
+</configuration>";
+
+        [Fact]
+        public void JavaHostedContainerStartsTheScannedComponents()
+        {
+            TestJvm.Ensure();
+            string dir = Path.Combine(Path.GetTempPath(), "jobs22pu-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(dir);
+            // The deployment directory holds the processing unit's assemblies (this one and what it uses).
+            foreach (string pattern in new[] { "*.dll", "*.exe" })
+                foreach (string file in Directory.GetFiles(AppDomain.CurrentDomain.BaseDirectory, pattern))
+                    File.Copy(file, Path.Combine(dir, Path.GetFileName(file)));
+            File.WriteAllText(Path.Combine(dir, "pu.config"), Config);
+
+            JavaClassMainExecuter.ExecuteMain("com.zenvedex.serialization.pbs.executers.DotnetProcessingUnits",
+                new[] { "deploy", AppDomain.CurrentDomain.Id.ToString(), dir });
+
+            ISpaceProxy space = new SpaceProxyFactory("jobs22Space").Create();
+            Assert.Equal("2 components", space.ReadById<Marker>("initialized").Value);
+            Assert.Equal("Primary", space.ReadById<Marker>("mode").Value);
+            space.Write(new Order { Id = 7, State = "new", Total = 21 });
+            Order done = space.Read(new Order { Id = 7, State = "done" }, null, 5000);
+            Assert.Equal(42, done.Total);
+
+            IServiceGridAdmin admin = new ServiceGridAdminBuilder().CreateAdmin();
+            try
+            {
+                ZenveDex.Core.Admin.ServiceGrid.ProcessingUnit.IProcessingUnit listed = admin.ProcessingUnits.GetProcessingUnit(Path.GetFileName(dir));
+                Assert.Equal(Path.GetFileName(dir), listed.Name);
+                Assert.Equal(1, listed.NumberOfInstances);
+            }
+            finally
+            {
+                admin.Dispose();
+            }
+        }
+    }
+}

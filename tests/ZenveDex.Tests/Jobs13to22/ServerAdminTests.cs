@@ -1,0 +1,34 @@
+using System.Linq;
+using Xunit;
+using ZenveDex.Core;
+using ZenveDex.Core.Admin;
+using ZenveDex.Core.Metadata;
+
+namespace ZenveDex.Tests.Jobs13to22
+{
+    /// <summary>
+    /// Job 18: the server admin of an embedded space's proxy reports the space mode the Java side
+    /// registered it with (primary), the started state, the entries per type and the type's
+    /// descriptor.
+    /// </summary>
+    public class ServerAdminTests
+    {
+        [Fact]
+        public void ServerAdminReportsModeStateCountsAndDescriptor()
+        {
+            TestJvm.Ensure();
+            var space = new EmbeddedSpaceFactory("jobs18Space").Create();
+            space.Write(new Trade { Id = 1, Desk = "fx" });
+            space.Write(new Trade { Id = 2, Desk = "eq" });
+
+            IServerAdmin admin = space.GetServerAdmin();
+            Assert.Equal(SpaceMode.Primary, admin.SpaceMode);
+            Assert.Equal(SpaceState.Started, admin.State);
+            ITypeRuntimeInfo trades = admin.GetRuntimeInfo().Types.Single(t => t.SpaceTypeName == typeof(Trade).FullName);
+            Assert.Equal(2, trades.ApproximateNumOfEntries);
+            ITypeDescriptor descriptor = admin.GetTypeDescriptor(typeof(Trade).FullName);
+            Assert.Equal(new[] { "Amount", "Desk", "Id" }, descriptor.Fields.Select(f => f.SpaceName).OrderBy(n => n).ToArray());
+            space.Clear(null);
+        }
+    }
+}
