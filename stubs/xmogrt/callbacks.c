@@ -12,6 +12,8 @@
  * with the result and its kind (NativeInterface.TYPE_*, 0 for void), or non-zero with result.l a
  * handle of a Throwable to throw or of an object whose toString() becomes a RuntimeException.
  */
+#define _GNU_SOURCE
+#include <dlfcn.h>
 #include <pthread.h>
 #include <stdio.h>
 #include <stdlib.h>
@@ -82,10 +84,36 @@ static jobject box(JNIEnv *env, int kind, jvalue v)
     return NULL;
 }
 
+/* A Java thread calling .NET that the CLR does not know yet is attached to the root domain for
+   the call and fully detached after it (the Mono host exports these functions). Left attached, it
+   would hold up the CLR's collections and domain unloads while it waits in Java. */
+static void *(*mono_fn(const char *name))()
+{
+    return (void *(*)())dlsym(RTLD_DEFAULT, name);
+}
+
+static void *attach_foreign_thread(void)
+{
+    void *(*domain_get)() = mono_fn("mono_domain_get"), *(*root)() = mono_fn("mono_get_root_domain");
+    void *(*attach)() = mono_fn("mono_thread_attach");
+    if (!domain_get || !root || !attach || !mono_fn("mono_thread_detach") || !mono_fn("mono_thread_info_detach"))
+        return NULL;
+    return domain_get() == NULL ? attach(root()) : NULL;
+}
+
+static void detach_foreign_thread(void *thread)
+{
+    if (thread) {
+        mono_fn("mono_thread_detach")(thread);
+        mono_fn("mono_thread_info_detach")();
+    }
+}
+
 static jobject JNICALL invoke0(JNIEnv *env, jclass cls, jlong peer, jint index, jclass ret, jobjectArray args, jobjectArray types)
 {
     cbset *s = NULL;
     GenericCallback cb = NULL;
+    void *foreign;
     jvalue *jv, r;
     int i, n, rtype = 0, st;
     (void)cls; (void)ret;
@@ -110,7 +138,9 @@ static jobject JNICALL invoke0(JNIEnv *env, jclass cls, jlong peer, jint index, 
     }
     r.j = 0;
     x_trace(TF_JNI, TL_VERBOSE, "callback %d of set %lld", index, (long long)peer);
+    foreign = attach_foreign_thread();
     st = cb(&rtype, &r, jv);
+    detach_foreign_thread(foreign);
     free(jv);
     if (st != NETRT_SUCCESS) {
         jobject o = r.j ? h_get(r.j) : NULL;
