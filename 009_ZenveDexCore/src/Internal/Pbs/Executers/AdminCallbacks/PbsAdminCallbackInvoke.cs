@@ -1,5 +1,7 @@
 using System;
+using System.Linq;
 using System.Reflection;
+using ZenveDex.Core.Admin.ServiceGrid;
 using ZenveDex.Core.Internal.Pbs.Commands.Admin;
 
 namespace ZenveDex.Core.Internal.Pbs.Executers.AdminCallbacks
@@ -24,7 +26,15 @@ namespace ZenveDex.Core.Internal.Pbs.Executers.AdminCallbacks
                 object arg = PbsAdminBundle.ReadGenericObject(input, out interopType, true);
                 if (interopType == PbsAdminBundle.InteropType.SingleProxy && arg != null && i < parameters.Length)
                 {
-                    arg = PbsAdminBundle.CreateDynamicProxy(parameters[i].ParameterType, (long)arg);
+                    // Event args that only name a component (SpaceAddedEventArgs(ISpace), ...) are built
+                    // around a proxy of that component.
+                    Type type = parameters[i].ParameterType;
+                    ConstructorInfo ctor = typeof(AbstractEventArgsRemotePbsObject).IsAssignableFrom(type) ? null
+                        : type.GetConstructors(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic)
+                            .FirstOrDefault(c => c.GetParameters().Length == 1 && c.GetParameters()[0].ParameterType.IsInterface);
+                    arg = ctor != null
+                        ? ctor.Invoke(new[] { PbsAdminBundle.CreateDynamicProxy(ctor.GetParameters()[0].ParameterType, (long)arg) })
+                        : PbsAdminBundle.CreateDynamicProxy(type, (long)arg);
                 }
                 args[i] = arg;
             }

@@ -3,6 +3,8 @@
 // containers or lookup services of its own; its spaces are the in-memory spaces of this JVM.
 package com.zenvedex.serialization.pbs.admin;
 
+import com.zenvedex.serialization.pbs.space.Space;
+
 import java.util.ArrayList;
 import java.util.Arrays;
 import java.util.Collections;
@@ -12,10 +14,15 @@ public class AdminModel {
     private final String[] groups;
     private final String[] locators;
     private volatile boolean closed;
+    private final SpacesModel spaces = new SpacesModel();
+    // Fires the admin's space added/removed events for the spaces this JVM starts and stops.
+    private final java.util.function.BiConsumer<Space, Boolean> watcher =
+            (s, started) -> (started ? spaces.spaceAdded : spaces.spaceRemoved).fire(new SpaceModel(s));
 
     public AdminModel(String[] groups, String[] locators) {
         this.groups = groups == null ? new String[0] : groups;
         this.locators = locators == null ? new String[0] : locators;
+        Space.watchers.add(watcher);
     }
 
     public String[] getGroups() {
@@ -75,7 +82,7 @@ public class AdminModel {
     }
 
     public SpacesModel getSpaces() {
-        return new SpacesModel();
+        return spaces;
     }
 
     /** setProcessingUnitMonitorInterval, setSpaceMonitorInterval, ...: accepted, nothing to monitor. */
@@ -109,6 +116,7 @@ public class AdminModel {
 
     public void close() {
         closed = true;
+        Space.watchers.remove(watcher);
     }
 
     public boolean isClosed() {

@@ -10,6 +10,16 @@ import java.util.List;
 import java.util.Map;
 
 public class SpacesModel implements Iterable<SpaceModel> {
+    final Events spaceAdded = new Events(), spaceRemoved = new Events();
+
+    public Events getSpaceAdded() {
+        return spaceAdded;
+    }
+
+    public Events getSpaceRemoved() {
+        return spaceRemoved;
+    }
+
     public SpaceModel[] getSpaces() {
         List<SpaceModel> result = new ArrayList<>();
         for (Space s : Space.all())

@@ -90,11 +90,15 @@ public final class Space {
     }
 
     private static final Map<String, Space> spaces = new HashMap<>();
+    /** Told of each space started (true) and stopped (false) in this JVM: the service-grid admins' space added/removed events. */
+    public static final List<java.util.function.BiConsumer<Space, Boolean>> watchers = new CopyOnWriteArrayList<>();
 
     public static synchronized Space get(String name) {
         return spaces.computeIfAbsent(name, n -> {
             System.out.println("Space " + n + " started"); // as a space server logs its start
-            return new Space(n);
+            Space s = new Space(n);
+            watchers.forEach(w -> w.accept(s, true));
+            return s;
         });
     }
 
@@ -105,7 +109,8 @@ public final class Space {
     /** Stops the space; a later create of the same name starts a new, empty one. */
     public static synchronized void shutdown(Space space) {
         space.state = 0; // SpaceState.Stopped
-        spaces.remove(space.name, space);
+        if (spaces.remove(space.name, space))
+            watchers.forEach(w -> w.accept(space, false));
         for (Runnable closer : space.closers)
             closer.run();
     }
