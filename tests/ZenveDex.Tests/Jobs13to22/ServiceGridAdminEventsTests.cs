@@ -6,9 +6,10 @@ using ZenveDex.Core.Admin.ServiceGrid;
 namespace ZenveDex.Tests.Jobs13to22
 {
     /// <summary>
-    /// Job 19: the service-grid admin's SpaceAdded / SpaceRemoved events (registered through the
-    /// admin proxy as Java listeners with a callback handle) arrive for a space started and then
-    /// shut down in this process, naming that space.
+    /// Job 19: the service-grid admin's SpaceAdded / SpaceRemoved and space instance added/removed
+    /// events (registered through the admin proxies as Java listeners with a callback handle) arrive
+    /// for a space started and then shut down in this process, naming that space; the instance
+    /// removed event also arrives through the ISpace of that space.
     /// </summary>
     public class ServiceGridAdminEventsTests
     {
@@ -23,15 +24,26 @@ namespace ZenveDex.Tests.Jobs13to22
                 var removed = new BlockingCollection<string>();
                 admin.Spaces.SpaceAdded += (sender, e) => added.Add(e.Space.Name);
                 admin.Spaces.SpaceRemoved += (sender, e) => removed.Add(e.Space.Name);
+                var instances = new BlockingCollection<string>();
+                admin.Spaces.SpaceInstanceAdded += (sender, e) => instances.Add("added " + e.SpaceInstance.Space.Name);
+                admin.Spaces.SpaceInstanceRemoved += (sender, e) => instances.Add("removed " + e.SpaceInstance.Space.Name);
 
                 var space = new EmbeddedSpaceFactory("jobs19EventsSpace").Create();
                 string name;
                 Assert.True(added.TryTake(out name, 5000));
                 Assert.Equal("jobs19EventsSpace", name);
+                Assert.True(instances.TryTake(out name, 5000));
+                Assert.Equal("added jobs19EventsSpace", name);
+                admin.Spaces.GetSpaceByName("jobs19EventsSpace").SpaceInstanceRemoved +=
+                    (sender, e) => instances.Add("removed from space " + e.SpaceInstance.Space.Name);
 
                 space.GetServerAdmin().Shutdown();
                 Assert.True(removed.TryTake(out name, 5000));
                 Assert.Equal("jobs19EventsSpace", name);
+                Assert.True(instances.TryTake(out name, 5000));
+                Assert.Equal("removed jobs19EventsSpace", name);
+                Assert.True(instances.TryTake(out name, 5000));
+                Assert.Equal("removed from space jobs19EventsSpace", name);
             }
             finally
             {

@@ -3,6 +3,7 @@
 // containers or lookup services of its own; its spaces are the in-memory spaces of this JVM.
 package com.zenvedex.serialization.pbs.admin;
 
+import com.zenvedex.serialization.pbs.executers.DotnetProcessingUnits;
 import com.zenvedex.serialization.pbs.space.Space;
 
 import java.util.ArrayList;
@@ -15,14 +16,31 @@ public class AdminModel {
     private final String[] locators;
     private volatile boolean closed;
     private final SpacesModel spaces = new SpacesModel();
-    // Fires the admin's space added/removed events for the spaces this JVM starts and stops.
-    private final java.util.function.BiConsumer<Space, Boolean> watcher =
-            (s, started) -> (started ? spaces.spaceAdded : spaces.spaceRemoved).fire(new SpaceModel(s));
+    // Fires the admin's space and space instance added/removed events for the spaces this JVM starts
+    // and stops (a space's one instance is added after it and removed before it).
+    private final java.util.function.BiConsumer<Space, Boolean> watcher = (s, started) -> {
+        SpaceModel m = spaces.model(s, started);
+        SpaceModel.Instance i = m.getInstances()[0];
+        if (started) {
+            spaces.spaceAdded.fire(m);
+            spaces.spaceInstanceAdded.fire(i);
+            m.spaceInstanceAdded.fire(i);
+        } else {
+            spaces.spaceInstanceRemoved.fire(i);
+            m.spaceInstanceRemoved.fire(i);
+            spaces.spaceRemoved.fire(m);
+        }
+    };
+    private final Events processingUnitAdded = new Events(), processingUnitRemoved = new Events();
+    // Fires the admin's processing unit added/removed events for the .NET processing units this JVM deploys and undeploys.
+    private final java.util.function.BiConsumer<DotnetProcessingUnits.Hosted, Boolean> unitWatcher =
+            (h, deployed) -> (deployed ? processingUnitAdded : processingUnitRemoved).fire(new ProcessingUnitModel(h));
 
     public AdminModel(String[] groups, String[] locators) {
         this.groups = groups == null ? new String[0] : groups;
         this.locators = locators == null ? new String[0] : locators;
         Space.watchers.add(watcher);
+        DotnetProcessingUnits.watchers.add(unitWatcher);
     }
 
     public String[] getGroups() {
@@ -74,7 +92,10 @@ public class AdminModel {
         List<ProcessingUnitModel> units = new ArrayList<>();
         for (com.zenvedex.serialization.pbs.executers.DotnetProcessingUnits.Hosted h : com.zenvedex.serialization.pbs.executers.DotnetProcessingUnits.all())
             units.add(new ProcessingUnitModel(h));
-        return new Components(units);
+        Components c = new Components(units);
+        c.added = processingUnitAdded;
+        c.removed = processingUnitRemoved;
+        return c;
     }
 
     public Components getGateways() {
@@ -117,6 +138,7 @@ public class AdminModel {
     public void close() {
         closed = true;
         Space.watchers.remove(watcher);
+        DotnetProcessingUnits.watchers.remove(unitWatcher);
     }
 
     public boolean isClosed() {

@@ -10,6 +10,7 @@ import java.util.Map;
 
 public class Components implements Iterable<Object> {
     private final List<Object> items;
+    Events added, removed; // the admin's processing unit added/removed events (AdminModel.getProcessingUnits)
 
     public Components(List<?> items) {
         this.items = new ArrayList<>(items);
@@ -70,6 +71,14 @@ public class Components implements Iterable<Object> {
 
     public Object[] getGateways() {
         return getItems();
+    }
+
+    public Events getProcessingUnitAdded() {
+        return added;
+    }
+
+    public Events getProcessingUnitRemoved() {
+        return removed;
     }
 
     public Map<String, Object> getUids() {

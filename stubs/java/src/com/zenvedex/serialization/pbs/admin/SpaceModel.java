@@ -16,6 +16,7 @@ public class SpaceModel implements Iterable<SpaceModel.Instance> {
     }
 
     final Space space;
+    final Events spaceInstanceAdded = new Events(), spaceInstanceRemoved = new Events();
 
     SpaceModel(Space space) {
         this.space = space;
@@ -55,6 +56,14 @@ public class SpaceModel implements Iterable<SpaceModel.Instance> {
 
     public Iterator<Instance> iterator() {
         return List.of(getInstances()).iterator();
+    }
+
+    public Events getSpaceInstanceAdded() {
+        return spaceInstanceAdded;
+    }
+
+    public Events getSpaceInstanceRemoved() {
+        return spaceInstanceRemoved;
     }
 
     public SpacesModel getSpaces() {

@@ -4,13 +4,21 @@ package com.zenvedex.serialization.pbs.admin;
 import com.zenvedex.serialization.pbs.space.Space;
 
 import java.util.ArrayList;
+import java.util.HashMap;
 import java.util.Iterator;
 import java.util.LinkedHashMap;
 import java.util.List;
 import java.util.Map;
 
 public class SpacesModel implements Iterable<SpaceModel> {
-    final Events spaceAdded = new Events(), spaceRemoved = new Events();
+    final Events spaceAdded = new Events(), spaceRemoved = new Events(), spaceInstanceAdded = new Events(), spaceInstanceRemoved = new Events();
+    private final Map<Space, SpaceModel> models = new HashMap<>();
+
+    /** This admin's one view of a running space (listeners added on it get its instance events); dropped when it stops. */
+    synchronized SpaceModel model(Space s, boolean running) {
+        SpaceModel m = running ? models.computeIfAbsent(s, SpaceModel::new) : models.remove(s);
+        return m != null ? m : new SpaceModel(s);
+    }
 
     public Events getSpaceAdded() {
         return spaceAdded;
@@ -20,10 +28,18 @@ public class SpacesModel implements Iterable<SpaceModel> {
         return spaceRemoved;
     }
 
+    public Events getSpaceInstanceAdded() {
+        return spaceInstanceAdded;
+    }
+
+    public Events getSpaceInstanceRemoved() {
+        return spaceInstanceRemoved;
+    }
+
     public SpaceModel[] getSpaces() {
         List<SpaceModel> result = new ArrayList<>();
         for (Space s : Space.all())
-            result.add(new SpaceModel(s));
+            result.add(model(s, true));
         return result.toArray(new SpaceModel[0]);
     }
 
@@ -41,7 +57,7 @@ public class SpacesModel implements Iterable<SpaceModel> {
 
     public SpaceModel getSpaceByName(String name) {
         Space s = Space.find(name);
-        return s == null ? null : new SpaceModel(s);
+        return s == null ? null : model(s, true);
     }
 
     public SpaceModel getSpaceByUID(String uid) {

@@ -25,6 +25,8 @@ public final class DotnetProcessingUnits {
     }
 
     private static final Map<String, Hosted> hosted = new LinkedHashMap<>();
+    /** Told of each unit deployed (true) and undeployed (false): the service-grid admins' processing unit added/removed events. */
+    public static final List<java.util.function.BiConsumer<Hosted, Boolean>> watchers = new java.util.concurrent.CopyOnWriteArrayList<>();
 
     private DotnetProcessingUnits() {
     }
@@ -60,6 +62,7 @@ public final class DotnetProcessingUnits {
         Hosted h = new Hosted(name, appDomainId, handle, containerType, containerShortName, services);
         synchronized (hosted) {
             hosted.put(name, h);
+            watchers.forEach(w -> w.accept(h, true));
         }
         return h;
     }
@@ -86,7 +89,8 @@ public final class DotnetProcessingUnits {
         Hosted h = get(name);
         Callbacks.send(h.appDomainId(), Callbacks.command(PROCESSING_UNIT_BUNDLE, 0, h.handle()));
         synchronized (hosted) {
-            hosted.remove(name);
+            if (hosted.remove(name) != null)
+                watchers.forEach(w -> w.accept(h, false));
         }
     }
 
