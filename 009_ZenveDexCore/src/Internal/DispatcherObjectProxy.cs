@@ -39,7 +39,9 @@ namespace ZenveDex.Core.Internal
                     // On the finalizer path, the disposal is handed to a queue when it accepts it,
                     // so no remote call is made on the finalizer thread; if the queue refuses, the
                     // destruct runs directly.
-                    if (!disposing && FinalizedProxiesHandler.EnqueueDisposal(_bundleCode, _handleId))
+                    // While the AppDomain is finalized for unload its queue is already stopped (or
+                    // would first be started then, with a thread the unload does not wait for).
+                    if (!disposing && !AppDomain.CurrentDomain.IsFinalizingForUnload() && FinalizedProxiesHandler.EnqueueDisposal(_bundleCode, _handleId))
                         return;
 
                     PbsCommandsBundle.ExecuteGenericDestructCommand(_bundleCode, _handleId, disposing);

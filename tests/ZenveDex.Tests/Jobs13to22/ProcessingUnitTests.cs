@@ -121,6 +121,12 @@ namespace ZenveDex.Tests.Jobs13to22
             {
                 admin.Dispose();
             }
+
+            // Undeployed, the unit's polling container no longer processes orders.
+            JavaClassMainExecuter.ExecuteMain("com.zenvedex.serialization.pbs.executers.DotnetProcessingUnits",
+                new[] { "undeploy", Path.GetFileName(dir) });
+            space.Write(new Order { Id = 8, State = "new", Total = 1 });
+            Assert.Null(space.Read(new Order { Id = 8, State = "done" }, null, 1000));
         }
     }
 }
