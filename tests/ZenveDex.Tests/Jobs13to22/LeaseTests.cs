@@ -49,8 +49,7 @@ namespace ZenveDex.Tests.Jobs13to22
 
             Thread.Sleep(700);
             space.Write(new Trade { Id = 1, Desk = "ar" });
-            Thread.Sleep(300);
-            Assert.Equal(1, renewedEvents);
+            Assert.True(SpinWait.SpinUntil(() => Volatile.Read(ref renewedEvents) == 1, 3000));
             Assert.Equal(0, plainEvents);
             Assert.False(failed.WaitOne(0));
 
