@@ -49,7 +49,8 @@ namespace ZenveDex.Tests.Space
 
             Assert.Equal("Ann", space.Take(new Person { Name = "Ann" }).Name);
             Assert.Null(space.ReadById<Person>(1));
-            Assert.Equal(new[] { 2, 3 }, space.TakeMultiple(new Person()).Select(p => p.Id.Value).OrderBy(i => i));
+            Assert.Equal(new[] { "Bob", null }, space.TakeByIds<Person>(new object[] { 2, 99 }).ResultsArray.Select(p => p == null ? null : p.Name));
+            Assert.Equal(new[] { 3 }, space.TakeMultiple(new Person()).Select(p => p.Id.Value));
             Assert.Equal(0, space.Count(new Person()));
 
             space.Clear(new Product { Category = "tools" });

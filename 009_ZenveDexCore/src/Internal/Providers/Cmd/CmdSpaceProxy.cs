@@ -196,7 +196,7 @@ namespace ZenveDex.Core.Internal.Providers.Cmd
 
         protected override T[] TakeByIdsImpl<T>(ref ObjectContainer templateContainer, ref ReadTakeByIdsActionInfo actionInfo)
         {
-            return PbsISpaceProxyTakeByIds.Execute<T>(this, ref templateContainer, ref actionInfo);
+            return PbsISpaceProxyReadByIds.Execute<T>(this, ref templateContainer, ref actionInfo, PbsISpaceProxyBundle.TakeByIds);
         }
 
         protected override ILeaseContext<T> WriteImpl<T>(ref ObjectContainer objectContainer, ref WriteActionInfo actionInfo)

@@ -13,11 +13,11 @@ namespace ZenveDex.Core.Internal.Pbs.Commands.ISpaceProxy
         /// <summary>
         /// Command 26. A null Routings means one shared routing value, written after all ids.
         /// Otherwise each id is followed by its own routing, so Routings must be at least as long
-        /// as Ids.
+        /// as Ids. Take by ids (command 27) has the same layout and sends its operation code here.
         /// </summary>
-        public static T[] Execute<T>(CmdSpaceProxy proxy, ref ObjectContainer template, ref ReadTakeByIdsActionInfo actionInfo)
+        public static T[] Execute<T>(CmdSpaceProxy proxy, ref ObjectContainer template, ref ReadTakeByIdsActionInfo actionInfo, byte operationCode = PbsISpaceProxyBundle.ReadByIds)
         {
-            PbsOutputStream output = PbsCommandsBundle.CreateOutputStream(0, 26, proxy);
+            PbsOutputStream output = PbsCommandsBundle.CreateOutputStream(0, operationCode, proxy);
             AbstractSpaceTypeDescriptor typeInfo = template.TypeInfo;
             output.WriteString(typeInfo.AliasName);
             bool hasSingleRouting = actionInfo.Routings == null;
@@ -52,12 +52,12 @@ namespace ZenveDex.Core.Internal.Pbs.Commands.ISpaceProxy
                 return retVal;
             }
 
-            Exception e = DeserializeException(connector, proxy, ref template);
+            Exception e = DeserializeException(connector, proxy, ref template, operationCode);
             PbsStreamResource.ReleaseStream(connector);
             throw e;
         }
 
-        private static Exception DeserializeException(PbsInputStream input, CmdSpaceProxy proxy, ref ObjectContainer templateContainer)
+        private static Exception DeserializeException(PbsInputStream input, CmdSpaceProxy proxy, ref ObjectContainer templateContainer, byte operationCode)
         {
             //deserialize execption: message,results
             String errorMessage = input.ReadString();
@@ -70,6 +70,9 @@ namespace ZenveDex.Core.Internal.Pbs.Commands.ISpaceProxy
                 for (int i = 0; i < resultsLength; i++)
                     results[i] = ReadExceptionResult(input, proxy, ref templateContainer);
             }
+            if (operationCode == PbsISpaceProxyBundle.TakeByIds)
+                return new TakeByIdsException(results == null ? null : Array.ConvertAll(results, r => r == null ? null :
+                    (TakeByIdsException.ITakeByIdResult)new TakeByIdsException.TakeByIdResult(r.Object, r.Error, r.Id)), errorMessage, null);
             return new ReadByIdsException(results, errorMessage, null);
         }
 
