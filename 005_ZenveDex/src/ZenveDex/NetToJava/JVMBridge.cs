@@ -252,8 +252,8 @@ namespace ZenveDex.NetToJava {
         private static unsafe HINSTANCE__* LoadDll(string dllFile)
         {
             if (_traceLevel >= TraceLevel.Verbose) Trace.WriteLine(JVMBridge.CreateLogMessage("Loading dll [{0}].", "Verbose", dllFile));
-            // The path is normalised to backslashes before the existence check and LoadLibraryExW,
-            // so forward-slash paths from config are accepted.
+            // The path's separators are normalised to the platform's before the existence check and
+            // LoadLibraryExW, so paths from config with either separator are accepted.
             dllFile = dllFile.Replace('/', Path.DirectorySeparatorChar);
             if (!File.Exists(dllFile))
             {

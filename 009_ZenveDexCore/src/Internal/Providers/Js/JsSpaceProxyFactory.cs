@@ -245,7 +245,7 @@ namespace ZenveDex.Core.Internal.Providers.Js
         {
             try
             {
-                // Unknown means nothing has claimed the JVM yet, so this code is the one starting
+                // Uninitiated means nothing has claimed the JVM yet, so this code is the one starting
                 // it. A value that was already set is kept.
                 if (JvmInitiator == JvmInitiator.Uninitiated)
                 {
