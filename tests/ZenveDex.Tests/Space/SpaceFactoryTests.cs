@@ -1,6 +1,7 @@
 using Xunit;
 using ZenveDex.Core;
 using ZenveDex.Core.Exceptions;
+using ZenveDex.Tests.JsProvider;
 
 namespace ZenveDex.Tests.Space
 {
@@ -32,6 +33,15 @@ namespace ZenveDex.Tests.Space
 
             space.Clear(null);
             Assert.Equal(0, remote.Count());
+        }
+
+        [Fact]
+        public void ARemoteLookupOfASpaceThatDoesNotRunThrowsFinderException()
+        {
+            TestJvm.Ensure();
+            Assert.Throws<FinderException>(() => new SpaceProxyFactory("jobs9NeverStarted").Create());
+            Assert.Throws<FinderException>(() => ZenveDexFactory.FindSpace("jini://*/*/jobs9NeverStarted"));
+            Assert.Throws<FinderException>(() => Js.Provider.FindSpace("jini://*/*/jobs9NeverStarted"));
         }
 
         [Fact]

@@ -1,7 +1,7 @@
 // Stand-in for the space finder: a space URL ("/./name", "jini://*/*/name?...", "java://...")
-// finds the one plain in-memory space of that name in this JVM, creating it when it is not there
-// yet (as the PBS executer's FindSpace does), and returns a proxy of it (a LocalSpaceView when the
-// properties carry "views").
+// finds the one plain in-memory space of that name in this JVM, an embedded URL creating it when it
+// is not there yet and a remote one failing with FinderException (as the PBS executer's FindSpace
+// does), and returns a proxy of it (a LocalSpaceView when the properties carry "views").
 package com.fendelio.core.client;
 
 import com.fendelio.core.IJSpace;
@@ -19,7 +19,10 @@ public class SpaceFinder {
         String name = Proxy.spaceName(url);
         if (name == null)
             throw new FinderException("No space name in space url " + url);
-        return new PlainSpaceProxy(Space.get(name), url);
+        Space space = url.startsWith("/./") || url.startsWith("java://") ? Space.get(name) : Space.find(name);
+        if (space == null)
+            throw new FinderException("Space not found: " + url);
+        return new PlainSpaceProxy(space, url);
     }
 
     public static Object find(String url, Properties properties) {

@@ -277,7 +277,7 @@ final class SpaceProxyOps {
         if (name == null)
             throw new SpaceException("ZenveDex.Core.Exceptions.FinderException", "No space name in space url " + url);
         boolean embedded = url.startsWith("/./") || url.startsWith("java://");
-        Space space = Space.get(name);
+        Space space = lookup(name, embedded, url);
         for (TypeDesc t : types)
             space.registerType(t);
         hooks.attach(space);
@@ -316,12 +316,20 @@ final class SpaceProxyOps {
         }
         if (name == null || name.isEmpty())
             throw new SpaceException("ZenveDex.Core.Exceptions.FinderException", "A space name is required");
-        Space space = Space.get(name);
+        String url = remote ? "jini://*/*/" + name : "/./" + name;
+        Space space = lookup(name, !remote, url);
         for (TypeDesc t : types)
             space.registerType(t);
         hooks.attach(space);
-        String url = remote ? "jini://*/*/" + name : "/./" + name;
         register(new Proxy(space, url, !remote, remote, appDomain)).writeSettings(out);
+    }
+
+    /** An embedded space is started when it is not there yet; a remote lookup finds only a space that runs here. */
+    private static Space lookup(String name, boolean embedded, String url) {
+        Space space = embedded ? Space.get(name) : Space.find(name);
+        if (space == null)
+            throw new SpaceException("ZenveDex.Core.Exceptions.FinderException", "Space not found: " + url);
+        return space;
     }
 
     private static void createLocalView(PbsInputStream in, PbsOutputStream out) {
