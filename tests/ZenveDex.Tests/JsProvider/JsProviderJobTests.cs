@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Diagnostics;
 using System.Linq;
 using System.Threading;
 using Xunit;
@@ -55,6 +56,19 @@ namespace ZenveDex.Tests.JsProvider
                 Thread.Sleep(100);
             lock (notified)
                 Assert.Equal(new[] { "o1", "o2", "o3" }, notified.OrderBy(id => id).ToArray());
+            space.Dispose();
+        }
+
+        [Fact]
+        public void ReadAndTakeIfExistsReturnAtOnceWhenNothingMatches()
+        {
+            ISpaceProxy space = Js.Provider.FindSpace("/./jobs24IfExistsSpace");
+            space.Write(new Order { Id = "o1", Customer = "ann" });
+            var watch = Stopwatch.StartNew();
+            Assert.Null(space.ReadIfExists(new Order { Customer = "bob" }, null, 10000));
+            Assert.Null(space.TakeIfExists(new Order { Customer = "bob" }, null, 10000));
+            Assert.True(watch.ElapsedMilliseconds < 5000, watch.ElapsedMilliseconds + " ms");
+            Assert.Equal("o1", space.TakeIfExists(new Order { Customer = "ann" }, null, 10000).Id);
             space.Dispose();
         }
     }

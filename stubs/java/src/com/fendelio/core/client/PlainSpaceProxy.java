@@ -367,7 +367,7 @@ public class PlainSpaceProxy implements ISpaceProxy {
 
     @Override
     public Object readIfExists(Object template, Transaction tx, long timeout, int modifiers) {
-        return read(template, tx, timeout, modifiers);
+        return call(() -> packet(space.readTake(template(template), txn(tx), timeout, false, true)));
     }
 
     @Override
@@ -382,7 +382,7 @@ public class PlainSpaceProxy implements ISpaceProxy {
 
     @Override
     public Object takeIfExists(Object template, Transaction tx, long timeout) {
-        return take(template, tx, timeout);
+        return call(() -> packet(space.readTake(template(template), txn(tx), timeout, true, true)));
     }
 
     @Override
