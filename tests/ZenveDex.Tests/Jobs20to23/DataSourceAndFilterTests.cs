@@ -66,6 +66,26 @@ namespace ZenveDex.Tests.Jobs20to23
         }
 
         [Fact]
+        public void AnUpdateReachesTheFilterAsTwoEntriesAndAChangeAsBeforeAndAfterChange()
+        {
+            var filter = new UpperCaseFilter();
+            var space = Create("jobs23ChangeFilterSpace", null, new SpaceFilterConfig
+            {
+                Filter = filter,
+                Name = "upper",
+                FilterOperations = new List<FilterOperation> { FilterOperation.BeforeUpdate, FilterOperation.AfterUpdate, FilterOperation.BeforeChange, FilterOperation.AfterChange },
+            });
+
+            space.Write(new Person { Id = 1, Name = "ann", Age = 30 });
+            space.Write(new Person { Id = 1, Name = "bea", Age = 30 });
+            Assert.Equal("BEA", space.ReadById<Person>(1).Name);
+            space.Change(new Person { Id = 1 }, new ChangeSet().Set("Name", "cy"));
+
+            space.GetServerAdmin().Shutdown();
+            Assert.Equal(new[] { "init jobs23ChangeFilterSpace Lowest", "BeforeUpdate ann -> bea", "AfterUpdate ann -> BEA", "BeforeChange BEA", "AfterChange cy", "disposed" }, filter.Log);
+        }
+
+        [Fact]
         public void AReadOnlyOrOnlyManagedDataSourceIsLoadedButGetsNoChanges()
         {
             var readOnly = new PeopleSource();
@@ -188,7 +208,10 @@ namespace ZenveDex.Tests.Jobs20to23
 
         public void Process(SecurityContext securityContext, SpaceFilterEntry entry1, SpaceFilterEntry entry2, FilterOperation operation)
         {
-            Log.Add(operation + " two entries");
+            var p = (Person)entry2.Object;
+            Log.Add(operation + " " + ((Person)entry1.Object).Name + " -> " + p.Name);
+            if (operation == FilterOperation.BeforeUpdate)
+                p.Name = p.Name.ToUpper();
         }
 
         public void Dispose()

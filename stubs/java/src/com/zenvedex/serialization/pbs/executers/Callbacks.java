@@ -35,7 +35,7 @@ final class Callbacks {
      */
     static final int REDUCER_BUNDLE = 11, REDUCER_ON_RESULT = 1, REDUCER_REDUCE = 2;
 
-    static final int SPACE_FILTER_BUNDLE = 5, FILTER_INIT = 2, FILTER_PROCESS_ONE_ENTRY = 3;
+    static final int SPACE_FILTER_BUNDLE = 5, FILTER_INIT = 2, FILTER_PROCESS_ONE_ENTRY = 3, FILTER_PROCESS_TWO_ENTRIES = 4;
     static final int PERSISTENCY_BUNDLE = 6, PERSISTENCY_ENUMERATOR_QUERY = 1, PERSISTENCY_INIT = 2,
             PERSISTENCY_INITIAL_LOAD = 3, PERSISTENCY_EXECUTE_BULK = 4, PERSISTENCY_SHUTDOWN = 5;
     static final int PERSISTENCY_ENUMERATOR_BUNDLE = 7, ENUMERATOR_NEXT_BATCH = 1;
@@ -153,16 +153,28 @@ final class Callbacks {
     }
 
     /**
-     * SpaceFilter ProcessOneEntry: no security context, the entry, the FilterOperation; the reply
-     * is the entry as the filter left it (PbsObjectFormatter.WriteObjectWithTypeDescIfNeeded).
+     * SpaceFilter ProcessOneEntry, or ProcessTwoEntries when the entry in the space is given too
+     * (an update: that entry first, then the new one): no security context, the entries, the
+     * FilterOperation; the reply is each entry as the filter left it
+     * (PbsObjectFormatter.WriteObjectWithTypeDescIfNeeded), the last one is returned.
      */
-    static Entry processFilter(Ops.FilterConfig f, Entry e, int operation) {
-        PbsOutputStream out = command(SPACE_FILTER_BUNDLE, FILTER_PROCESS_ONE_ENTRY, f.handle());
+    static Entry processFilter(Ops.FilterConfig f, Entry original, Entry e, int operation) {
+        PbsOutputStream out = command(SPACE_FILTER_BUNDLE, original == null ? FILTER_PROCESS_ONE_ENTRY : FILTER_PROCESS_TWO_ENTRIES, f.handle());
         out.writeBoolean(false);
+        if (original != null) {
+            out.writeBoolean(true);
+            original.write(out);
+        }
         out.writeBoolean(true);
         e.write(out);
         out.writeByte(operation);
         PbsInputStream in = send(f.appDomainId(), out);
+        if (original != null)
+            readFilterResult(in); // the entry in the space is not changed by the filter
+        return readFilterResult(in);
+    }
+
+    private static Entry readFilterResult(PbsInputStream in) {
         if (!in.readBoolean())
             return null;
         if (in.readBoolean())

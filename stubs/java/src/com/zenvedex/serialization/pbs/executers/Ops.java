@@ -243,8 +243,8 @@ final class Ops {
             for (FilterConfig f : filters) {
                 space.closers.add(() -> Callbacks.disposeFilter(f));
                 Callbacks.initFilter(f, space);
-                space.filters.add((e, operation) -> f.operations() == null || f.operations().contains(operation)
-                        ? Callbacks.processFilter(f, e, operation) : null);
+                space.filters.add((original, e, operation) -> f.operations() == null || f.operations().contains(operation)
+                        ? Callbacks.processFilter(f, original, e, operation) : null);
             }
         }
     }

@@ -21,11 +21,11 @@ public final class Space {
 
     // FilterOperation (009_ZenveDexCore/src/Filters/FilterOperation.cs)
     public static final int BEFORE_WRITE = 0, AFTER_WRITE = 1, BEFORE_READ = 2, AFTER_READ = 3, BEFORE_TAKE = 4, AFTER_TAKE = 5, BEFORE_UPDATE = 6,
-            AFTER_UPDATE = 7, BEFORE_REMOVE_BY_LEASE = 9;
+            AFTER_UPDATE = 7, BEFORE_REMOVE_BY_LEASE = 9, BEFORE_CHANGE = 10, AFTER_CHANGE = 11;
 
-    /** A space filter: sees (and may replace) an entry at the given FilterOperation. */
+    /** A space filter: sees (and may replace) an entry at the given FilterOperation; an update shows it the entry in the space too (original, else null). */
     public interface Filter {
-        Entry process(Entry entry, int operation);
+        Entry process(Entry original, Entry entry, int operation);
     }
 
     public final List<Filter> filters = new CopyOnWriteArrayList<>();
@@ -67,11 +67,15 @@ public final class Space {
         }
     }
 
-    /** Runs the filters; changes made before a write or update are kept, later ones only go to the caller. */
     private Entry filter(Entry e, int operation) {
+        return filter(null, e, operation);
+    }
+
+    /** Runs the filters; changes made before a write or update are kept, later ones only go to the caller. */
+    private Entry filter(Entry original, Entry e, int operation) {
         Entry current = e;
         for (Filter f : filters) {
-            Entry result = f.process(current, operation);
+            Entry result = f.process(original, current, operation);
             if (result != null)
                 current = result;
         }
@@ -281,7 +285,7 @@ public final class Space {
         if (existing != null && optimisticLocking && e.version != 0 && e.version != existing.version)
             throw new SpaceException("ZenveDex.Core.Exceptions.EntryVersionConflictException",
                     "Entry " + e.uid + " has version " + existing.version + ", the update carries version " + e.version);
-        filter(e, existing == null ? BEFORE_WRITE : BEFORE_UPDATE);
+        filter(existing, e, existing == null ? BEFORE_WRITE : BEFORE_UPDATE);
         if (existing == null) {
             e.version = 1;
             e.seq = ++seq;
@@ -316,7 +320,7 @@ public final class Space {
         fire(existing, EVENT_UPDATE);
         notifyAll();
         persist(existing, 1, tx);
-        return filter(existing, AFTER_UPDATE);
+        return filter(before, existing, AFTER_UPDATE);
     }
 
     private Object idValue(Entry e, TypeDesc t) {
@@ -445,11 +449,13 @@ public final class Space {
         checkTemplateType(template);
         List<R> results = new ArrayList<>();
         for (Entry e : matching(template, tx, Integer.MAX_VALUE, null)) {
+            filter(e, BEFORE_CHANGE);
             Entry before = e.copy();
             results.add(fn.apply(e, types.get(e.typeName)));
             if (leaseTime > 0)
                 e.expiration = expirationOf(leaseTime);
             changed(e, before, tx);
+            filter(e, AFTER_CHANGE);
         }
         return results;
     }
