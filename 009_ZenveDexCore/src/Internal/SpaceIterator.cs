@@ -12,7 +12,7 @@ namespace ZenveDex.Core.Internal
     {
         /// <summary>
         /// Implements the ISpaceIterator enumeration members over a remote handle with bundle code
-        /// 7; Expiration, Renew, Reset and the timed MoveNext are left to subclasses.
+        /// 7, or the one a subclass gives; Expiration, Renew, Reset and the timed MoveNext are left to subclasses.
         /// </summary>
         private readonly ISpaceProxy _space;
         private readonly ICollection _templates;
@@ -27,8 +27,8 @@ namespace ZenveDex.Core.Internal
 
         public abstract void Reset();
 
-        protected SpaceIterator(long handleId, ISpaceProxy space, ICollection templates, SpaceIteratorConfig config)
-            : base(handleId, 7)
+        protected SpaceIterator(long handleId, ISpaceProxy space, ICollection templates, SpaceIteratorConfig config, byte bundleCode = 7)
+            : base(handleId, bundleCode)
         {
             _space = space;
             _templates = templates;

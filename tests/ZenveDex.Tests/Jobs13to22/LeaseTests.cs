@@ -18,9 +18,11 @@ namespace ZenveDex.Tests.Jobs13to22
         {
             TestJvm.Ensure();
             var space = new EmbeddedSpaceFactory("jobs14Space").Create();
+            long now = System.DateTimeOffset.UtcNow.ToUnixTimeMilliseconds();
             ILeaseContext<Trade> lease = space.Write(new Trade { Id = 1, Desk = "eq" }, 300);
             Assert.NotNull(lease.Uid);
-            long now = System.DateTimeOffset.UtcNow.ToUnixTimeMilliseconds();
+            Assert.InRange(lease.Expiration, now + 250, now + 1300);
+            Assert.Equal(long.MaxValue, space.Write(new Trade { Id = 3, Desk = "eq" }).Expiration);
             lease.Renew(60000);
             Thread.Sleep(500);
             Assert.Equal(1, space.Count(new Trade { Id = 1 }));

@@ -26,5 +26,22 @@ namespace ZenveDex.Tests.Space
             Assert.Empty(space.GetSpaceIterator(new Person { Name = "none" }));
             space.Clear(null);
         }
+
+        [Fact]
+        public void DisposingAnIteratorReleasesThatIteratorOnly()
+        {
+            TestJvm.Ensure();
+            var space = new EmbeddedSpaceFactory("jobs12Space").Create();
+            space.Clear(null);
+            space.WriteMultiple(new[] { new Person { Id = 1 }, new Person { Id = 2 } });
+            var kept = space.GetSpaceIterator(new Person(), new SpaceIteratorConfig());
+            var disposed = space.GetSpaceIterator(new Person(), 1);
+            disposed.Dispose();
+
+            Assert.ThrowsAny<System.Exception>(() => disposed.MoveNext());
+            Assert.True(kept.MoveNext());
+            kept.Dispose();
+            space.Clear(null);
+        }
     }
 }

@@ -91,6 +91,19 @@ namespace ZenveDex.Tests.Space
         }
 
         [Fact]
+        public void WriteMultipleReportsEachEntryOfAPartialFailure()
+        {
+            var space = Space();
+            space.WriteMultiple(People());
+            var e = Assert.Throws<WriteMultipleException>(() => space.WriteMultiple(
+                new[] { new Person { Id = 3, Name = "C" }, new Person { Id = 60, Name = "X" }, new Person { Id = 1, Name = "A" } }, null, 0, WriteModifiers.UpdateOnly));
+            Assert.Equal(new[] { "Lease", "Error", "Lease" }, e.Results.Select(r => r.ResultType.ToString()));
+            Assert.IsType<EntryNotInSpaceException>(e.Results[1].Exception);
+            Assert.Equal("A", space.ReadById<Person>(1).Name);
+            space.Clear(null);
+        }
+
+        [Fact]
         public void ChangesPropertiesAndAggregatesThem()
         {
             var space = Space();

@@ -49,6 +49,15 @@ namespace ZenveDex.Tests.Space
         }
 
         [Fact]
+        public void SqlQueryReturnsOnlyTheProjectedProperties()
+        {
+            var space = Space();
+            var cid = space.Read<Person>(new SqlQuery<Person>("Age > ?") { Projections = new[] { "Name" } }.SetParameters(45));
+            Assert.Equal(new object[] { null, "Cid", null }, new object[] { cid.Id, cid.Name, cid.Age });
+            space.Clear(null);
+        }
+
+        [Fact]
         public void DocumentsOfARegisteredTypeAreQueriedAndAnUnregisteredTypeIsRefused()
         {
             var space = Space();

@@ -14,7 +14,7 @@ namespace ZenveDex.Core.Internal.SpaceProxy
         private readonly int _version;
         private readonly QueryResultType _queryResultType;
 
-        internal SpaceEntryLease(AbstractSpaceProxyInternal spaceProxy, string typeName, string uid, int expiration, long internalId,
+        internal SpaceEntryLease(AbstractSpaceProxyInternal spaceProxy, string typeName, string uid, long expiration, long internalId,
                                  int version, byte[] routingArray, QueryResultType queryResultType)
             : base(spaceProxy, typeName, uid, ToRouting(routingArray), EntryLeaseObjectType, expiration)
         {

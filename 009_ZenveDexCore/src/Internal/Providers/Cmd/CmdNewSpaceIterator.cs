@@ -23,7 +23,7 @@ namespace ZenveDex.Core.Internal.Providers.Cmd
         private ObjectContainer _template;
       
         public CmdNewSpaceIterator(long handleId, CmdSpaceProxy space, ref ObjectContainer template, ref SpaceIteratorActionInfo actionInfo)
-            : base(handleId, space.PublicProxy, new object[] { template.Object }, new SpaceIteratorConfig())
+            : base(handleId, space.PublicProxy, new object[] { template.Object }, new SpaceIteratorConfig(), SpaceCommandClass)
         {
             // The buffer size comes from the action info's batch size; the scope is always
             // existing entries only.

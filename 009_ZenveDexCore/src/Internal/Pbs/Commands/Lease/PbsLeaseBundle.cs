@@ -1,3 +1,4 @@
+using System;
 using ZenveDex.Core.Internal.Providers.Cmd;
 using ZenveDex.Core.Internal.SpaceProxy;
 
@@ -17,7 +18,9 @@ namespace ZenveDex.Core.Internal.Pbs.Commands.Lease
 
         /// <summary>
         /// Reads uid, expiration, internal id, version and optional routing bytes, in that order,
-        /// and updates the container with uid and version.
+        /// and updates the container with uid and version. The expiration travels as the lease
+        /// duration granted in milliseconds (an Int32 holds no absolute time), Int32.MaxValue for a
+        /// lease without end or longer; the lease gets it as the time of expiration, as Renew does.
         /// </summary>
         public static ILeaseContext<T> DeserializeLeaseContext<T>(PbsInputStream input, AbstractSpaceProxyInternal spaceProxy, ref ObjectContainer objectContainer)
         {
@@ -37,7 +40,8 @@ namespace ZenveDex.Core.Internal.Pbs.Commands.Lease
                 uid = objectContainer.GetUid(false);
             }
             objectContainer.SetVersion(version);
-            return new SpaceEntryLease<T>(spaceProxy, objectContainer.TypeInfo.AliasName, uid, expiration, internalId, version, routingArray, objectContainer.QueryResultType);
+            long expirationTime = expiration == int.MaxValue ? long.MaxValue : DateTimeOffset.UtcNow.ToUnixTimeMilliseconds() + expiration;
+            return new SpaceEntryLease<T>(spaceProxy, objectContainer.TypeInfo.AliasName, uid, expirationTime, internalId, version, routingArray, objectContainer.QueryResultType);
         }
 
         public static ILease DeserializeLease(PbsInputStream input)

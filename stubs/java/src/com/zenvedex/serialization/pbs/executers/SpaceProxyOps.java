@@ -118,10 +118,32 @@ final class SpaceProxyOps {
                 else
                     lease = in.readLong();
                 int modifiers = in.readInt();
-                out.writeBoolean(true);
+                Object[] results = new Object[count]; // the stored entry or the failure
+                int failed = 0;
+                for (int i = 0; i < count; i++) {
+                    try {
+                        results[i] = space.write(entries.get(i), tx, leases != null ? leases[i] : lease, modifiers, p.optimisticLocking);
+                    } catch (RuntimeException ex) {
+                        results[i] = ex;
+                        failed++;
+                    }
+                }
+                // PbsISpaceProxyWriteMultiple: success flag; on failure a message and per entry
+                // status 1 (lease context) or 2 (has-exception flag, exception)
+                out.writeBoolean(failed == 0);
+                if (failed > 0)
+                    out.writeString(failed + " of " + count + " entries were not written");
                 out.writeInt(count);
-                for (int i = 0; i < count; i++)
-                    writeLeaseContext(out, space.write(entries.get(i), tx, leases != null ? leases[i] : lease, modifiers, p.optimisticLocking));
+                for (Object r : results) {
+                    if (failed > 0)
+                        out.writeByte(r instanceof Entry ? 1 : 2);
+                    if (r instanceof Entry e) {
+                        writeLeaseContext(out, e);
+                    } else {
+                        out.writeBoolean(true);
+                        PbsExecuter.writeException(out, (Throwable) r);
+                    }
+                }
             }
             case READ_MULTIPLE, TAKE_MULTIPLE -> {
                 Template t = template(in, p);
@@ -248,10 +270,10 @@ final class SpaceProxyOps {
             e.write(out);
     }
 
-    /** PbsLeaseBundle.DeserializeLeaseContext: uid, int expiration, internal id, version, routing. */
+    /** PbsLeaseBundle.DeserializeLeaseContext: uid, int expiration (lease duration granted), internal id, version, routing. */
     static void writeLeaseContext(PbsOutputStream out, Entry e) {
         out.writeString(e.uid);
-        out.writeInt((int) Math.min(Integer.MAX_VALUE, e.expiration));
+        out.writeInt((int) Math.min(Integer.MAX_VALUE, e.expiration - System.currentTimeMillis()));
         out.writeLong(e.seq);
         out.writeInt(e.version);
         out.writeBoolean(false); // no routing bytes

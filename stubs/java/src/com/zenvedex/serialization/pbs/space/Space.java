@@ -390,7 +390,7 @@ public final class Space {
                 Entry e = found.get(0);
                 if (take)
                     takeEntry(e, tx);
-                return filter(e, take ? AFTER_TAKE : AFTER_READ);
+                return template.project(filter(e, take ? AFTER_TAKE : AFTER_READ), this);
             }
             long remaining = deadline == Long.MAX_VALUE ? 0 : deadline - System.currentTimeMillis();
             if (deadline == 0 || remaining <= 0 && deadline != Long.MAX_VALUE)
@@ -413,7 +413,7 @@ public final class Space {
         for (int i = 0; i < found.size(); i++) {
             if (take)
                 takeEntry(found.get(i), tx);
-            found.set(i, filter(found.get(i), take ? AFTER_TAKE : AFTER_READ));
+            found.set(i, template.project(filter(found.get(i), take ? AFTER_TAKE : AFTER_READ), this));
         }
         return found;
     }

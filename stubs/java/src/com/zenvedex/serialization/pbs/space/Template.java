@@ -5,7 +5,9 @@ package com.zenvedex.serialization.pbs.space;
 
 import com.zenvedex.serialization.pbs.PbsInputStream;
 
+import java.util.HashSet;
 import java.util.Map;
+import java.util.Set;
 import java.util.function.LongFunction;
 
 public final class Template {
@@ -20,6 +22,8 @@ public final class Template {
     public V id = V.NULL_VALUE;
     /** Extra constraint (a local view's queries): the entry must also match one of these. */
     public java.util.List<Template> within;
+    /** The properties an SQL or id query returns; null = whole entries. */
+    public Projection projection;
 
     public static Template all() {
         Template t = new Template();
@@ -54,7 +58,7 @@ public final class Template {
                 for (int i = 0; i < count; i++)
                     params[i] = V.read(in).val;
                 V.read(in); // routing
-                skipProjection(in);
+                t.projection = readProjection(in);
                 t.sql = new Sql(expression, params);
                 return t;
             }
@@ -66,7 +70,7 @@ public final class Template {
                 in.readInt(); // type flags
                 t.id = V.read(in);
                 V.read(in); // routing
-                skipProjection(in);
+                t.projection = readProjection(in);
                 return t;
             }
             default:
@@ -74,21 +78,47 @@ public final class Template {
         }
     }
 
-    /** PbsObjectFormatter.WriteProjectionTemplate; projections are not applied (whole entries return). */
-    public static void skipProjection(PbsInputStream in) {
+    /** Fixed property indexes and names (dynamic properties, roots of paths) a projection keeps. */
+    public record Projection(Set<Integer> indexes, Set<String> names) {
+        Entry apply(Entry e, TypeDesc type) {
+            Entry p = e.copy();
+            for (int i = 0; i < p.fixed.length; i++)
+                if (!indexes.contains(i) && (type == null || i >= type.propNames.length || !names.contains(type.propNames[i])))
+                    p.fixed[i] = V.NULL_VALUE;
+            if (p.dynamic != null)
+                p.dynamic.keySet().retainAll(names);
+            return p;
+        }
+    }
+
+    /** PbsObjectFormatter.WriteProjectionTemplate: fixed indexes, then dynamic properties, fixed paths, dynamic paths. */
+    public static Projection readProjection(PbsInputStream in) {
         if (!in.readBoolean())
-            return;
+            return null;
+        Set<Integer> indexes = new HashSet<>();
         int length = in.readIntFixed();
         if (length >= 0) {
             int count = in.readInt();
             for (int i = 0; i < count; i++)
-                in.readInt();
+                indexes.add(in.readInt());
         }
+        Set<String> names = new HashSet<>();
         for (int c = 0; c < 3; c++) {
             int count = in.readInt();
             for (int i = 0; i < count; i++)
-                in.readLong();
+                names.add(StringTable.get(in.readLong()).split("\\.")[0]);
         }
+        return new Projection(indexes, names);
+    }
+
+    /** The by-id operations read the projection and return whole entries. */
+    public static void skipProjection(PbsInputStream in) {
+        readProjection(in);
+    }
+
+    /** The entry as this template returns it: only the projected properties when it has a projection. */
+    public Entry project(Entry e, Space space) {
+        return projection == null || e == null ? e : projection.apply(e, space.type(e.typeName));
     }
 
     public boolean matches(Entry e, Space space) {
