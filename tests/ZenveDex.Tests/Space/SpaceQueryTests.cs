@@ -49,11 +49,13 @@ namespace ZenveDex.Tests.Space
         }
 
         [Fact]
-        public void SqlQueryReturnsOnlyTheProjectedProperties()
+        public void SqlAndIdQueriesReturnOnlyTheProjectedProperties()
         {
             var space = Space();
             var cid = space.Read<Person>(new SqlQuery<Person>("Age > ?") { Projections = new[] { "Name" } }.SetParameters(45));
             Assert.Equal(new object[] { null, "Cid", null }, new object[] { cid.Id, cid.Name, cid.Age });
+            var bob = space.ReadById(new IdQuery<Person>(2) { Projections = new[] { "Age" } });
+            Assert.Equal(new object[] { null, null, 40 }, new object[] { bob.Id, bob.Name, bob.Age });
             space.Clear(null);
         }
 

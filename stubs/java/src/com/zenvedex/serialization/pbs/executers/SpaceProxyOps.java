@@ -211,9 +211,9 @@ final class SpaceProxyOps {
                 in.readInt(); // modifiers
                 boolean ifExists = in.readBoolean();
                 in.readByte(); // entry type code
-                Template.skipProjection(in);
+                Template projected = Template.projectionOf(in);
                 space.requireType(typeName);
-                writeNullable(out, inView(p, space.byId(typeName, id, tx, timeout, op == TAKE_BY_ID, ifExists)));
+                writeNullable(out, inView(p, projected.project(space.byId(typeName, id, tx, timeout, op == TAKE_BY_ID, ifExists), space)));
             }
             case READ_BY_IDS, TAKE_BY_IDS -> {
                 String typeName = in.readString();
@@ -230,12 +230,12 @@ final class SpaceProxyOps {
                 Txn tx = tx(in.readLong());
                 in.readInt(); // modifiers
                 in.readByte(); // entry type code
-                Template.skipProjection(in);
+                Template projected = Template.projectionOf(in);
                 space.requireType(typeName);
                 out.writeBoolean(true);
                 out.writeInt(count);
                 for (V id : ids)
-                    writeNullable(out, inView(p, space.byId(typeName, id, tx, 0, op == TAKE_BY_IDS)));
+                    writeNullable(out, inView(p, projected.project(space.byId(typeName, id, tx, 0, op == TAKE_BY_IDS), space)));
             }
             case EXECUTE_TASK -> Ops.executeTask(p, in, out);
             case REGISTER_TYPE_DESCRIPTOR -> space.registerType(TypeDesc.read(in));

@@ -111,9 +111,11 @@ public final class Template {
         return new Projection(indexes, names);
     }
 
-    /** The by-id operations read the projection and return whole entries. */
-    public static void skipProjection(PbsInputStream in) {
-        readProjection(in);
+    /** The by-id operations' projection, as a template their results go through. */
+    public static Template projectionOf(PbsInputStream in) {
+        Template t = all();
+        t.projection = readProjection(in);
+        return t;
     }
 
     /** The entry as this template returns it: only the projected properties when it has a projection. */
