@@ -10,6 +10,8 @@ using ZenveDex.Core.Metadata;
 using ZenveDex.XAP.Events;
 using ZenveDex.XAP.Events.Polling;
 using ZenveDex.XAP.ProcessingUnit.Containers.BasicContainer;
+using ZenveDex.XAP.Remoting;
+using ZenveDex.XAP.Remoting.Executors;
 
 namespace ZenveDex.Tests.Jobs13to22.Pu22
 {
@@ -45,6 +47,23 @@ namespace ZenveDex.Tests.Jobs13to22.Pu22
         }
     }
 
+    public interface IHalver
+    {
+        int Half(int even);
+    }
+
+    /// <summary>A remote service the processing unit publishes in its own AppDomain.</summary>
+    [SpaceRemotingService]
+    public class Halver : IHalver
+    {
+        public int Half(int even)
+        {
+            if (even % 2 != 0)
+                throw new ArgumentException(even + " is odd");
+            return even / 2;
+        }
+    }
+
     /// <summary>An event listener of the processing unit: completes each new order.</summary>
     [PollingEventDriven(Name = "jobs22Orders", ReceiveTimeout = 300)]
     public class OrderProcessor
@@ -69,7 +88,8 @@ namespace ZenveDex.Tests.Jobs13to22
     /// through JavaToNet to create the container gateway in a new AppDomain from the deployment
     /// directory); the basic container creates the configured embedded space, scans the assembly
     /// for the container attributes, creates the component and the polling container they name,
-    /// and tells the component that its space is primary; the service-grid admin lists the unit.
+    /// and tells the component that its space is primary; a client calls the remote service it
+    /// publishes; the service-grid admin lists the unit.
     /// </summary>
     public class ProcessingUnitTests
     {
@@ -104,11 +124,15 @@ namespace ZenveDex.Tests.Jobs13to22
                 new[] { "deploy", AppDomain.CurrentDomain.Id.ToString(), dir });
 
             ISpaceProxy space = new SpaceProxyFactory("jobs22Space").Create();
-            Assert.Equal("2 components", space.ReadById<Marker>("initialized").Value);
+            Assert.Equal("3 components", space.ReadById<Marker>("initialized").Value);
             Assert.Equal("Primary", space.ReadById<Marker>("mode").Value);
             space.Write(new Order { Id = 7, State = "new", Total = 21 });
             Order done = space.Read(new Order { Id = 7, State = "done" }, null, 5000);
             Assert.Equal(42, done.Total);
+            // Its service runs where its space lives: a client calls it through the space.
+            IHalver halver = new ExecutorRemotingProxyBuilder<IHalver>(space).CreateProxy();
+            Assert.Equal(21, halver.Half(42));
+            Assert.Equal("3 is odd", Assert.Throws<ArgumentException>(() => halver.Half(3)).Message);
 
             IServiceGridAdmin admin = new ServiceGridAdminBuilder().CreateAdmin();
             try

@@ -34,6 +34,10 @@ namespace ZenveDex.Tests.Jobs20to23
             {
                 IGreeter single = new ExecutorRemotingProxyBuilder<IGreeter>(space).CreateProxy();
                 Assert.Equal("hi Zed;hi Zed;", single.Greet("Zed", 2));
+                ITransaction tx = space.CreateLocalTransaction();
+                space.Write(new Person { Id = 3, Name = "Cid", Age = 45 }, tx);
+                Assert.Equal(3, single.CountPeopleIn(tx)); // the service gets the caller's transaction
+                tx.Abort();
 
                 IGreeter broadcast = new ExecutorBroadcastRemotingProxyBuilder<IGreeter>(space) { ResultReducer = new SumReducer() }.CreateProxy();
                 Assert.Equal(201, broadcast.CountPeople()); // 2 people, 1 result
@@ -70,6 +74,7 @@ namespace ZenveDex.Tests.Jobs20to23
     {
         string Greet(string name, int times);
         int CountPeople();
+        int CountPeopleIn(ITransaction tx);
     }
 
     public class Greeter : IGreeter
@@ -87,6 +92,11 @@ namespace ZenveDex.Tests.Jobs20to23
         public int CountPeople()
         {
             return Space.Count(new Person());
+        }
+
+        public int CountPeopleIn(ITransaction tx)
+        {
+            return Space.Count(new Person(), tx);
         }
     }
 

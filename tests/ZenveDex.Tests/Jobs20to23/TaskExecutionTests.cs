@@ -55,6 +55,27 @@ namespace ZenveDex.Tests.Jobs20to23
         }
 
         [Fact]
+        public void ANullResultComesBackAsNull()
+        {
+            var space = Space();
+            Assert.Null(space.Execute(new NullTask()));
+            Assert.Null(space.EndExecute(space.BeginExecute(new NullTask(), null, null)));
+        }
+
+        [Fact]
+        public void ATaskRunsUnderTheCallersTransaction()
+        {
+            var space = Space();
+            space.Write(new Person { Id = 1, Name = "Ann", Age = 30 });
+            ITransaction tx = space.CreateLocalTransaction();
+            space.Write(new Person { Id = 2, Name = "Bob", Age = 12 }, tx);
+
+            Assert.Equal("tx 2", space.Execute(new CountUnderTxTask(), null, tx));
+            tx.Abort();
+            space.Clear(null);
+        }
+
+        [Fact]
         public void APartitionFailureIsHandedToTheFilterAndReducerNotThrown()
         {
             var space = Space();
@@ -110,6 +131,24 @@ namespace ZenveDex.Tests.Jobs20to23
             foreach (var r in results)
                 total += r.Result;
             return results.Count + " result(s), " + total + " people";
+        }
+    }
+
+    [Serializable]
+    public class NullTask : ISpaceTask<string>
+    {
+        public string Execute(ISpaceProxy spaceProxy, ITransaction tx)
+        {
+            return null;
+        }
+    }
+
+    [Serializable]
+    public class CountUnderTxTask : ISpaceTask<string>
+    {
+        public string Execute(ISpaceProxy spaceProxy, ITransaction tx)
+        {
+            return (tx == null ? "no tx " : "tx ") + spaceProxy.Count(new Person(), tx);
         }
     }
 

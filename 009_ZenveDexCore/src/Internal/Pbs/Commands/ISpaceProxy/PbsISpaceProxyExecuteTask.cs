@@ -48,7 +48,7 @@ namespace ZenveDex.Core.Internal.Pbs.Commands.ISpaceProxy
             }
             byte[] expReturnValue = connector.ReadByteArray( );
             PbsStreamResource.ReleaseStream(connector);
-            return (T)CommonHelper.Deserialize(expReturnValue);
+            return expReturnValue == null ? default(T) : (T)CommonHelper.Deserialize(expReturnValue);
         }
 
         internal static void Execute<T>(CmdSpaceProxy proxy, long callbackHandleId, ref ExecuteTaskActionInfo<T> actionInfo)

@@ -1,8 +1,8 @@
 namespace ZenveDex.Core.Internal.Pbs.Executers.TaskExecuters
 {
     /// <summary>
-    /// Runs the .NET space tasks the other side hands back to the AppDomain of the proxy that
-    /// executed them. It keeps no handles: the header handle is -1.
+    /// Runs the .NET space tasks the other side hands back to the AppDomain that hosts the space
+    /// they were executed on. It keeps no handles: the header handle is -1.
     /// </summary>
     internal class PbsTaskExecutersBundle : PbsExecutersBundle<object>
     {

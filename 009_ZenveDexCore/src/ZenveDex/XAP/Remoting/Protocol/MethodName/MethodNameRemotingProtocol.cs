@@ -1,6 +1,7 @@
 using System;
 using System.Reflection;
 using System.Runtime.Serialization;
+using ZenveDex.Core;
 using ZenveDex.Core.Internal.Pbs;
 using ZenveDex.Core.Internal.Utils;
 using ZenveDex.Core.Internal.Utils.Concurrent;
@@ -273,7 +274,8 @@ namespace ZenveDex.XAP.Remoting.Protocol.MethodName
             iStream.WriteStringArray(TypesToStrings(_methodParams));
             Byte[] buffer = iStream.GetBuffer();
             info.AddValue("buf", buffer);
-            info.AddValue("args", _arguments);
+            // The transaction argument stays behind: the task carries it and the host puts it back (RemotingTask).
+            info.AddValue("args", Array.ConvertAll(_arguments, argument => argument is ITransaction ? null : argument));
             info.AddValue("meta", _metaArguments);
         }
 

@@ -23,8 +23,8 @@ final class Callbacks {
     static final int ASYNC_CALLBACK_BUNDLE = 3, ASYNC_ON_RESULT = 1;
     /**
      * Runs a serialized .NET space task (bytes of CommonHelper.Serialize) in the proxy's AppDomain;
-     * op 1 request: int64 proxy handle, byte array task; reply: byte array result
-     * (PbsExecuter.TaskExecutersBundleCode, PbsTaskExecutersBundle).
+     * op 1 request: int64 proxy handle, int64 transaction handle (-1 none), byte array task; reply:
+     * byte array result, null for null (PbsExecuter.TaskExecutersBundleCode, PbsTaskExecute).
      */
     static final int TASK_EXECUTER_BUNDLE = 10, TASK_EXECUTE = 1;
     /**
@@ -275,10 +275,11 @@ final class Callbacks {
         }
     }
 
-    /** Runs a .NET task in the proxy's AppDomain and returns its serialized result. */
-    static byte[] executeTask(int appDomainId, long proxyHandle, byte[] task) {
+    /** Runs a .NET task in the proxy's AppDomain under the transaction and returns its serialized result. */
+    static byte[] executeTask(int appDomainId, long proxyHandle, long txHandle, byte[] task) {
         PbsOutputStream out = command(TASK_EXECUTER_BUNDLE, TASK_EXECUTE, -1);
         out.writeLong(proxyHandle);
+        out.writeLong(txHandle);
         out.writeByteArray(task);
         return send(appDomainId, out).readByteArray();
     }

@@ -835,18 +835,22 @@ final class Ops {
 
     // ---- tasks ----
 
-    /** PbsISpaceProxyExecuteTask: the .NET task runs in the proxy's AppDomain through Callbacks.executeTask. */
+    /**
+     * PbsISpaceProxyExecuteTask: the .NET task runs, with the caller's transaction, in the AppDomain
+     * hosting the space through Callbacks.executeTask; an async result goes back to the caller's.
+     */
     static void executeTask(Proxy p, PbsInputStream in, PbsOutputStream out) {
+        Proxy host = SpaceProxyOps.host(p);
         boolean sync = in.readBoolean();
         if (sync) {
             in.readInt(); // timeout
-            in.readLong(); // transaction
+            long tx = in.readLong();
             in.readByte(); // task type (single)
             byte[] task = in.readByteArray();
             V.read(in); // routing
             byte[] result;
             try {
-                result = Callbacks.executeTask(p.appDomainId, p.handle, task);
+                result = Callbacks.executeTask(host.appDomainId, host.handle, tx, task);
             } catch (Throwable t) {
                 out.writeBoolean(true);
                 PbsExecuter.writeException(out, t);
@@ -858,7 +862,7 @@ final class Ops {
         }
         long callback = in.readLong();
         int appDomain = in.readInt();
-        in.readLong(); // transaction
+        long tx = in.readLong();
         int taskType = in.readByte();
         byte[] task = in.readByteArray();
         if (taskType == 1)
@@ -867,7 +871,7 @@ final class Ops {
             byte[] result = null;
             Throwable error = null;
             try {
-                result = Callbacks.executeTask(appDomain, p.handle, task);
+                result = Callbacks.executeTask(host.appDomainId, host.handle, tx, task);
             } catch (Throwable t) {
                 error = t;
             }

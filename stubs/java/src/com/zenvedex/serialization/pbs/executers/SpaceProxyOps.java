@@ -62,6 +62,19 @@ final class SpaceProxyOps {
         return p;
     }
 
+    /**
+     * The proxy tasks executed through p run with: p when embedded (its AppDomain hosts the space),
+     * else the proxy by which an AppDomain hosts it, the first embedded one still open (none: p).
+     */
+    static Proxy host(Proxy p) {
+        synchronized (p.space) {
+            Proxy h = p.space.host;
+            if (h == null || PbsExecuter.ISpaceProxyBundle.find(h.handle) != h)
+                p.space.host = h = p.embedded ? p : null;
+            return h == null || p.embedded ? p : h;
+        }
+    }
+
     static void execute(int op, long handle, PbsInputStream in, PbsOutputStream out) {
         switch (op) {
             case FIND_SPACE -> findSpace(in, out);
@@ -281,7 +294,9 @@ final class SpaceProxyOps {
         for (TypeDesc t : types)
             space.registerType(t);
         hooks.attach(space);
-        register(new Proxy(space, url, embedded, !embedded, appDomain)).writeSettings(out);
+        Proxy p = register(new Proxy(space, url, embedded, !embedded, appDomain));
+        host(p);
+        p.writeSettings(out);
     }
 
     private static void createSpaceProxy(PbsInputStream in, PbsOutputStream out) {
@@ -321,7 +336,9 @@ final class SpaceProxyOps {
             space.registerType(t);
         hooks.attach(space);
         String url = remote ? "jini://*/*/" + name : "/./" + name;
-        register(new Proxy(space, url, !remote, remote, appDomain)).writeSettings(out);
+        Proxy p = register(new Proxy(space, url, !remote, remote, appDomain));
+        host(p);
+        p.writeSettings(out);
     }
 
     private static void createLocalView(PbsInputStream in, PbsOutputStream out) {

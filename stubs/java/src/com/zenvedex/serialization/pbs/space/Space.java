@@ -122,6 +122,8 @@ public final class Space {
     public final String name;
     public final byte[] uidBytes = new byte[16];
     public volatile int state = 2; // SpaceState.Started
+    /** The embedded proxy by which an AppDomain hosts the space (kept by SpaceProxyOps.host). */
+    public Proxy host;
     private final Map<String, TypeDesc> types = new HashMap<>();
     private final LinkedHashMap<String, Entry> entries = new LinkedHashMap<>();
     private final List<Listener> listeners = new CopyOnWriteArrayList<>();
