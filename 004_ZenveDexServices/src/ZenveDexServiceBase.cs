@@ -23,6 +23,11 @@ namespace ZenveDex.Services {
             base.OnStart(args);
             Log("Starting service {0}...", _serviceName);
             var thread = new Thread(DelegateServiceJob);
+            // The job stays in the Java boot's main; it must not keep the process up once the
+            // service has stopped. Mono still waits at exit for a background thread that is in
+            // Java, so the exit is finished when it begins (after mono-service's own clean-up).
+            thread.IsBackground = true;
+            AppDomain.CurrentDomain.ProcessExit += (sender, e) => Environment.Exit(Environment.ExitCode);
             thread.Start(args);
             //Wait for 3 seconds to see if service has a problem on init or not
             thread.Join(3000);

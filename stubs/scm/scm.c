@@ -16,8 +16,7 @@
  *  - QueryServiceStatusEx reads the state from the process: START_PENDING until mono-service
  *    has called OnStart and waits for control signals (it then catches SIGTERM), RUNNING after,
  *    STOP_PENDING after a stop request, STOPPED when the process is gone or mono-service has
- *    left its run (it deletes its lock file then); a process still left after that (threads
- *    that never end) is ended, as the stop means.
+ *    left its run (it deletes its lock file then).
  * Errors are Win32 codes in errno, which Mono returns as Marshal.GetLastWin32Error().
  */
 #define _GNU_SOURCE
@@ -304,7 +303,6 @@ static int service_state(Entry *e, unsigned *state)
                    : held == 1 && catches_sigterm(e->pid) ? SERVICE_RUNNING : SERVICE_START_PENDING;
             return 0;
         }
-        kill(-(pid_t)e->pid, SIGKILL); /* the run is over; end what is left of the process */
     }
     *state = SERVICE_STOPPED;
     if (e->pid == 0 && !e->stop_requested) return 0;

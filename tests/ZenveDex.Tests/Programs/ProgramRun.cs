@@ -76,6 +76,12 @@ namespace ZenveDex.Tests.Programs
             return false;
         }
 
+        /// <summary>Waits until the program has ended (true) or the time is up (false).</summary>
+        internal bool WaitForExit(int timeoutMs = 60000)
+        {
+            return _process.WaitForExit(timeoutMs);
+        }
+
         /// <summary>Runs to the end (or until the time is up) and returns what was printed.</summary>
         internal static string OutputOf(ProgramRun run, string until, int timeoutMs = 60000)
         {

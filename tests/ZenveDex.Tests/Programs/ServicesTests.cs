@@ -29,6 +29,9 @@ namespace ZenveDex.Tests.Programs
                 WaitForLog(log, "Service GSA started successfully.");
                 System.Diagnostics.Process.Start("kill", "-TERM " + run.Id).WaitForExit();
                 WaitForLog(log, "Service GSA stopped.");
+                // The stop ends the host (its Java services with it) after mono-service's clean-up.
+                Assert.True(run.WaitForExit(20000), run.Output);
+                Assert.False(File.Exists(lockFile));
             }
             string text = File.ReadAllText(log);
             Assert.Contains("ZenveDexServiceHost Started.", text);
