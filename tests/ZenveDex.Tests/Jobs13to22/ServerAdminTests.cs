@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.Linq;
 using Xunit;
 using ZenveDex.Core;
@@ -8,8 +9,9 @@ namespace ZenveDex.Tests.Jobs13to22
 {
     /// <summary>
     /// Job 18: the server admin of an embedded space's proxy reports the space mode the Java side
-    /// registered it with (primary), the started state, the entries per type and the type's
-    /// descriptor.
+    /// registered it with (primary), the started state, no cluster members (the space is not
+    /// clustered), the entries per type and the type's descriptor; shut down, the space tells the
+    /// admin's handlers that its mode changes to none.
     /// </summary>
     public class ServerAdminTests
     {
@@ -24,11 +26,26 @@ namespace ZenveDex.Tests.Jobs13to22
             IServerAdmin admin = space.GetServerAdmin();
             Assert.Equal(SpaceMode.Primary, admin.SpaceMode);
             Assert.Equal(SpaceState.Started, admin.State);
+            Assert.Empty(admin.GetClusterMemberNames());
             ITypeRuntimeInfo trades = admin.GetRuntimeInfo().Types.Single(t => t.SpaceTypeName == typeof(Trade).FullName);
             Assert.Equal(2, trades.ApproximateNumOfEntries);
             ITypeDescriptor descriptor = admin.GetTypeDescriptor(typeof(Trade).FullName);
             Assert.Equal(new[] { "Amount", "Desk", "Id" }, descriptor.Fields.Select(f => f.SpaceName).OrderBy(n => n).ToArray());
             space.Clear(null);
+        }
+
+        [Fact]
+        public void ShutdownChangesTheModeToNone()
+        {
+            TestJvm.Ensure();
+            IServerAdmin admin = new EmbeddedSpaceFactory("jobs18ModeSpace").Create().GetServerAdmin();
+            var modes = new List<string>();
+            admin.SpaceModeChanging += (sender, e) => modes.Add("changing to " + e.Mode);
+            admin.SpaceModeChanged += (sender, e) => modes.Add("changed to " + e.Mode);
+
+            admin.Shutdown();
+            Assert.Equal(SpaceMode.None, admin.SpaceMode);
+            Assert.Equal(new[] { "changing to None", "changed to None" }, modes);
         }
     }
 }

@@ -19,6 +19,7 @@ import java.util.logging.Logger;
 final class Callbacks {
     // .NET PbsExecuter bundle codes and their ops
     static final int EVENTS_CALLBACK_BUNDLE = 0, EVENTS_NOTIFY = 1;
+    static final int SPACE_MODE_EVENTS_BUNDLE = 1, SPACE_MODE_CHANGE = 1;
     static final int LEASE_LISTENER_BUNDLE = 2, LEASE_LISTENER_NOTIFY = 1;
     static final int ASYNC_CALLBACK_BUNDLE = 3, ASYNC_ON_RESULT = 1;
     /**
@@ -138,6 +139,23 @@ final class Callbacks {
             send(appDomainId, command(ASYNC_CALLBACK_BUNDLE, 0, callbackId)); // destruct the callback handle
         } catch (Throwable t) {
             logger.log(Level.WARNING, "Async result to AppDomain " + appDomainId + " failed", t);
+        }
+    }
+
+    /**
+     * Space mode events ModeChange, twice: the mode the space is changing into (bool true, mode
+     * name), then changed into (false, mode name). A listener gone with its AppDomain is skipped.
+     */
+    static void spaceModeChanged(int appDomainId, long callbackId, String mode) {
+        try {
+            for (boolean into : new boolean[] { true, false }) {
+                PbsOutputStream out = command(SPACE_MODE_EVENTS_BUNDLE, SPACE_MODE_CHANGE, callbackId);
+                out.writeBoolean(into);
+                out.writeString(mode);
+                send(appDomainId, out);
+            }
+        } catch (Throwable t) {
+            logger.log(Level.FINE, "Space mode change not told to AppDomain " + appDomainId, t);
         }
     }
 

@@ -472,9 +472,12 @@ final class Ops {
         if (op == 1) {
             Proxy p = SpaceProxyOps.proxy(in.readLong());
             out.writeLong(PbsExecuter.IRemoteJSpaceAdminBundle.addInstance(p));
-            out.writeInt(1); // cluster members: the one plain space
-            out.writeString(p.space.name);
-            out.writeString(p.url);
+            // cluster members: a plain space is not clustered, none; a clustered proxy's one member is the space
+            out.writeInt(p.clustered ? 1 : 0);
+            if (p.clustered) {
+                out.writeString(p.space.name);
+                out.writeString(p.url);
+            }
             return;
         }
         Proxy p = (Proxy) PbsExecuter.IRemoteJSpaceAdminBundle.getInstance(handle);

@@ -155,8 +155,9 @@ final class SpaceProxyOps {
             case GET_CLUSTERED_PROXY -> register(p.derive(true)).writeSettings(out);
             case SHUTDOWN -> Space.shutdown(space);
             case REGISTER_TO_SPACE_MODE_EVENTS -> {
-                in.readLong(); // .NET SpaceModeEventCallback handle
-                in.readInt(); // AppDomain id
+                long callback = in.readLong(); // .NET SpaceModeEventCallback handle
+                int appDomain = in.readInt();
+                space.closers.add(() -> Callbacks.spaceModeChanged(appDomain, callback, "None")); // a stopped space has no mode
                 out.writeString(space.state == 2 ? "Primary" : "None"); // a started plain space is its own primary
             }
             case ASYNC_READ_TAKE -> {
