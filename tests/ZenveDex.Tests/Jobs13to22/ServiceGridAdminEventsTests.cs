@@ -1,4 +1,5 @@
 using System.Collections.Concurrent;
+using System.Linq;
 using Xunit;
 using ZenveDex.Core;
 using ZenveDex.Core.Admin.ServiceGrid;
@@ -9,7 +10,8 @@ namespace ZenveDex.Tests.Jobs13to22
     /// Job 19: the service-grid admin's SpaceAdded / SpaceRemoved and space instance added/removed
     /// events (registered through the admin proxies as Java listeners with a callback handle) arrive
     /// for a space started and then shut down in this process, naming that space; the instance
-    /// removed event also arrives through the ISpace of that space.
+    /// removed event also arrives through the ISpace of that space, the space removed event through
+    /// its Spaces, and its instance's mode change (to none) before the instance is removed.
     /// </summary>
     public class ServiceGridAdminEventsTests
     {
@@ -34,12 +36,18 @@ namespace ZenveDex.Tests.Jobs13to22
                 Assert.Equal("jobs19EventsSpace", name);
                 Assert.True(instances.TryTake(out name, 5000));
                 Assert.Equal("added jobs19EventsSpace", name);
-                admin.Spaces.GetSpaceByName("jobs19EventsSpace").SpaceInstanceRemoved +=
-                    (sender, e) => instances.Add("removed from space " + e.SpaceInstance.Space.Name);
+                var listed = admin.Spaces.GetSpaceByName("jobs19EventsSpace");
+                listed.SpaceInstanceRemoved += (sender, e) => instances.Add("removed from space " + e.SpaceInstance.Space.Name);
+                listed.Spaces.SpaceRemoved += (sender, e) => removed.Add("through its spaces " + e.Space.Name);
+                listed.Instances.Single().SpaceModeChanged += (sender, e) => instances.Add("mode changed");
 
                 space.GetServerAdmin().Shutdown();
                 Assert.True(removed.TryTake(out name, 5000));
                 Assert.Equal("jobs19EventsSpace", name);
+                Assert.True(removed.TryTake(out name, 5000));
+                Assert.Equal("through its spaces jobs19EventsSpace", name);
+                Assert.True(instances.TryTake(out name, 5000));
+                Assert.Equal("mode changed", name);
                 Assert.True(instances.TryTake(out name, 5000));
                 Assert.Equal("removed jobs19EventsSpace", name);
                 Assert.True(instances.TryTake(out name, 5000));

@@ -1,20 +1,58 @@
 using System;
+using System.Collections.Concurrent;
+using System.IO;
 using System.Linq;
+using System.Threading;
 using Xunit;
 using ZenveDex.Core;
 using ZenveDex.Core.Admin;
 using ZenveDex.Core.Admin.ServiceGrid;
+using ZenveDex.Core.Admin.ServiceGrid.ProcessingUnit;
 using ZenveDex.Core.Admin.ServiceGrid.Space;
+using ZenveDex.Core.Internal.JavaExecuter;
+using ZenveDex.Core.Internal.Pbs.Commands.Admin;
+using ZenveDex.XAP.ProcessingUnit.Containers.BasicContainer;
+
+namespace ZenveDex.Tests.Jobs13to22.Pu19
+{
+    /// <summary>The component of the processing unit deployed through the admin: says that it started.</summary>
+    [BasicProcessingUnitComponent(Name = "jobs19Starter")]
+    public class Starter
+    {
+        [ContainerInitialized]
+        public void Ready(BasicProcessingUnitContainer container)
+        {
+            container.GetSpaceProxy("jobs19PuSpace").Write(new Trade { Id = 19, Desk = "started" });
+        }
+    }
+}
 
 namespace ZenveDex.Tests.Jobs13to22
 {
     /// <summary>
     /// Job 19: the service-grid admin (its dynamic proxies over the Java admin) lists the space
-    /// started in this process with its one primary instance, reaches the space through the
-    /// instance's proxy, and reports no agents or managers the grid does not have.
+    /// started in this process with its one primary instance, enumerates the spaces and their names,
+    /// and reaches the space through the instance's proxy; a grid service manager the system boot
+    /// runs in this process is listed, and deploys a processing unit into this process and
+    /// undeploys it.
     /// </summary>
     public class ServiceGridAdminTests
     {
+        private const string PuConfig = @"<?xml version=""1.0"" encoding=""utf-8""?>
+<configuration>
+  <configSections>
+    <section name=""ProcessingUnit"" type=""ZenveDex.XAP.Configuration.ProcessingUnitConfigurationSection, ZenveDex.Core"" />
+  </configSections>
+  <ProcessingUnit>
+    <EmbeddedSpaces>
+      <add Name=""jobs19PuSpace"" />
+    </EmbeddedSpaces>
+    <ScanAssemblies>
+      <add AssemblyName=""ZenveDex.Tests"" NameSpace=""ZenveDex.Tests.Jobs13to22.Pu19"" />
+    </ScanAssemblies>
+  </ProcessingUnit>
+</configuration>";
+
         [Fact]
         public void AdminListsTheSpaceStartedHere()
         {
@@ -28,17 +66,66 @@ namespace ZenveDex.Tests.Jobs13to22
                 ISpace listed = admin.Spaces.WaitFor("jobs19Space", TimeSpan.FromSeconds(5));
                 Assert.Equal("jobs19Space", listed.Name);
                 Assert.Contains("jobs19Space", admin.Spaces.Spaces.Select(s => s.Name));
+                Assert.Contains("jobs19Space", admin.Spaces.Select(s => s.Name).ToList());
+                Assert.Contains("jobs19Space", admin.Spaces.Names.Keys);
                 Assert.Equal(1, listed.NumberOfInstances);
                 ISpaceInstance instance = listed.Instances.Single();
                 Assert.Equal(SpaceMode.Primary, instance.Mode);
+                Assert.True(instance.WaitForMode(SpaceMode.Primary, TimeSpan.FromSeconds(1)));
+                Assert.Equal(SpaceMode.Primary, instance.Partition.Primary.Mode);
                 Assert.Equal("fx", instance.SpaceProxy.ReadById<Trade>(1).Desk);
-                Assert.Equal(0, admin.GridServiceAgents.Count);
-                Assert.Equal(0, admin.GridServiceManagers.Count);
             }
             finally
             {
                 admin.Dispose();
                 space.Clear(null);
+            }
+        }
+
+        [Fact]
+        public void ManagerRunningHereDeploysAndUndeploysAProcessingUnit()
+        {
+            TestJvm.Ensure();
+            string dir = Path.Combine(Path.GetTempPath(), "jobs19pu-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(dir);
+            foreach (string pattern in new[] { "*.dll", "*.exe" })
+                foreach (string file in Directory.GetFiles(AppDomain.CurrentDomain.BaseDirectory, pattern))
+                    File.Copy(file, Path.Combine(dir, Path.GetFileName(file)));
+            File.WriteAllText(Path.Combine(dir, "pu.config"), PuConfig);
+
+            IServiceGridAdmin admin = new ServiceGridAdminBuilder().CreateAdmin();
+            try
+            {
+                var events = new BlockingCollection<string>();
+                admin.GridServiceManagers.GridServiceManagerAdded += (sender, e) => events.Add("manager added");
+                admin.Spaces.SpaceRemoved += (sender, e) => events.Add("space removed " + e.Space.Name);
+                admin.ProcessingUnits.ProcessingUnitRemoved += (sender, e) => events.Add("unit removed " + e.ProcessingUnit.Name);
+                // The system boot runs a grid service manager in this process, as the service host does.
+                new Thread(() => JavaClassMainExecuter.ExecuteSystemBoot("GSM", new string[0])) { IsBackground = true }.Start();
+                string name;
+                Assert.True(events.TryTake(out name, 10000));
+                Assert.Equal("manager added", name);
+                Assert.Equal(1, admin.GridServiceManagers.Count);
+
+                var unit = admin.GridServiceManagers.Deploy(new ProcessingUnitDeployment(dir));
+                Assert.Equal(Path.GetFileName(dir), admin.ProcessingUnits.GetProcessingUnit(unit.Name).Name);
+                Assert.Equal("jobs19PuSpace", unit.Space.Name);
+                Assert.Equal("started", unit.Space.SpaceProxy.ReadById<Trade>(19).Desk);
+
+                unit.Undeploy();
+                Assert.True(events.TryTake(out name, 5000));
+                Assert.Equal("space removed jobs19PuSpace", name);
+                Assert.True(events.TryTake(out name, 5000));
+                Assert.Equal("unit removed " + Path.GetFileName(dir), name);
+                Assert.Null(admin.Spaces.GetSpaceByName("jobs19PuSpace"));
+            }
+            finally
+            {
+                // The manager stops (as the admin CLI's shutdown does in the same JVM), so the system
+                // boot ends and this process can exit.
+                PbsAdminBundle.InteropType type;
+                PbsGenericAdminCommand.Execute(null, "com.zenvedex.start.SystemBoot", "shutdown", new[] { "java.lang.String" }, new object[] { "GSM" }, out type, false, false);
+                admin.Dispose();
             }
         }
     }

@@ -13,6 +13,10 @@ using ZenveDex.Core.Admin.ServiceGrid.Agent;
 
 namespace ZenveDex.Core.Admin.ServiceGrid.Manager
 {
+    // The admin view of a processing unit, not ZenveDex.Core.IProcessingUnit, which an enclosing
+    // namespace would otherwise find first.
+    using IProcessingUnit = ZenveDex.Core.Admin.ServiceGrid.ProcessingUnit.IProcessingUnit;
+
     /// <summary>
     /// A single running grid service manager.
     /// </summary>

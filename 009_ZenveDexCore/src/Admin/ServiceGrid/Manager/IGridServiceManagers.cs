@@ -8,6 +8,10 @@ using ZenveDex.Core.Admin.ServiceGrid.Memcached;
 
 namespace ZenveDex.Core.Admin.ServiceGrid.Manager
 {
+    // The admin view of a processing unit, not ZenveDex.Core.IProcessingUnit, which an enclosing
+    // namespace would otherwise find first.
+    using IProcessingUnit = ZenveDex.Core.Admin.ServiceGrid.ProcessingUnit.IProcessingUnit;
+
     /// <summary>
     /// Allows to correctly start {@link #waitFor() wait} for one or more grid service manager to be discovered (based
     /// on the <code>groups</code> and <code>locators</code> configurations).

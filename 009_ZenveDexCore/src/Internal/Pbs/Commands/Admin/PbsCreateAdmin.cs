@@ -21,6 +21,9 @@ namespace ZenveDex.Core.Internal.Pbs.Commands.Admin
             output.WriteString(userName);
             output.WriteString(password);
             output.WriteBoolean(discoverUnmanagedSpaces);
+            // The AppDomain the processing units this admin deploys are hosted from (a grid service
+            // manager of this process deploys into it).
+            output.WriteInt32(AppDomain.CurrentDomain.Id);
             PbsInputStream connector = PbsDispatcher.Execute(output, null);
             long remoteObj = connector.ReadInt64();
             // The stream is released before the proxy is built. The proxy holds only the handle

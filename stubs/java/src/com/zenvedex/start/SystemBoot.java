@@ -1,19 +1,24 @@
 // Stand-in for the product's Java system boot (com.zenvedex.start.SystemBoot), which is not in
 // this repository: reads "services=<list>" from its arguments, starts one plain service thread per
 // listed service and keeps running until the process is stopped or every service is shut down
-// (the admin CLI stand-in's "shutdown" command, in the same JVM).
+// (the admin CLI stand-in's "shutdown" command, in the same JVM). The service-grid admin stand-in
+// reports the services running here and is told when each starts and stops.
 package com.zenvedex.start;
 
 import java.util.ArrayList;
 import java.util.List;
 import java.util.Map;
 import java.util.TreeMap;
+import java.util.concurrent.CopyOnWriteArrayList;
+import java.util.function.BiConsumer;
 import standin.StartInfo;
 
 public class SystemBoot {
     private static final String SERVICES_PREFIX = "services=";
     // Services running in this JVM, by name.
     private static final Map<String, Thread> RUNNING = new TreeMap<>();
+    /** Told of each service started (true) and stopped (false): the service-grid admins' added/removed events. */
+    public static final List<BiConsumer<String, Boolean>> watchers = new CopyOnWriteArrayList<>();
 
     public static void main(String[] args) throws InterruptedException {
         StartInfo.print("SystemBoot", args);
@@ -74,6 +79,7 @@ public class SystemBoot {
     private static void runService(String service) {
         System.out.println("SystemBoot: service " + service + " started (thread " + Thread.currentThread().getName() + ").");
         System.out.flush();
+        watchers.forEach(w -> w.accept(service, true));
         Object forever = new Object();
         synchronized (forever) {
             while (true) {
@@ -81,6 +87,7 @@ public class SystemBoot {
                     forever.wait();
                 } catch (InterruptedException e) {
                     System.out.println("SystemBoot: service " + service + " stopped.");
+                    watchers.forEach(w -> w.accept(service, false));
                     return;
                 }
             }

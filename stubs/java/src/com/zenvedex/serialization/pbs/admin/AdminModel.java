@@ -1,46 +1,65 @@
 // Stand-in for the product's service-grid admin (the Java admin API the .NET IServiceGridAdmin
-// proxies call by method name through bundle 11). This plain grid has no agents, managers,
-// containers or lookup services of its own; its spaces are the in-memory spaces of this JVM.
+// proxies call by method name through bundle 11). Its agents, managers, containers and lookup
+// services are the grid services the system boot runs in this JVM; its spaces are the in-memory
+// spaces of this JVM; its processing units are those deployed in this process.
 package com.zenvedex.serialization.pbs.admin;
 
 import com.zenvedex.serialization.pbs.executers.DotnetProcessingUnits;
 import com.zenvedex.serialization.pbs.space.Space;
+import com.zenvedex.start.SystemBoot;
+import org.openspaces.admin.pu.ProcessingUnitDeployment;
+import org.openspaces.admin.space.SpaceDeployment;
 
 import java.util.ArrayList;
 import java.util.Arrays;
 import java.util.Collections;
+import java.util.LinkedHashMap;
 import java.util.List;
+import java.util.Map;
+import java.util.concurrent.ConcurrentHashMap;
 
 public class AdminModel {
     private final String[] groups;
     private final String[] locators;
+    private final int appDomainId; // the .NET AppDomain that created this admin
     private volatile boolean closed;
     private final SpacesModel spaces = new SpacesModel();
+    private final Events processingUnitAdded = new Events(), processingUnitRemoved = new Events();
     // Fires the admin's space and space instance added/removed events for the spaces this JVM starts
-    // and stops (a space's one instance is added after it and removed before it).
+    // and stops (a space's one instance is added after it and removed before it), its instance's mode
+    // changes, and a space deployment's processing unit added/removed events.
     private final java.util.function.BiConsumer<Space, Boolean> watcher = (s, started) -> {
         SpaceModel m = spaces.model(s, started);
-        SpaceModel.Instance i = m.getInstances()[0];
+        SpaceModel.Instance i = m.instance;
         if (started) {
             spaces.spaceAdded.fire(m);
             spaces.spaceInstanceAdded.fire(i);
             m.spaceInstanceAdded.fire(i);
+            m.modeChanged(SpaceModel.Mode.NONE, SpaceModel.Mode.PRIMARY);
         } else {
+            m.modeChanged(SpaceModel.Mode.PRIMARY, SpaceModel.Mode.NONE);
             spaces.spaceInstanceRemoved.fire(i);
             m.spaceInstanceRemoved.fire(i);
             spaces.spaceRemoved.fire(m);
         }
+        if (ProcessingUnitModel.deployedSpaces.contains(s.name)) // a space deployment is a processing unit
+            (started ? processingUnitAdded : processingUnitRemoved).fire(new ProcessingUnitModel(s.name, spaces));
     };
-    private final Events processingUnitAdded = new Events(), processingUnitRemoved = new Events();
     // Fires the admin's processing unit added/removed events for the .NET processing units this JVM deploys and undeploys.
     private final java.util.function.BiConsumer<DotnetProcessingUnits.Hosted, Boolean> unitWatcher =
-            (h, deployed) -> (deployed ? processingUnitAdded : processingUnitRemoved).fire(new ProcessingUnitModel(h));
+            (h, deployed) -> (deployed ? processingUnitAdded : processingUnitRemoved).fire(new ProcessingUnitModel(h, spaces));
+    // The added/removed events of the grid services by type (GSA, GSM, GSC, LH), fired as the system boot starts and stops them.
+    private final Map<String, Events[]> serviceEvents = new ConcurrentHashMap<>();
+    private final java.util.function.BiConsumer<String, Boolean> serviceWatcher =
+            (service, started) -> serviceEvents(service)[started ? 0 : 1].fire(new GridServiceModel(this, service));
 
-    public AdminModel(String[] groups, String[] locators) {
+    public AdminModel(String[] groups, String[] locators, int appDomainId) {
         this.groups = groups == null ? new String[0] : groups;
         this.locators = locators == null ? new String[0] : locators;
+        this.appDomainId = appDomainId;
         Space.watchers.add(watcher);
         DotnetProcessingUnits.watchers.add(unitWatcher);
+        SystemBoot.watchers.add(serviceWatcher);
     }
 
     public String[] getGroups() {
@@ -52,19 +71,37 @@ public class AdminModel {
     }
 
     public Components getGridServiceAgents() {
-        return new Components(Collections.emptyList());
+        return services("GSA");
     }
 
     public Components getLookupServices() {
-        return new Components(Collections.emptyList());
+        return services("LH");
     }
 
     public Components getGridServiceManagers() {
-        return new Components(Collections.emptyList());
+        return services("GSM");
     }
 
     public Components getGridServiceContainers() {
-        return new Components(Collections.emptyList());
+        return services("GSC");
+    }
+
+    /** The grid services of a type that the system boot runs in this JVM, with their added/removed events. */
+    private Components services(String type) {
+        Components c = new Components(() -> {
+            List<GridServiceModel> running = new ArrayList<>();
+            for (String service : SystemBoot.running())
+                if (service.equalsIgnoreCase(type))
+                    running.add(new GridServiceModel(this, service));
+            return running;
+        });
+        c.added = serviceEvents(type)[0];
+        c.removed = serviceEvents(type)[1];
+        return c;
+    }
+
+    private Events[] serviceEvents(String type) {
+        return serviceEvents.computeIfAbsent(type.toUpperCase(), t -> new Events[] { new Events(), new Events() });
     }
 
     public Components getMachines() {
@@ -87,15 +124,37 @@ public class AdminModel {
         return new Components(Collections.emptyList());
     }
 
-    /** The .NET processing units this JVM hosts. */
+    /** The .NET processing units this JVM hosts and the space deployments of its managers. */
     public Components getProcessingUnits() {
-        List<ProcessingUnitModel> units = new ArrayList<>();
-        for (com.zenvedex.serialization.pbs.executers.DotnetProcessingUnits.Hosted h : com.zenvedex.serialization.pbs.executers.DotnetProcessingUnits.all())
-            units.add(new ProcessingUnitModel(h));
-        Components c = new Components(units);
+        Components c = new Components(() -> {
+            List<ProcessingUnitModel> units = new ArrayList<>();
+            for (DotnetProcessingUnits.Hosted h : DotnetProcessingUnits.all())
+                units.add(new ProcessingUnitModel(h, spaces));
+            for (String name : ProcessingUnitModel.deployedSpaces)
+                units.add(new ProcessingUnitModel(name, spaces));
+            return units;
+        });
         c.added = processingUnitAdded;
         c.removed = processingUnitRemoved;
         return c;
+    }
+
+    /**
+     * A grid service manager of this JVM deploys into this process: a .NET processing unit hosted
+     * from this admin's AppDomain (DotnetProcessingUnits), a space deployment as an embedded space.
+     */
+    ProcessingUnitModel deploy(Object deployment) {
+        if (deployment instanceof SpaceDeployment d) {
+            ProcessingUnitModel.deployedSpaces.add(d.getSpaceName());
+            ProcessingUnitModel.managed.add(d.getSpaceName());
+            Space s = Space.get(d.getSpaceName());
+            s.closers.add(() -> ProcessingUnitModel.deployedSpaces.remove(s.name));
+            return new ProcessingUnitModel(s.name, spaces);
+        }
+        String dir = ((ProcessingUnitDeployment) deployment).getProcessingUnit();
+        DotnetProcessingUnits.Hosted h = DotnetProcessingUnits.deploy(appDomainId, dir, new LinkedHashMap<>());
+        ProcessingUnitModel.managed.add(h.name());
+        return new ProcessingUnitModel(h, spaces);
     }
 
     public Components getGateways() {
@@ -139,6 +198,7 @@ public class AdminModel {
         closed = true;
         Space.watchers.remove(watcher);
         DotnetProcessingUnits.watchers.remove(unitWatcher);
+        SystemBoot.watchers.remove(serviceWatcher);
     }
 
     public boolean isClosed() {

@@ -1,5 +1,6 @@
 // Stand-in for a service-grid admin collection (agents, managers, containers, lookup services,
-// machines, ...): a plain list with the query methods the .NET admin interfaces call.
+// machines, ...): a plain list, computed from the model at each call, with the query methods the
+// .NET admin interfaces call.
 package com.zenvedex.serialization.pbs.admin;
 
 import java.util.ArrayList;
@@ -7,30 +8,39 @@ import java.util.Iterator;
 import java.util.LinkedHashMap;
 import java.util.List;
 import java.util.Map;
+import java.util.function.Supplier;
 
 public class Components implements Iterable<Object> {
-    private final List<Object> items;
-    Events added, removed; // the admin's processing unit added/removed events (AdminModel.getProcessingUnits)
+    private final Supplier<? extends List<?>> items;
+    Events added, removed; // the admin's added/removed events of these components (AdminModel)
 
     public Components(List<?> items) {
-        this.items = new ArrayList<>(items);
+        this(() -> items);
+    }
+
+    Components(Supplier<? extends List<?>> items) {
+        this.items = items;
+    }
+
+    private List<?> items() {
+        return items.get();
     }
 
     public int getSize() {
-        return items.size();
+        return items().size();
     }
 
     public boolean isEmpty() {
-        return items.isEmpty();
+        return items().isEmpty();
     }
 
     public Iterator<Object> iterator() {
-        return new ArrayList<>(items).iterator();
+        return new ArrayList<Object>(items()).iterator();
     }
 
     /** getAgents, getContainers, getManagers, getLookupServices, getMachines, ... */
     public Object[] getItems() {
-        return items.toArray();
+        return items().toArray();
     }
 
     public Object[] getAgents() {
@@ -81,12 +91,52 @@ public class Components implements Iterable<Object> {
         return removed;
     }
 
+    public Events getGridServiceAgentAdded() {
+        return added;
+    }
+
+    public Events getGridServiceAgentRemoved() {
+        return removed;
+    }
+
+    public Events getGridServiceManagerAdded() {
+        return added;
+    }
+
+    public Events getGridServiceManagerRemoved() {
+        return removed;
+    }
+
+    public Events getGridServiceContainerAdded() {
+        return added;
+    }
+
+    public Events getGridServiceContainerRemoved() {
+        return removed;
+    }
+
+    public Events getLookupServiceAdded() {
+        return added;
+    }
+
+    public Events getLookupServiceRemoved() {
+        return removed;
+    }
+
     public Map<String, Object> getUids() {
-        return new LinkedHashMap<>();
+        Map<String, Object> uids = new LinkedHashMap<>();
+        for (Object item : items())
+            if (item instanceof GridServiceModel g)
+                uids.put(g.getUid(), g);
+        return uids;
     }
 
     public Map<String, Object> getNames() {
-        return new LinkedHashMap<>();
+        Map<String, Object> names = new LinkedHashMap<>();
+        for (Object item : items())
+            if (item instanceof ProcessingUnitModel p)
+                names.put(p.getName(), p);
+        return names;
     }
 
     public Map<String, Object> getHostAddress() {
@@ -98,33 +148,64 @@ public class Components implements Iterable<Object> {
     }
 
     public boolean hasGridComponents() {
-        return !items.isEmpty();
+        return !items().isEmpty();
     }
 
-    /** waitFor(n), waitFor(n, long, TimeUnit): true when that many are there (nothing joins this grid later). */
+    /** waitFor(n), waitFor(n, long, TimeUnit): true once that many are there (polled until the timeout). */
     public boolean waitFor(Object... args) {
-        return args.length > 0 && args[0] instanceof Number && items.size() >= ((Number) args[0]).intValue();
+        return args.length > 0 && args[0] instanceof Number n && poll(args, 1, () -> getSize() >= n.intValue() ? true : null) != null;
     }
 
-    /** waitForAtLeastOne(...): the first one, or null when there is none. */
+    /** waitForAtLeastOne(), waitForAtLeastOne(long, TimeUnit): the first one once there is one, else null. */
     public Object waitForAtLeastOne(Object... args) {
-        return items.isEmpty() ? null : items.get(0);
+        return poll(args, 0, () -> isEmpty() ? null : items().get(0));
     }
 
     public Object getAgentByUID(String uid) {
-        return null;
+        return getUids().get(uid);
     }
 
     public Object getContainerByUID(String uid) {
-        return null;
+        return getUids().get(uid);
     }
 
     public Object getManagerByUID(String uid) {
-        return null;
+        return getUids().get(uid);
+    }
+
+    public Object getLookupServiceByUID(String uid) {
+        return getUids().get(uid);
+    }
+
+    /** deploy(deployment[, long, TimeUnit]) on the managers: through the first one running. */
+    public ProcessingUnitModel deploy(Object... args) {
+        for (Object item : items())
+            return ((GridServiceModel) item).deploy(args);
+        throw new IllegalStateException("No grid service manager runs in this JVM");
+    }
+
+    /**
+     * The value once it is there (not null), polled until the timeout: args[timeoutAt], in
+     * milliseconds (a .NET TimeSpan arrives as milliseconds and a null TimeUnit); none: at once.
+     */
+    static <T> T poll(Object[] args, int timeoutAt, Supplier<T> value) {
+        long timeout = args.length > timeoutAt && args[timeoutAt] instanceof Number n ? n.longValue() : 0;
+        long deadline = System.currentTimeMillis() + timeout;
+        while (true) {
+            T v = value.get();
+            if (v != null || System.currentTimeMillis() >= deadline)
+                return v;
+            try {
+                Thread.sleep(Math.min(100, Math.max(1, deadline - System.currentTimeMillis())));
+            } catch (InterruptedException e) {
+                Thread.currentThread().interrupt();
+                return null;
+            }
+        }
     }
 
     public Object getProcessingUnit(String name) {
-        for (Object item : items)
+        for (Object item : items())
             if (item instanceof ProcessingUnitModel p && p.getName().equals(name))
                 return p;
         return null;

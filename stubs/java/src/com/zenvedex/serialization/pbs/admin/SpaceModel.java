@@ -1,8 +1,10 @@
-// Stand-in for the service-grid admin view of one space and its single (primary) instance.
+// Stand-in for the service-grid admin view of one space and its single instance, primary while
+// the space runs, in one partition; counts are computed from it.
 package com.zenvedex.serialization.pbs.admin;
 
 import com.zenvedex.serialization.pbs.space.Space;
 
+import java.util.Arrays;
 import java.util.HexFormat;
 import java.util.Iterator;
 import java.util.List;
@@ -16,10 +18,13 @@ public class SpaceModel implements Iterable<SpaceModel.Instance> {
     }
 
     final Space space;
-    final Events spaceInstanceAdded = new Events(), spaceInstanceRemoved = new Events();
+    private final SpacesModel spaces;
+    final Instance instance = new Instance();
+    final Events spaceInstanceAdded = new Events(), spaceInstanceRemoved = new Events(), spaceModeChanged = new Events();
 
-    SpaceModel(Space space) {
+    SpaceModel(Space space, SpacesModel spaces) {
         this.space = space;
+        this.spaces = spaces;
     }
 
     public String getName() {
@@ -31,7 +36,7 @@ public class SpaceModel implements Iterable<SpaceModel.Instance> {
     }
 
     public int getNumberOfInstances() {
-        return 1;
+        return getInstances().length;
     }
 
     public int getNumberOfBackups() {
@@ -39,19 +44,20 @@ public class SpaceModel implements Iterable<SpaceModel.Instance> {
     }
 
     public int getTotalNumberOfInstances() {
-        return 1;
+        return getNumberOfInstances() * (1 + getNumberOfBackups());
     }
 
     public int getSize() {
-        return 1;
+        return getInstances().length;
     }
 
     public boolean isEmpty() {
-        return false;
+        return getSize() == 0;
     }
 
+    /** The instance while the space runs. */
     public Instance[] getInstances() {
-        return new Instance[] { new Instance() };
+        return space.state == 2 ? new Instance[] { instance } : new Instance[0];
     }
 
     public Iterator<Instance> iterator() {
@@ -66,8 +72,13 @@ public class SpaceModel implements Iterable<SpaceModel.Instance> {
         return spaceInstanceRemoved;
     }
 
+    public Events getSpaceModeChanged() {
+        return spaceModeChanged;
+    }
+
+    /** The admin's spaces this space is one of (listeners added there get its events). */
     public SpacesModel getSpaces() {
-        return new SpacesModel();
+        return spaces;
     }
 
     /** The space proxy (sent back as a .NET proxy: org.openspaces.core.TalsaVo). */
@@ -75,12 +86,55 @@ public class SpaceModel implements Iterable<SpaceModel.Instance> {
         return new TalsaVo(space);
     }
 
-    /** waitFor(n[, mode][, long, TimeUnit]): the one instance is there at once. */
+    /** waitFor(n[, mode][, long, TimeUnit]): true once that many instances (in that mode) are there. */
     public boolean waitFor(Object... args) {
-        return args.length > 0 && args[0] instanceof Number && ((Number) args[0]).intValue() <= 1;
+        String mode = args.length > 1 && args[1] instanceof String m ? m : null;
+        return Components.poll(args, mode == null ? 1 : 2, () -> Arrays.stream(getInstances())
+                .filter(i -> mode == null || i.getMode().name().equals(mode)).count() >= ((Number) args[0]).intValue() ? true : null) != null;
+    }
+
+    /** The instance's mode changed: told to the admin's spaces, this space and the instance. */
+    void modeChanged(Mode previous, Mode current) {
+        ModeChange change = new ModeChange(instance, previous, current);
+        spaces.spaceModeChanged.fire(change);
+        spaceModeChanged.fire(change);
+        instance.spaceModeChanged.fire(change);
+    }
+
+    /** A space mode changed event: the instance, its mode before and after. */
+    public record ModeChange(Instance spaceInstance, Mode previousMode, Mode newMode) {
+    }
+
+    /** The space's one partition, holding its instance. */
+    public class Partition implements Iterable<Instance> {
+        public int getPartitionId() {
+            return 0;
+        }
+
+        public Instance[] getInstances() {
+            return SpaceModel.this.getInstances();
+        }
+
+        public SpaceModel getSpace() {
+            return SpaceModel.this;
+        }
+
+        public Instance getPrimary() {
+            return instance.getMode() == Mode.PRIMARY ? instance : null;
+        }
+
+        public Instance getBackup() {
+            return null;
+        }
+
+        public Iterator<Instance> iterator() {
+            return List.of(getInstances()).iterator();
+        }
     }
 
     public class Instance {
+        final Events spaceModeChanged = new Events();
+
         public String getUid() {
             return SpaceModel.this.getUid() + "-1";
         }
@@ -103,6 +157,19 @@ public class SpaceModel implements Iterable<SpaceModel.Instance> {
 
         public TalsaVo getTalsaVo() {
             return new TalsaVo(space);
+        }
+
+        public Partition getPartition() {
+            return new Partition();
+        }
+
+        public Events getSpaceModeChanged() {
+            return spaceModeChanged;
+        }
+
+        /** waitForMode(mode, long, TimeUnit): true once the instance is in that mode. */
+        public boolean waitForMode(Object... args) {
+            return Components.poll(args, 1, () -> getMode().name().equals(args[0]) ? true : null) != null;
         }
     }
 

@@ -11,13 +11,14 @@ import java.util.List;
 import java.util.Map;
 
 public class SpacesModel implements Iterable<SpaceModel> {
-    final Events spaceAdded = new Events(), spaceRemoved = new Events(), spaceInstanceAdded = new Events(), spaceInstanceRemoved = new Events();
+    final Events spaceAdded = new Events(), spaceRemoved = new Events(), spaceInstanceAdded = new Events(), spaceInstanceRemoved = new Events(),
+            spaceModeChanged = new Events();
     private final Map<Space, SpaceModel> models = new HashMap<>();
 
     /** This admin's one view of a running space (listeners added on it get its instance events); dropped when it stops. */
     synchronized SpaceModel model(Space s, boolean running) {
-        SpaceModel m = running ? models.computeIfAbsent(s, SpaceModel::new) : models.remove(s);
-        return m != null ? m : new SpaceModel(s);
+        SpaceModel m = running ? models.computeIfAbsent(s, k -> new SpaceModel(k, this)) : models.remove(s);
+        return m != null ? m : new SpaceModel(s, this);
     }
 
     public Events getSpaceAdded() {
@@ -34,6 +35,10 @@ public class SpacesModel implements Iterable<SpaceModel> {
 
     public Events getSpaceInstanceRemoved() {
         return spaceInstanceRemoved;
+    }
+
+    public Events getSpaceModeChanged() {
+        return spaceModeChanged;
     }
 
     public SpaceModel[] getSpaces() {

@@ -9,6 +9,7 @@ import com.zenvedex.serialization.pbs.PbsOutputStream;
 import com.zenvedex.serialization.pbs.admin.AdminModel;
 import com.zenvedex.serialization.pbs.admin.SpaceModel;
 import com.zenvedex.serialization.pbs.space.Proxy;
+import com.zenvedex.serialization.pbs.space.SpaceException;
 import com.zenvedex.serialization.pbs.space.V;
 
 import java.lang.reflect.Array;
@@ -19,6 +20,7 @@ import java.util.ArrayList;
 import java.util.Collection;
 import java.util.List;
 import java.util.Map;
+import java.util.NoSuchElementException;
 
 final class AdminOps {
     static final int CREATE_ADMIN = 1, GENERIC = 2, GENERIC_CONSTRUCTOR = 3;
@@ -46,7 +48,8 @@ final class AdminOps {
                 in.readString(); // user
                 in.readString(); // password
                 in.readBoolean(); // discover unmanaged spaces
-                out.writeLong(PbsExecuter.AdminBundle.addInstance(new AdminModel(groups, locators)));
+                int appDomainId = in.readInt();
+                out.writeLong(PbsExecuter.AdminBundle.addInstance(new AdminModel(groups, locators, appDomainId)));
             }
             case GENERIC -> {
                 String methodName = in.readString();
@@ -60,10 +63,11 @@ final class AdminOps {
                 try {
                     result = invoke(type, target, methodName, paramTypes, args);
                 } catch (InvocationTargetException e) {
-                    out.writeBoolean(true);
-                    out.writeByte(I_EXCEPTION);
-                    PbsExecuter.writeException(out, e.getCause());
-                    return;
+                    // The method's exception is the call's; an iterator's end is the .NET NoSuchElementException
+                    // that ends EnumeratorAdminInterceptor.MoveNext.
+                    if (e.getCause() instanceof NoSuchElementException)
+                        throw new SpaceException("ZenveDex.Core.Exceptions.NoSuchElementException", e.getCause().getMessage());
+                    throw e.getCause() instanceof Exception cause ? cause : e;
                 }
                 if (expectString && result != null && !(result instanceof String))
                     result = result.toString();
@@ -198,6 +202,8 @@ final class AdminOps {
             return;
         }
         out.writeBoolean(true);
+        if (value instanceof Collection<?> c && !c.isEmpty() && c.stream().allMatch(String.class::isInstance))
+            value = c.toArray(new String[0]); // strings (a map's keys) are a .NET string array, not proxies
         if (isNative(value)) {
             out.writeByte(I_NATIVE);
             writeNative(out, value);

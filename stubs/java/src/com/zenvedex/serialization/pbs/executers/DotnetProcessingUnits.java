@@ -2,16 +2,19 @@
 // container that runs a .NET processing unit): through the JavaToNet dispatcher it asks .NET to
 // create the processing unit container in its own AppDomain from the deployment directory
 // (.NET PbsProcessingUnitBundle: op 1 Init, op 2 Monitor, op 0 destruct), and keeps what .NET
-// reports back about the hosted units.
+// reports back about the hosted units and the embedded spaces each started, which stop with it.
 // main: deploy <appDomainId> <puDirectory> [name=value ...] | monitor <puName> | undeploy <puName>
 package com.zenvedex.serialization.pbs.executers;
 
 import com.zenvedex.serialization.pbs.PbsInputStream;
 import com.zenvedex.serialization.pbs.PbsOutputStream;
+import com.zenvedex.serialization.pbs.space.Space;
 
 import java.io.File;
 import java.security.SecureRandom;
 import java.util.ArrayList;
+import java.util.HashMap;
+import java.util.HexFormat;
 import java.util.LinkedHashMap;
 import java.util.List;
 import java.util.Map;
@@ -27,6 +30,10 @@ public final class DotnetProcessingUnits {
     private static final Map<String, Hosted> hosted = new LinkedHashMap<>();
     /** Told of each unit deployed (true) and undeployed (false): the service-grid admins' processing unit added/removed events. */
     public static final List<java.util.function.BiConsumer<Hosted, Boolean>> watchers = new java.util.concurrent.CopyOnWriteArrayList<>();
+    // The embedded spaces each unit started, by unit name: the proxies its AppDomain creates carry its
+    // deployment id as their processing unit context (.NET ProcessingUnitContainerGateway.ContextIdentifier).
+    private static final Map<String, List<Space>> spaces = new HashMap<>();
+    private static final Map<String, String> unitOfContext = new HashMap<>();
 
     private DotnetProcessingUnits() {
     }
@@ -44,6 +51,10 @@ public final class DotnetProcessingUnits {
         byte[] deploymentId = new byte[16];
         new SecureRandom().nextBytes(deploymentId);
         out.writeBytes(deploymentId);
+        synchronized (hosted) {
+            spaces.put(name, new ArrayList<>());
+            unitOfContext.put(HexFormat.of().formatHex(deploymentId), name);
+        }
         PbsInputStream in = Callbacks.send(appDomainId, out);
         long handle = in.readLong();
         String containerType = in.readString();
@@ -88,9 +99,29 @@ public final class DotnetProcessingUnits {
     public static void undeploy(String name) {
         Hosted h = get(name);
         Callbacks.send(h.appDomainId(), Callbacks.command(PROCESSING_UNIT_BUNDLE, 0, h.handle()));
+        for (Space s : spaces(name))
+            if (Space.find(s.name) == s)
+                Space.shutdown(s);
         synchronized (hosted) {
+            spaces.remove(name);
+            unitOfContext.values().remove(name);
             if (hosted.remove(name) != null)
                 watchers.forEach(w -> w.accept(h, false));
+        }
+    }
+
+    /** An embedded space proxy was created in the context of a processing unit: a space the unit started. */
+    public static void spaceCreated(byte[] context, Space space) {
+        synchronized (hosted) {
+            String name = unitOfContext.get(HexFormat.of().formatHex(context));
+            if (name != null && !spaces.get(name).contains(space))
+                spaces.get(name).add(space);
+        }
+    }
+
+    public static List<Space> spaces(String name) {
+        synchronized (hosted) {
+            return new ArrayList<>(spaces.getOrDefault(name, List.of()));
         }
     }
 

@@ -120,11 +120,7 @@ public final class PbsExecuter {
                 Logger.getLogger(loggerName == null ? "dotnet" : loggerName).log(level, message);
             }
             case STATIC_STRING_CREATE -> out.writeLong(StringTable.create(in.readString()));
-            case STATIC_LOOKUP_SERVICE_INITIALIZER -> {
-                String groups = in.readString();
-                if (groups != null)
-                    System.setProperty("com.gs.jini_lus.groups", groups);
-            }
+            case STATIC_LOOKUP_SERVICE_INITIALIZER -> in.readString(); // lookup groups: nothing here reads them
             default -> throw new IllegalArgumentException("Unknown static PBS operation " + op);
         }
     }

@@ -286,7 +286,7 @@ final class SpaceProxyOps {
     }
 
     private static void createSpaceProxy(PbsInputStream in, PbsOutputStream out) {
-        in.readNullableGuidBytes(); // processing unit context
+        byte[] context = in.readNullableGuidBytes(); // processing unit context
         int appDomain = in.readInt();
         boolean remote = in.readBoolean();
         String name = in.readString();
@@ -321,6 +321,8 @@ final class SpaceProxyOps {
         for (TypeDesc t : types)
             space.registerType(t);
         hooks.attach(space);
+        if (context != null && !remote)
+            DotnetProcessingUnits.spaceCreated(context, space); // a processing unit's embedded space
         String url = remote ? "jini://*/*/" + name : "/./" + name;
         register(new Proxy(space, url, !remote, remote, appDomain)).writeSettings(out);
     }
