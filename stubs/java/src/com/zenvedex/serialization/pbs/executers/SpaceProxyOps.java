@@ -190,8 +190,9 @@ final class SpaceProxyOps {
             case GET_CLUSTERED_PROXY -> register(p.derive(true)).writeSettings(out);
             case SHUTDOWN -> Space.shutdown(space);
             case REGISTER_TO_SPACE_MODE_EVENTS -> {
-                in.readLong(); // .NET SpaceModeEventCallback handle
-                in.readInt(); // AppDomain id
+                long callback = in.readLong(); // .NET SpaceModeEventCallback handle
+                int appDomain = in.readInt();
+                space.closers.add(() -> Callbacks.spaceModeChanged(appDomain, callback, "None")); // a stopped space has no mode
                 out.writeString(space.state == 2 ? "Primary" : "None"); // a started plain space is its own primary
             }
             case ASYNC_READ_TAKE -> {
@@ -322,7 +323,7 @@ final class SpaceProxyOps {
     }
 
     private static void createSpaceProxy(PbsInputStream in, PbsOutputStream out) {
-        in.readNullableGuidBytes(); // processing unit context
+        byte[] context = in.readNullableGuidBytes(); // processing unit context
         int appDomain = in.readInt();
         boolean remote = in.readBoolean();
         String name = in.readString();
@@ -358,6 +359,8 @@ final class SpaceProxyOps {
         for (TypeDesc t : types)
             space.registerType(t);
         hooks.attach(space);
+        if (context != null && !remote)
+            DotnetProcessingUnits.spaceCreated(context, space); // a processing unit's embedded space
         Proxy p = register(new Proxy(space, url, !remote, remote, appDomain));
         host(p);
         p.writeSettings(out);
