@@ -93,32 +93,39 @@ namespace ZenveDex.Tests.Jobs13to22
     /// </summary>
     public class ProcessingUnitTests
     {
-        private const string Config = @"<?xml version=""1.0"" encoding=""utf-8""?>
+        /// <summary>
+        /// A deployment directory: the processing unit's assemblies (this one and what it uses) and
+        /// its pu.config, which starts the embedded space and scans the namespace given.
+        /// </summary>
+        internal static string DeploymentDirectory(string prefix, string spaceName, string nameSpace)
+        {
+            string dir = Path.Combine(Path.GetTempPath(), prefix + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(dir);
+            foreach (string pattern in new[] { "*.dll", "*.exe" })
+                foreach (string file in Directory.GetFiles(AppDomain.CurrentDomain.BaseDirectory, pattern))
+                    File.Copy(file, Path.Combine(dir, Path.GetFileName(file)));
+            File.WriteAllText(Path.Combine(dir, "pu.config"), @"<?xml version=""1.0"" encoding=""utf-8""?>
 <configuration>
   <configSections>
     <section name=""ProcessingUnit"" type=""ZenveDex.XAP.Configuration.ProcessingUnitConfigurationSection, ZenveDex.Core"" />
   </configSections>
   <ProcessingUnit>
     <EmbeddedSpaces>
-      <add Name=""jobs22Space"" />
+      <add Name=""" + spaceName + @""" />
     </EmbeddedSpaces>
     <ScanAssemblies>
-      <add AssemblyName=""ZenveDex.Tests"" NameSpace=""ZenveDex.Tests.Jobs13to22.Pu22"" />
+      <add AssemblyName=""ZenveDex.Tests"" NameSpace=""" + nameSpace + @""" />
     </ScanAssemblies>
   </ProcessingUnit>
-</configuration>";
+</configuration>");
+            return dir;
+        }
 
         [Fact]
         public void JavaHostedContainerStartsTheScannedComponents()
         {
             TestJvm.Ensure();
-            string dir = Path.Combine(Path.GetTempPath(), "jobs22pu-" + Guid.NewGuid().ToString("N"));
-            Directory.CreateDirectory(dir);
-            // The deployment directory holds the processing unit's assemblies (this one and what it uses).
-            foreach (string pattern in new[] { "*.dll", "*.exe" })
-                foreach (string file in Directory.GetFiles(AppDomain.CurrentDomain.BaseDirectory, pattern))
-                    File.Copy(file, Path.Combine(dir, Path.GetFileName(file)));
-            File.WriteAllText(Path.Combine(dir, "pu.config"), Config);
+            string dir = DeploymentDirectory("jobs22pu-", "jobs22Space", "ZenveDex.Tests.Jobs13to22.Pu22");
 
             JavaClassMainExecuter.ExecuteMain("com.zenvedex.serialization.pbs.executers.DotnetProcessingUnits",
                 new[] { "deploy", AppDomain.CurrentDomain.Id.ToString(), dir });

@@ -38,21 +38,6 @@ namespace ZenveDex.Tests.Jobs13to22
     /// </summary>
     public class ServiceGridAdminTests
     {
-        private const string PuConfig = @"<?xml version=""1.0"" encoding=""utf-8""?>
-<configuration>
-  <configSections>
-    <section name=""ProcessingUnit"" type=""ZenveDex.XAP.Configuration.ProcessingUnitConfigurationSection, ZenveDex.Core"" />
-  </configSections>
-  <ProcessingUnit>
-    <EmbeddedSpaces>
-      <add Name=""jobs19PuSpace"" />
-    </EmbeddedSpaces>
-    <ScanAssemblies>
-      <add AssemblyName=""ZenveDex.Tests"" NameSpace=""ZenveDex.Tests.Jobs13to22.Pu19"" />
-    </ScanAssemblies>
-  </ProcessingUnit>
-</configuration>";
-
         [Fact]
         public void AdminListsTheSpaceStartedHere()
         {
@@ -86,12 +71,7 @@ namespace ZenveDex.Tests.Jobs13to22
         public void ManagerRunningHereDeploysAndUndeploysAProcessingUnit()
         {
             TestJvm.Ensure();
-            string dir = Path.Combine(Path.GetTempPath(), "jobs19pu-" + Guid.NewGuid().ToString("N"));
-            Directory.CreateDirectory(dir);
-            foreach (string pattern in new[] { "*.dll", "*.exe" })
-                foreach (string file in Directory.GetFiles(AppDomain.CurrentDomain.BaseDirectory, pattern))
-                    File.Copy(file, Path.Combine(dir, Path.GetFileName(file)));
-            File.WriteAllText(Path.Combine(dir, "pu.config"), PuConfig);
+            string dir = ProcessingUnitTests.DeploymentDirectory("jobs19pu-", "jobs19PuSpace", "ZenveDex.Tests.Jobs13to22.Pu19");
 
             IServiceGridAdmin admin = new ServiceGridAdminBuilder().CreateAdmin();
             try
