@@ -82,18 +82,6 @@ public class SpacesModel implements Iterable<SpaceModel> {
     /** waitFor(name) / waitFor(name, long, TimeUnit): the space when it exists (polled until the timeout). */
     public SpaceModel waitFor(Object... args) {
         String name = (String) args[0];
-        long timeout = args.length > 1 && args[1] instanceof Number ? ((Number) args[1]).longValue() : 0;
-        long deadline = System.currentTimeMillis() + timeout;
-        while (true) {
-            SpaceModel s = getSpaceByName(name);
-            if (s != null || System.currentTimeMillis() >= deadline)
-                return s;
-            try {
-                Thread.sleep(Math.min(100, Math.max(1, deadline - System.currentTimeMillis())));
-            } catch (InterruptedException e) {
-                Thread.currentThread().interrupt();
-                return null;
-            }
-        }
+        return Components.poll(args, 1, () -> getSpaceByName(name));
     }
 }
