@@ -53,6 +53,10 @@ public class AdminModel {
     private final java.util.function.BiConsumer<String, Boolean> serviceWatcher =
             (service, started) -> serviceEvents(service)[started ? 0 : 1].fire(new GridServiceModel(this, service));
 
+    // The processing unit instances deployed in this process and their added/removed events, which
+    // processing units, containers and machines hand out.
+    final Events processingUnitInstanceAdded = new Events(), processingUnitInstanceRemoved = new Events();
+
     public AdminModel(String[] groups, String[] locators, int appDomainId) {
         this.groups = groups == null ? new String[0] : groups;
         this.locators = locators == null ? new String[0] : locators;
@@ -155,6 +159,21 @@ public class AdminModel {
         DotnetProcessingUnits.Hosted h = DotnetProcessingUnits.deploy(appDomainId, dir, new LinkedHashMap<>());
         ProcessingUnitModel.managed.add(h.name());
         return new ProcessingUnitModel(h, spaces);
+    }
+
+    /** The processing unit instances deployed in this process. */
+    List<Object> processingUnitInstances() {
+        return new ArrayList<>();
+    }
+
+    /** The machine this JVM runs on, as agents, managers, containers, lookup services and instances report it. */
+    Object machine() {
+        return null;
+    }
+
+    /** The operating system of that machine. */
+    Object operatingSystem() {
+        return null;
     }
 
     public Components getGateways() {

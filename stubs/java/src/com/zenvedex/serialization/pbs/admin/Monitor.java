@@ -1,0 +1,59 @@
+// Stand-in for the statistics monitor of a service-grid admin component (IStatisticsMonitor on the
+// .NET side): while it runs, each interval it calls the component's ticks (which sample statistics
+// and fire the StatisticsChanged events). A component that implements IStatisticsMonitor extends it.
+package com.zenvedex.serialization.pbs.admin;
+
+import java.util.List;
+import java.util.concurrent.CopyOnWriteArrayList;
+import java.util.concurrent.Executors;
+import java.util.concurrent.ScheduledExecutorService;
+import java.util.concurrent.ScheduledFuture;
+import java.util.concurrent.TimeUnit;
+
+public class Monitor {
+    private static final ScheduledExecutorService scheduler = Executors.newSingleThreadScheduledExecutor(r -> {
+        Thread t = new Thread(r, "admin-statistics");
+        t.setDaemon(true);
+        return t;
+    });
+
+    /** What runs each interval while the monitor runs. */
+    final List<Runnable> ticks = new CopyOnWriteArrayList<>();
+    private volatile long interval = 5000;
+    private volatile int historySize = 10;
+    private ScheduledFuture<?> task;
+
+    public synchronized boolean isMonitoring() {
+        return task != null;
+    }
+
+    public synchronized void startStatisticsMonitor() {
+        if (task == null)
+            task = scheduler.scheduleAtFixedRate(() -> ticks.forEach(Runnable::run), interval, interval, TimeUnit.MILLISECONDS);
+    }
+
+    public synchronized void stopStatisticsMonitor() {
+        if (task != null)
+            task.cancel(false);
+        task = null;
+    }
+
+    /** setStatisticsInterval(long, TimeUnit): a .NET TimeSpan arrives as milliseconds and a null unit; a running monitor takes it at once. */
+    public synchronized void setStatisticsInterval(Object... args) {
+        long value = ((Number) args[0]).longValue();
+        interval = Math.max(1, args.length > 1 && args[1] instanceof TimeUnit u ? u.toMillis(value) : value);
+        if (task != null) {
+            stopStatisticsMonitor();
+            startStatisticsMonitor();
+        }
+    }
+
+    public void setStatisticsHistorySize(int historySize) {
+        this.historySize = historySize;
+    }
+
+    /** How many previous samples a statistics object keeps (its Previous chain). */
+    int historySize() {
+        return historySize;
+    }
+}
