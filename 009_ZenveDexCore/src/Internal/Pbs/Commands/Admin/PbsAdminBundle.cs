@@ -49,6 +49,7 @@ namespace ZenveDex.Core.Internal.Pbs.Commands.Admin
         internal const string SpaceTypeJavaName = "org.openspaces.core.space.SpaceType";
         internal const string TalsaVoClassName = "org.openspaces.core.TalsaVo";
         internal const string ClusterInfoClassName = "org.openspaces.core.cluster.ClusterInfo";
+        internal const string DumpDownloadProgressClassName = "org.openspaces.admin.dump.DumpDownloadListener$Progress";
         internal const string SpaceDeploymentJavaName = "org.openspaces.admin.space.SpaceDeployment";
         internal const string ProcessingUnitDeploymentJavaName = "org.openspaces.admin.pu.ProcessingUnitDeployment";
         internal const string MemcachedDeploymentJavaName = "org.openspaces.admin.memcached.MemcachedDeployment";
@@ -317,6 +318,11 @@ namespace ZenveDex.Core.Internal.Pbs.Commands.Admin
                     int? numberOfBackups = ReadIntegerProperty(input);
 
                     return new ClusterInfo(name, instanceId, backupId, numberOfInstances, numberOfBackups);
+                // A dump download's progress: the provider (a proxy), downloaded bytes, dump name, file name.
+                case DumpDownloadProgressClassName:
+                    PbsAdminBundle.InteropType providerInteropType;
+                    long providerId = (long)ReadGenericObject(input, out providerInteropType, false);
+                    return new DownloadEventArgs((IDumpProvider)CreateDynamicProxy(typeof(IDumpProvider), providerId), input.ReadInt64(), input.ReadString(), input.ReadString());
                 // A map entry comes back as a nested pair. The outer Key holds the key's interop
                 // type and value, and the outer Value holds the value's interop type and value.
                 case "java.util.Map$Entry":

@@ -5,7 +5,9 @@
 // reports the services running here and is told when each starts and stops.
 package com.zenvedex.start;
 
+import java.lang.management.ManagementFactory;
 import java.util.ArrayList;
+import java.util.Arrays;
 import java.util.List;
 import java.util.Map;
 import java.util.TreeMap;
@@ -17,6 +19,9 @@ public class SystemBoot {
     private static final String SERVICES_PREFIX = "services=";
     // Services running in this JVM, by name.
     private static final Map<String, Thread> RUNNING = new TreeMap<>();
+    // What each running service was started with, by name (guarded by RUNNING).
+    private static final Map<String, Started> STARTED = new TreeMap<>();
+    private static int lastId;
     /** Told of each service started (true) and stopped (false): the service-grid admins' added/removed events. */
     public static final List<BiConsumer<String, Boolean>> watchers = new CopyOnWriteArrayList<>();
 
@@ -39,14 +44,11 @@ public class SystemBoot {
             return;
         }
 
+        List<String> command = new ArrayList<>(ManagementFactory.getRuntimeMXBean().getInputArguments());
+        command.addAll(Arrays.asList(args));
         List<Thread> threads = new ArrayList<>();
         for (String service : services) {
-            Thread thread = new Thread(() -> runService(service), service);
-            synchronized (RUNNING) {
-                RUNNING.put(service, thread);
-            }
-            thread.start();
-            threads.add(thread);
+            threads.add(start(service, command));
         }
         // A boot runs until the process is stopped or its services are shut down.
         for (Thread thread : threads) {
@@ -62,13 +64,46 @@ public class SystemBoot {
         }
     }
 
+    /** A started service: its number in this JVM and the command (JVM options, then arguments) it was started with. */
+    public record Started(int id, List<String> command) {
+    }
+
+    /**
+     * Starts a service of a type (GSA, GSM, GSC, LH, ...) in this JVM, named by its type, or by type-number
+     * when one of that type runs already; returns its thread, named as the service.
+     */
+    public static Thread start(String type, List<String> command) {
+        synchronized (RUNNING) {
+            int id = ++lastId;
+            String name = RUNNING.containsKey(type) ? type + "-" + id : type;
+            Thread thread = new Thread(() -> runService(name), name);
+            RUNNING.put(name, thread);
+            STARTED.put(name, new Started(id, List.copyOf(command)));
+            thread.start();
+            return thread;
+        }
+    }
+
+    /** What a running service was started with, or null. */
+    public static Started started(String service) {
+        synchronized (RUNNING) {
+            return STARTED.get(service);
+        }
+    }
+
+    /** The type of a running service's name (GSC-3 is a GSC). */
+    public static String type(String service) {
+        return service.replaceFirst("-\\d+$", "");
+    }
+
     /** Stops a running service ("all" stops every one); returns the names stopped. */
     public static List<String> shutdown(String service) {
         List<String> stopped = new ArrayList<>();
         synchronized (RUNNING) {
             for (String name : new ArrayList<>(RUNNING.keySet())) {
-                if (service.equals("all") || service.equalsIgnoreCase(name)) {
+                if (service.equals("all") || service.equalsIgnoreCase(name) || service.equalsIgnoreCase(type(name))) {
                     RUNNING.remove(name).interrupt();
+                    STARTED.remove(name);
                     stopped.add(name);
                 }
             }

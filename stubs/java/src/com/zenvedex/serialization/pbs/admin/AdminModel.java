@@ -51,7 +51,7 @@ public class AdminModel {
     // The added/removed events of the grid services by type (GSA, GSM, GSC, LH), fired as the system boot starts and stops them.
     private final Map<String, Events[]> serviceEvents = new ConcurrentHashMap<>();
     private final java.util.function.BiConsumer<String, Boolean> serviceWatcher =
-            (service, started) -> serviceEvents(service)[started ? 0 : 1].fire(new GridServiceModel(this, service));
+            (service, started) -> serviceEvents(SystemBoot.type(service))[started ? 0 : 1].fire(new GridServiceModel(this, service));
 
     // The processing unit instances deployed in this process and their added/removed events, which
     // processing units, containers and machines hand out.
@@ -95,7 +95,7 @@ public class AdminModel {
         Components c = new Components(() -> {
             List<GridServiceModel> running = new ArrayList<>();
             for (String service : SystemBoot.running())
-                if (service.equalsIgnoreCase(type))
+                if (SystemBoot.type(service).equalsIgnoreCase(type))
                     running.add(new GridServiceModel(this, service));
             return running;
         });
@@ -222,5 +222,10 @@ public class AdminModel {
 
     public boolean isClosed() {
         return closed;
+    }
+
+    /** generateDump(cause, context[, processors]): this JVM's dump, see DumpResult. */
+    public DumpResult generateDump(Object... args) {
+        return DumpResult.generate(this, args);
     }
 }

@@ -210,4 +210,9 @@ public class Components implements Iterable<Object> {
                 return p;
         return null;
     }
+
+    /** generateDump(cause, context[, processors]): this JVM's dump, see DumpResult. */
+    public DumpResult generateDump(Object... args) {
+        return DumpResult.generate(this, args);
+    }
 }

@@ -11,6 +11,7 @@ import com.zenvedex.serialization.pbs.admin.SpaceModel;
 import com.zenvedex.serialization.pbs.space.Proxy;
 import com.zenvedex.serialization.pbs.space.SpaceException;
 import com.zenvedex.serialization.pbs.space.V;
+import org.openspaces.admin.dump.DumpDownloadListener;
 
 import java.lang.reflect.Array;
 import java.lang.reflect.InvocationTargetException;
@@ -226,6 +227,13 @@ final class AdminOps {
             out.writeString("java.util.Map$Entry");
             writeGeneric(out, me.getKey(), false);
             writeGeneric(out, me.getValue(), false);
+        } else if (value instanceof DumpDownloadListener.Progress p) {
+            out.writeByte(I_CUSTOM); // a DownloadEventArgs
+            out.writeString(p.getClass().getName());
+            writeGeneric(out, p.provider(), false);
+            out.writeLong(p.downloadedBytes());
+            out.writeString(p.dumpName());
+            out.writeString(p.fileName());
         } else if (value instanceof Map<?, ?> map) {
             out.writeByte(I_MAP);
             if (expectMap) {
