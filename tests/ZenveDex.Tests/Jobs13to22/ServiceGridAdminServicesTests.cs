@@ -65,5 +65,31 @@ namespace ZenveDex.Tests.Jobs13to22
                 File.Delete(file);
             }
         }
+
+        /// <summary>A container started by type beside a running one is a second container; Shutdown stops both.</summary>
+        [Fact]
+        public void ASecondContainerOfAGivenTypeRunsBesideTheFirst()
+        {
+            TestJvm.Ensure();
+            IServiceGridAdmin admin = new ServiceGridAdminBuilder().CreateAdmin();
+            try
+            {
+                new Thread(() => JavaClassMainExecuter.ExecuteSystemBoot("GSA,GSC", new string[0])) { IsBackground = true }.Start();
+                IGridServiceAgent agent = admin.GridServiceAgents.WaitForAtLeastOne(TimeSpan.FromSeconds(10));
+                Assert.True(admin.GridServiceContainers.WaitFor(1, TimeSpan.FromSeconds(10)));
+
+                agent.StartGridService(new GridServiceOptions("gsc"));
+                Assert.True(admin.GridServiceContainers.WaitFor(2, TimeSpan.FromSeconds(5)));
+                Assert.Equal(2, admin.GridServiceContainers.Uids.Count);
+                Assert.Equal(2, agent.ProcessesDetails.ProcessDetails.Select(p => p.AgentId).Distinct().Count());
+
+                agent.Shutdown();
+                Assert.True(admin.GridServiceContainers.IsEmpty);
+            }
+            finally
+            {
+                admin.Dispose();
+            }
+        }
     }
 }
