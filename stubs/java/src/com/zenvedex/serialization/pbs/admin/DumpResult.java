@@ -11,7 +11,6 @@ import java.lang.management.ManagementFactory;
 import java.lang.management.ThreadInfo;
 import java.nio.charset.StandardCharsets;
 import java.nio.file.Files;
-import java.util.Arrays;
 
 public class DumpResult {
     private final Object provider;
@@ -24,14 +23,11 @@ public class DumpResult {
         this.content = content;
     }
 
-    /** generateDump(cause, context[, processors]) of a provider: the threads of this JVM now, under the cause and processors asked. */
+    /** generateDump(cause, context[, processors]) of a provider: the threads of this JVM now, under the cause (whatever the processors). */
     static DumpResult generate(Object provider, Object... args) {
         long pid = ProcessHandle.current().pid();
         long now = System.currentTimeMillis();
-        StringBuilder dump = new StringBuilder("Thread dump of process " + pid + ", cause: " + args[0]);
-        if (args.length > 2 && args[2] instanceof String[] processors)
-            dump.append(", processors: ").append(Arrays.toString(processors));
-        dump.append('\n');
+        StringBuilder dump = new StringBuilder("Thread dump of process " + pid + ", cause: " + args[0] + "\n");
         for (ThreadInfo t : ManagementFactory.getThreadMXBean().dumpAllThreads(true, true))
             dump.append(t);
         return new DumpResult(provider, "dump-" + pid + "-" + now, dump.toString().getBytes(StandardCharsets.UTF_8));
