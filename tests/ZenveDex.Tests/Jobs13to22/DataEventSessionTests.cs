@@ -1,3 +1,4 @@
+using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Threading;
 using Xunit;
@@ -37,6 +38,21 @@ namespace ZenveDex.Tests.Jobs13to22
 
             lock (events) Assert.Equal(new[] { "Write 1 5", "Take 1 5" }, events);
             session.Dispose();
+            space.Clear(null);
+        }
+
+        [Fact]
+        public void TheProxysDefaultSessionNotifiesItsListeners()
+        {
+            TestJvm.Ensure();
+            var space = new EmbeddedSpaceFactory("jobs15DefaultSessionSpace").Create();
+            var events = new BlockingCollection<string>();
+            space.DefaultDataEventSession.AddListener(new Trade { Desk = "fx" }, (sender, e) => events.Add(e.EventType + " " + e.Object.Id), DataEventType.Write);
+
+            space.Write(new Trade { Id = 1, Desk = "fx", Amount = 5 });
+
+            Assert.True(events.TryTake(out string written, 3000));
+            Assert.Equal("Write 1", written);
             space.Clear(null);
         }
     }

@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using System.Linq;
 using Xunit;
 using ZenveDex.Core;
+using ZenveDex.Core.Events;
 using ZenveDex.Core.Filters;
 using ZenveDex.Core.Persistency;
 using ZenveDex.Tests.Space;
@@ -54,15 +55,16 @@ namespace ZenveDex.Tests.Jobs20to23
                 Filter = filter,
                 Name = "upper",
                 Priority = FilterPriority.High,
-                FilterOperations = new List<FilterOperation> { FilterOperation.BeforeWrite, FilterOperation.AfterRead, FilterOperation.BeforeTake },
+                FilterOperations = new List<FilterOperation> { FilterOperation.BeforeWrite, FilterOperation.AfterRead, FilterOperation.BeforeTake, FilterOperation.BeforeNotify },
             });
 
+            space.CreateDataEventSession().AddListener(new Person { Name = "cid" }, (sender, e) => { }, DataEventType.Write);
             space.Write(new Person { Id = 1, Name = "ann", Age = 30 });
             Assert.Equal("ANN", space.ReadById<Person>(1).Name);
             Assert.Equal(30, space.Take(new Person { Age = 30 }).Age);
 
             space.GetServerAdmin().Shutdown();
-            Assert.Equal(new[] { "init jobs23FilterSpace High", "BeforeWrite ann", "AfterRead ANN", "BeforeTake ", "disposed" }, filter.Log);
+            Assert.Equal(new[] { "init jobs23FilterSpace High", "BeforeNotify cid", "BeforeWrite ann", "AfterRead ANN", "BeforeTake ", "disposed" }, filter.Log);
         }
 
         [Fact]

@@ -66,5 +66,23 @@ namespace ZenveDex.Tests.Office
                 space.Clear(null);
             }
         }
+
+        [Fact]
+        public void TheDriverConnectsThroughARemoteUrlOnlyToASpaceThatRuns()
+        {
+            TestJvm.Ensure();
+            ISpaceProxy space = new EmbeddedSpaceFactory("jobs25RemoteSpace").Create();
+            space.Write(new Person { Id = 1, Name = "Ann", Age = 30 });
+            java.lang.Class.forName("com.fendelio.jdbc.driver.GDriver");
+
+            java.sql.Connection connection = java.sql.DriverManager.getConnection("jdbc:zenvedex:url:jini://*/*/jobs25RemoteSpace");
+            java.sql.ResultSet count = connection.createStatement().executeQuery("SELECT count (*) FROM " + typeof(Person).FullName);
+            Assert.True(count.next());
+            Assert.Equal("1", count.getObject(1).ToString());
+            connection.close();
+            var e = Assert.ThrowsAny<System.Exception>(() => java.sql.DriverManager.getConnection("jdbc:zenvedex:url:jini://*/*/jobs25NoSuchSpace"));
+            Assert.Contains("jobs25NoSuchSpace", e.Message);
+            space.Clear(null);
+        }
     }
 }

@@ -6,7 +6,7 @@ namespace ZenveDex.Tests.Space
 {
     /// <summary>
     /// Job 12: a space iterator goes through the entries that match, batch by batch, in the order
-    /// its query asks for.
+    /// its query asks for, with only the properties its query projects.
     /// </summary>
     public class SpaceIteratorTests
     {
@@ -23,6 +23,10 @@ namespace ZenveDex.Tests.Space
             Assert.Equal(new[] { 1, 2, 3, 4, 5 }, ids);
             var ages = space.GetSpaceIterator<Person>(new SqlQuery<Person>("Age >= ? ORDER BY Age DESC").SetParameters(30), 1).Select(p => p.Age.Value);
             Assert.Equal(new[] { 50, 40, 30 }, ages);
+            var ordered = space.GetSpaceIterator<Person>(new SqlQuery<Person>("Age > ? ORDER BY Age") { Projections = new[] { "Name" } }.SetParameters(30), 1);
+            Assert.Equal(new[] { "P4/", "P5/" }, ordered.Select(p => p.Name + "/" + p.Age));
+            var byConfig = space.GetSpaceIterator<Person>(new SqlQuery<Person>("Age = ?") { Projections = new[] { "Age" } }.SetParameters(20), new SpaceIteratorConfig());
+            Assert.Equal(new[] { "/20" }, byConfig.Select(p => p.Name + "/" + p.Age));
             Assert.Empty(space.GetSpaceIterator(new Person { Name = "none" }));
             space.Clear(null);
         }

@@ -40,6 +40,7 @@ namespace ZenveDex.Core.Internal.Providers.Cmd
             _defaultMaxItems = factory.DefaultMaxItems;
             _defaultLeaseTime = factory.DefaultLeaseTime;
             _defaultEventSessionConfig = factory.DefaultEventSessionConfig;
+            _defaultDataEventSession = CreateDataEventSession(_defaultEventSessionConfig);
         }
 
         protected override IAggregationResult AggregateImpl<T>(ref ObjectContainer template, ref AggregateActionInfo actionInfo)

@@ -16,13 +16,18 @@ import java.util.Properties;
 
 public class SpaceFinder {
     public static Object find(String url) {
+        return new PlainSpaceProxy(space(url), url);
+    }
+
+    /** The space a URL names: an embedded URL starts it, a remote one finds only a space that runs here. */
+    public static Space space(String url) {
         String name = Proxy.spaceName(url);
         if (name == null)
             throw new FinderException("No space name in space url " + url);
         Space space = url.startsWith("/./") || url.startsWith("java://") ? Space.get(name) : Space.find(name);
         if (space == null)
             throw new FinderException("Space not found: " + url);
-        return new PlainSpaceProxy(space, url);
+        return space;
     }
 
     public static Object find(String url, Properties properties) {

@@ -1,11 +1,14 @@
 // Stand-in for the space's JDBC driver (012's JdbcProvider loads it by name): a java.sql.Driver,
 // registered with DriverManager, for URLs "jdbc:zenvedex:url:<space url>". A connection reaches
-// the one plain in-memory space of that name; its statements (GStatement) answer simple SELECTs.
+// the one plain in-memory space of that name, found as the space finder finds it (an embedded URL
+// starts it, a remote one fails with SQLException when it does not run here); its statements
+// (GStatement) answer simple SELECTs.
 // The Connection, ResultSet and ResultSetMetaData it hands out are java.lang.reflect.Proxy
 // instances of those interfaces; calls it does not serve fail with SQLFeatureNotSupportedException.
 package com.fendelio.jdbc.driver;
 
-import com.zenvedex.serialization.pbs.space.Proxy;
+import com.fendelio.core.client.FinderException;
+import com.fendelio.core.client.SpaceFinder;
 import com.zenvedex.serialization.pbs.space.Space;
 
 import java.lang.reflect.InvocationHandler;
@@ -34,10 +37,12 @@ public class GDriver implements Driver {
         if (!acceptsURL(url))
             return null;
         String spaceUrl = url.substring(URL_PREFIX.length());
-        String name = Proxy.spaceName(spaceUrl);
-        if (name == null)
-            throw new SQLException("No space name in space url " + spaceUrl);
-        Space space = Space.get(name);
+        Space space;
+        try {
+            space = SpaceFinder.space(spaceUrl);
+        } catch (FinderException e) {
+            throw new SQLException(e.getMessage(), e);
+        }
         boolean[] closed = { false };
         return proxy(Connection.class, (p, m, args) -> {
             switch (m.getName()) {

@@ -411,6 +411,7 @@ final class Ops {
                 long leaseTime = in.readLong();
                 in.readBoolean(); // batch callback
                 boolean uidsOnly = in.readBoolean();
+                s.proxy.space.filterTemplate(t, Space.BEFORE_NOTIFY);
                 Registration r = new Registration(s, t, callbackId, appDomain, eventTypes, leaseTime, uidsOnly);
                 synchronized (s.registrations) {
                     s.registrations.add(r);

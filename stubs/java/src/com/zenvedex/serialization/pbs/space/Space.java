@@ -21,7 +21,7 @@ public final class Space {
 
     // FilterOperation (009_ZenveDexCore/src/Filters/FilterOperation.cs)
     public static final int BEFORE_WRITE = 0, AFTER_WRITE = 1, BEFORE_READ = 2, AFTER_READ = 3, BEFORE_TAKE = 4, AFTER_TAKE = 5, BEFORE_UPDATE = 6,
-            AFTER_UPDATE = 7, BEFORE_REMOVE_BY_LEASE = 9, BEFORE_CHANGE = 10, AFTER_CHANGE = 11;
+            AFTER_UPDATE = 7, BEFORE_NOTIFY = 8, BEFORE_REMOVE_BY_LEASE = 9, BEFORE_CHANGE = 10, AFTER_CHANGE = 11;
 
     /** A space filter: sees (and may replace) an entry at the given FilterOperation; an update shows it the entry in the space too (original, else null). */
     public interface Filter {
@@ -53,8 +53,13 @@ public final class Space {
 
     /** The filters see an object template before a read or take; a template they change is used as changed. */
     private void filterTemplate(Template template, boolean take) {
+        filterTemplate(template, take ? BEFORE_TAKE : BEFORE_READ);
+    }
+
+    /** The filters see an object template at the given operation (e.g. a notify registration's); a template they change is used as changed. */
+    public void filterTemplate(Template template, int operation) {
         if (template.kind == Template.OBJECT && template.object != null && !filters.isEmpty())
-            template.object = filter(template.object, take ? BEFORE_TAKE : BEFORE_READ);
+            template.object = filter(template.object, operation);
     }
 
     /** Writes (or updates) an entry loaded from the data source, without handing it back as a change. */
@@ -513,7 +518,8 @@ public final class Space {
 
     /**
      * Next entry for an iterator: matching one of the templates, not returned before, written at or
-     * before maxSeq; waits up to timeout when nothing is there yet.
+     * before maxSeq, with only the properties the matching template projects; waits up to timeout
+     * when nothing is there yet.
      */
     public synchronized Entry next(List<Template> templates, java.util.Set<String> seen, long maxSeq, long timeout) {
         long deadline = timeout <= 0 ? 0 : System.currentTimeMillis() + Math.min(timeout, Long.MAX_VALUE / 4);
@@ -521,6 +527,7 @@ public final class Space {
             long now = System.currentTimeMillis();
             purge(now);
             Entry first = null; // with an ORDER BY the iterator goes through the matches in that order
+            Template firstBy = null;
             for (Entry e : entries.values()) {
                 if (e.seq > maxSeq || seen.contains(e.uid) || !visible(e, null, now))
                     continue;
@@ -529,17 +536,19 @@ public final class Space {
                         Comparator<Entry> order = orderOf(t);
                         if (order == null) {
                             seen.add(e.uid);
-                            return e;
+                            return t.project(e, this);
                         }
-                        if (first == null || order.compare(e, first) < 0)
+                        if (first == null || order.compare(e, first) < 0) {
                             first = e;
+                            firstBy = t;
+                        }
                         break;
                     }
                 }
             }
             if (first != null) {
                 seen.add(first.uid);
-                return first;
+                return firstBy.project(first, this);
             }
             long remaining = deadline - System.currentTimeMillis();
             if (remaining <= 0)
