@@ -266,6 +266,8 @@ namespace ZenveDex.Core.Internal.Pbs.Commands.Admin
                 return new string[] { "com.fendelio.core.filters.ReplicationStatistics$ReplicationOperatingMode" };
             if (type.Equals(typeof(SpaceType)))
                 return new string[] { "org.openspaces.core.space.SpaceType" };
+            if (type.Equals(typeof(ISpaceInstance)))
+                return new string[] { "org.openspaces.admin.space.SpaceInstance" };
 
             // Any parameter type not listed here or in the primitive table fails the whole call
             // before anything is sent.

@@ -3,6 +3,7 @@
 package com.fendelio.core.client;
 
 import com.fendelio.core.IJSpace;
+import com.zenvedex.serialization.pbs.space.OperationCounts;
 import com.zenvedex.serialization.pbs.space.Space;
 import com.zenvedex.serialization.pbs.space.Template;
 import net.jini.core.event.EventRegistration;
@@ -46,7 +47,11 @@ public final class PlainEvents {
             }
             PbsEntryPacket packet = new PbsEntryPacket(entry.copy());
             long n = seq.incrementAndGet();
-            delivery.execute(() -> listener.notify(new EntryArrivedRemoteEvent(proxy, id, n, packet, eventType)));
+            proxy.space.counts.count(OperationCounts.Op.NOTIFY_TRIGGER);
+            delivery.execute(() -> {
+                listener.notify(new EntryArrivedRemoteEvent(proxy, id, n, packet, eventType));
+                proxy.space.counts.count(OperationCounts.Op.NOTIFY_ACK);
+            });
         };
         listeners.put(id, l);
         proxy.space.addListener(l);

@@ -1,7 +1,8 @@
 // Stand-in for the product's service-grid admin (the Java admin API the .NET IServiceGridAdmin
 // proxies call by method name through bundle 11). Its agents, managers, containers and lookup
 // services are the grid services the system boot runs in this JVM; its spaces are the in-memory
-// spaces of this JVM; its processing units are those deployed in this process.
+// spaces of this JVM; its processing units are those deployed in this process. Its machine is the one
+// this JVM runs on, listed while a grid service or a space runs here, with its operating system.
 package com.zenvedex.serialization.pbs.admin;
 
 import com.zenvedex.serialization.pbs.executers.DotnetProcessingUnits;
@@ -23,7 +24,10 @@ public class AdminModel {
     private final String[] locators;
     private final int appDomainId; // the .NET AppDomain that created this admin
     private volatile boolean closed;
-    private final SpacesModel spaces = new SpacesModel();
+    private final SpacesModel spaces = new SpacesModel(this);
+    private final OperatingSystemsModel operatingSystems = new OperatingSystemsModel(this);
+    private final Events machineAdded = new Events(), machineRemoved = new Events();
+    private boolean machineShown = machineListed(); // machineAdded fired last, not machineRemoved
     private final Events processingUnitAdded = new Events(), processingUnitRemoved = new Events();
     // Fires the admin's space and space instance added/removed events for the spaces this JVM starts
     // and stops (a space's one instance is added after it and removed before it), its instance's mode
@@ -44,14 +48,17 @@ public class AdminModel {
         }
         if (ProcessingUnitModel.deployedSpaces.contains(s.name)) // a space deployment is a processing unit
             (started ? processingUnitAdded : processingUnitRemoved).fire(new ProcessingUnitModel(s.name, spaces));
+        machineChanged(started);
     };
     // Fires the admin's processing unit added/removed events for the .NET processing units this JVM deploys and undeploys.
     private final java.util.function.BiConsumer<DotnetProcessingUnits.Hosted, Boolean> unitWatcher =
             (h, deployed) -> (deployed ? processingUnitAdded : processingUnitRemoved).fire(new ProcessingUnitModel(h, spaces));
     // The added/removed events of the grid services by type (GSA, GSM, GSC, LH), fired as the system boot starts and stops them.
     private final Map<String, Events[]> serviceEvents = new ConcurrentHashMap<>();
-    private final java.util.function.BiConsumer<String, Boolean> serviceWatcher =
-            (service, started) -> serviceEvents(service)[started ? 0 : 1].fire(new GridServiceModel(this, service));
+    private final java.util.function.BiConsumer<String, Boolean> serviceWatcher = (service, started) -> {
+        serviceEvents(service)[started ? 0 : 1].fire(new GridServiceModel(this, service));
+        machineChanged(started);
+    };
 
     // The processing unit instances deployed in this process and their added/removed events, which
     // processing units, containers and machines hand out.
@@ -108,8 +115,26 @@ public class AdminModel {
         return serviceEvents.computeIfAbsent(type.toUpperCase(), t -> new Events[] { new Events(), new Events() });
     }
 
+    /** The machine this JVM runs on while a grid service or a space runs here, with its added/removed events. */
     public Components getMachines() {
-        return new Components(Collections.emptyList());
+        Components c = new Components(() -> machineListed() ? List.of(machine()) : List.of());
+        c.added = machineAdded;
+        c.removed = machineRemoved;
+        return c;
+    }
+
+    private static boolean machineListed() {
+        return !SystemBoot.running().isEmpty() || !Space.all().isEmpty();
+    }
+
+    /** A grid service or space started or stopped: the machine is added with the first and removed after the last. */
+    private void machineChanged(boolean started) {
+        boolean listed = started || machineListed(); // outside this lock: a space starts under the Space lock
+        synchronized (this) {
+            if (listed != machineShown)
+                (listed ? machineAdded : machineRemoved).fire(machine());
+            machineShown = listed;
+        }
     }
 
     public Components getZones() {
@@ -124,8 +149,9 @@ public class AdminModel {
         return new Components(Collections.emptyList());
     }
 
-    public Components getOperatingSystems() {
-        return new Components(Collections.emptyList());
+    /** The operating system of the machine while it is listed. */
+    public OperatingSystemsModel getOperatingSystems() {
+        return operatingSystems;
     }
 
     /** The .NET processing units this JVM hosts and the space deployments of its managers. */
@@ -168,12 +194,12 @@ public class AdminModel {
 
     /** The machine this JVM runs on, as agents, managers, containers, lookup services and instances report it. */
     Object machine() {
-        return null;
+        return new MachineModel(this);
     }
 
     /** The operating system of that machine. */
     Object operatingSystem() {
-        return null;
+        return operatingSystems.operatingSystem;
     }
 
     public Components getGateways() {
@@ -201,16 +227,28 @@ public class AdminModel {
     }
 
     public void setStatisticsInterval(Object... args) {
+        spaces.setStatisticsInterval(args);
+        operatingSystems.setStatisticsInterval(args);
     }
 
+    /** The admin's monitor runs those of its spaces and operating systems. */
     public void startStatisticsMonitor() {
+        spaces.startStatisticsMonitor();
+        operatingSystems.startStatisticsMonitor();
     }
 
     public void stopStatisticsMonitor() {
+        spaces.stopStatisticsMonitor();
+        operatingSystems.stopStatisticsMonitor();
     }
 
     public boolean isMonitoring() {
-        return false;
+        return spaces.isMonitoring() && operatingSystems.isMonitoring();
+    }
+
+    public void setStatisticsHistorySize(int historySize) {
+        spaces.setStatisticsHistorySize(historySize);
+        operatingSystems.setStatisticsHistorySize(historySize);
     }
 
     public void close() {
@@ -218,6 +256,7 @@ public class AdminModel {
         Space.watchers.remove(watcher);
         DotnetProcessingUnits.watchers.remove(unitWatcher);
         SystemBoot.watchers.remove(serviceWatcher);
+        stopStatisticsMonitor();
     }
 
     public boolean isClosed() {

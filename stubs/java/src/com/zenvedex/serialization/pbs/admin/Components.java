@@ -123,11 +123,21 @@ public class Components implements Iterable<Object> {
         return removed;
     }
 
+    public Events getMachineAdded() {
+        return added;
+    }
+
+    public Events getMachineRemoved() {
+        return removed;
+    }
+
     public Map<String, Object> getUids() {
         Map<String, Object> uids = new LinkedHashMap<>();
         for (Object item : items())
             if (item instanceof GridServiceModel g)
                 uids.put(g.getUid(), g);
+            else if (item instanceof MachineModel m)
+                uids.put(m.getUid(), m);
         return uids;
     }
 
@@ -147,12 +157,43 @@ public class Components implements Iterable<Object> {
         return new LinkedHashMap<>();
     }
 
+    /** The machines by host address. */
+    public Map<String, Object> getHostsByAddress() {
+        Map<String, Object> hosts = new LinkedHashMap<>();
+        for (Object item : items())
+            if (item instanceof MachineModel m)
+                hosts.put(m.getHostAddress(), m);
+        return hosts;
+    }
+
+    /** The machines by host name. */
+    public Map<String, Object> getHostsByName() {
+        Map<String, Object> hosts = new LinkedHashMap<>();
+        for (Object item : items())
+            if (item instanceof MachineModel m)
+                hosts.put(m.getHostName(), m);
+        return hosts;
+    }
+
+    public Object getMachineByHostAddress(String hostAddress) {
+        return getHostsByAddress().get(hostAddress);
+    }
+
+    public Object getMachineByHostName(String hostName) {
+        return getHostsByName().get(hostName);
+    }
+
     public boolean hasGridComponents() {
         return !items().isEmpty();
     }
 
-    /** waitFor(n), waitFor(n, long, TimeUnit): true once that many are there (polled until the timeout). */
-    public boolean waitFor(Object... args) {
+    /**
+     * waitFor(n), waitFor(n, long, TimeUnit): true once that many are there (polled until the timeout);
+     * waitFor(host[, long, TimeUnit]) on the machines: the machine of that host name or address once it is there.
+     */
+    public Object waitFor(Object... args) {
+        if (args.length > 0 && args[0] instanceof String host)
+            return poll(args, 1, () -> getHostsByName().containsKey(host) ? getMachineByHostName(host) : getMachineByHostAddress(host));
         return args.length > 0 && args[0] instanceof Number n && poll(args, 1, () -> getSize() >= n.intValue() ? true : null) != null;
     }
 

@@ -21,4 +21,13 @@ public class GridServiceModel {
     public ProcessingUnitModel deploy(Object... args) {
         return admin.deploy(args[0]);
     }
+
+    /** The machine this JVM runs on. */
+    public Object getMachine() {
+        return admin.machine();
+    }
+
+    public Object getOperatingSystem() {
+        return admin.operatingSystem();
+    }
 }

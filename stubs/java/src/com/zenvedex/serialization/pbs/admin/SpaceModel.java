@@ -1,5 +1,7 @@
 // Stand-in for the service-grid admin view of one space and its single instance, primary while
-// the space runs, in one partition; counts are computed from it.
+// the space runs, in one partition; counts are computed from it. Its statistics are samples of the
+// space's operation counts; while the statistics monitor of the space (or instance) runs, each
+// interval a sample goes to the statistics changed events.
 package com.zenvedex.serialization.pbs.admin;
 
 import com.zenvedex.serialization.pbs.space.Space;
@@ -9,7 +11,7 @@ import java.util.HexFormat;
 import java.util.Iterator;
 import java.util.List;
 
-public class SpaceModel implements Iterable<SpaceModel.Instance> {
+public class SpaceModel extends Monitor implements Iterable<SpaceModel.Instance> {
     /** The space mode of the instance, sent as the Java enum com.zenvedex.cluster.activeelection.SpaceMode. */
     public enum Mode {
         NONE, PRIMARY, BACKUP;
@@ -21,10 +23,17 @@ public class SpaceModel implements Iterable<SpaceModel.Instance> {
     private final SpacesModel spaces;
     final Instance instance = new Instance();
     final Events spaceInstanceAdded = new Events(), spaceInstanceRemoved = new Events(), spaceModeChanged = new Events();
+    final Events statisticsChanged = new Events(), instanceStatisticsChanged = new Events(), replicationStatusChanged = new Events();
+    private SpaceStatistics statistics, primariesStatistics;
 
     SpaceModel(Space space, SpacesModel spaces) {
         this.space = space;
         this.spaces = spaces;
+        ticks.add(() -> {
+            StatisticsChange change = new StatisticsChange(this, getStatistics());
+            statisticsChanged.fire(change);
+            spaces.spaceStatisticsChanged.fire(change);
+        });
     }
 
     public String getName() {
@@ -74,6 +83,72 @@ public class SpaceModel implements Iterable<SpaceModel.Instance> {
 
     public Events getSpaceModeChanged() {
         return spaceModeChanged;
+    }
+
+    public List<Partition> getPartitions() {
+        return List.of(new Partition());
+    }
+
+    /** The space's one partition is 0. */
+    public Partition getPartition(int partitionId) {
+        return partitionId == 0 ? new Partition() : null;
+    }
+
+    /** A sample of the space's counts over its instances, after the previous one. */
+    public synchronized SpaceStatistics getStatistics() {
+        return statistics = new SpaceStatistics(space.counts, getInstances().length, statistics, historySize());
+    }
+
+    /** Its one instance is the primary while the space runs. */
+    public synchronized SpaceStatistics getPrimariesStatistics() {
+        return primariesStatistics = new SpaceStatistics(space.counts, getInstances().length, primariesStatistics, historySize());
+    }
+
+    /** No backups: no instance sampled. */
+    public SpaceStatistics getBackupsStatistics() {
+        return new SpaceStatistics(null, 0, null, 0);
+    }
+
+    public Events getStatisticsChanged() {
+        return statisticsChanged;
+    }
+
+    public Events getInstanceStatisticsChanged() {
+        return instanceStatisticsChanged;
+    }
+
+    /** Accepted; nothing replicates here. */
+    public Events getReplicationStatusChanged() {
+        return replicationStatusChanged;
+    }
+
+    /** The space's monitor runs its instance's too. */
+    @Override
+    public synchronized void startStatisticsMonitor() {
+        super.startStatisticsMonitor();
+        instance.startStatisticsMonitor();
+    }
+
+    @Override
+    public synchronized void stopStatisticsMonitor() {
+        super.stopStatisticsMonitor();
+        instance.stopStatisticsMonitor();
+    }
+
+    @Override
+    public synchronized void setStatisticsInterval(Object... args) {
+        super.setStatisticsInterval(args);
+        instance.setStatisticsInterval(args);
+    }
+
+    @Override
+    public void setStatisticsHistorySize(int historySize) {
+        super.setStatisticsHistorySize(historySize);
+        instance.setStatisticsHistorySize(historySize);
+    }
+
+    /** A statistics changed event: the space or instance and its new sample. */
+    public record StatisticsChange(Object source, SpaceStatistics statistics) {
     }
 
     /** The admin's spaces this space is one of (listeners added there get its events). */
@@ -132,8 +207,18 @@ public class SpaceModel implements Iterable<SpaceModel.Instance> {
         }
     }
 
-    public class Instance {
-        final Events spaceModeChanged = new Events();
+    public class Instance extends Monitor {
+        final Events spaceModeChanged = new Events(), statisticsChanged = new Events(), replicationStatusChanged = new Events();
+        private SpaceStatistics statistics;
+
+        Instance() {
+            ticks.add(() -> {
+                StatisticsChange change = new StatisticsChange(this, getStatistics());
+                statisticsChanged.fire(change);
+                instanceStatisticsChanged.fire(change);
+                spaces.spaceInstanceStatisticsChanged.fire(change);
+            });
+        }
 
         public String getUid() {
             return SpaceModel.this.getUid() + "-1";
@@ -165,6 +250,33 @@ public class SpaceModel implements Iterable<SpaceModel.Instance> {
 
         public Events getSpaceModeChanged() {
             return spaceModeChanged;
+        }
+
+        /** A sample of the space's counts while the instance runs, after the previous one. */
+        public synchronized SpaceStatistics getStatistics() {
+            return statistics = new SpaceStatistics(space.counts, getMode() == Mode.NONE ? 0 : 1, statistics, historySize());
+        }
+
+        public Events getStatisticsChanged() {
+            return statisticsChanged;
+        }
+
+        /** Accepted; nothing replicates here. */
+        public Events getReplicationStatusChanged() {
+            return replicationStatusChanged;
+        }
+
+        /** None: nothing replicates here. */
+        public List<Object> getReplicationTargets() {
+            return List.of();
+        }
+
+        public Object getMachine() {
+            return spaces.admin.machine();
+        }
+
+        public Object getOperatingSystem() {
+            return spaces.admin.operatingSystem();
         }
 
         /** waitForMode(mode, long, TimeUnit): true once the instance is in that mode. */

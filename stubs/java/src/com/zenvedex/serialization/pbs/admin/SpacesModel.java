@@ -1,4 +1,5 @@
-// Stand-in for the service-grid admin view of the spaces: the in-memory spaces of this JVM.
+// Stand-in for the service-grid admin view of the spaces: the in-memory spaces of this JVM. Its
+// statistics monitor runs the monitors of its spaces (and of those that start while it runs).
 package com.zenvedex.serialization.pbs.admin;
 
 import com.zenvedex.serialization.pbs.space.Space;
@@ -10,15 +11,74 @@ import java.util.LinkedHashMap;
 import java.util.List;
 import java.util.Map;
 
-public class SpacesModel implements Iterable<SpaceModel> {
+public class SpacesModel extends Monitor implements Iterable<SpaceModel> {
     final Events spaceAdded = new Events(), spaceRemoved = new Events(), spaceInstanceAdded = new Events(), spaceInstanceRemoved = new Events(),
             spaceModeChanged = new Events();
+    final Events spaceStatisticsChanged = new Events(), spaceInstanceStatisticsChanged = new Events(), replicationStatusChanged = new Events();
     private final Map<Space, SpaceModel> models = new HashMap<>();
+    final AdminModel admin;
+
+    SpacesModel(AdminModel admin) {
+        this.admin = admin;
+    }
 
     /** This admin's one view of a running space (listeners added on it get its instance events); dropped when it stops. */
     synchronized SpaceModel model(Space s, boolean running) {
         SpaceModel m = running ? models.computeIfAbsent(s, k -> new SpaceModel(k, this)) : models.remove(s);
+        if (m != null && running && isMonitoring() && !m.isMonitoring())
+            m.startStatisticsMonitor();
+        if (m != null && !running)
+            m.stopStatisticsMonitor();
         return m != null ? m : new SpaceModel(s, this);
+    }
+
+    public Events getSpaceStatisticsChanged() {
+        return spaceStatisticsChanged;
+    }
+
+    public Events getSpaceInstanceStatisticsChanged() {
+        return spaceInstanceStatisticsChanged;
+    }
+
+    /** Accepted; nothing replicates here. */
+    public Events getReplicationStatusChanged() {
+        return replicationStatusChanged;
+    }
+
+    // The spaces' monitors are started and stopped outside this lock: a space starts under the Space
+    // lock and then takes this one (model).
+    @Override
+    public void startStatisticsMonitor() {
+        super.startStatisticsMonitor();
+        for (SpaceModel s : getSpaces())
+            s.startStatisticsMonitor();
+    }
+
+    @Override
+    public void stopStatisticsMonitor() {
+        super.stopStatisticsMonitor();
+        for (SpaceModel s : getSpaces())
+            s.stopStatisticsMonitor();
+    }
+
+    /** Sets its own interval stopped (a running monitor restarts with it) and each space's. */
+    @Override
+    public void setStatisticsInterval(Object... args) {
+        boolean running = isMonitoring();
+        if (running)
+            stopStatisticsMonitor();
+        super.setStatisticsInterval(args);
+        for (SpaceModel s : getSpaces())
+            s.setStatisticsInterval(args);
+        if (running)
+            startStatisticsMonitor();
+    }
+
+    @Override
+    public void setStatisticsHistorySize(int historySize) {
+        super.setStatisticsHistorySize(historySize);
+        for (SpaceModel s : getSpaces())
+            s.setStatisticsHistorySize(historySize);
     }
 
     public Events getSpaceAdded() {

@@ -86,8 +86,8 @@ final class Callbacks {
         return in;
     }
 
-    /** Events callback Notify: one event, the entry bytes (or only the uid). */
-    static void notify(int appDomainId, long callbackId, byte[] entry, String uid, int eventType) {
+    /** Events callback Notify: one event, the entry bytes (or only the uid); acknowledged runs once .NET has taken it. */
+    static void notify(int appDomainId, long callbackId, byte[] entry, String uid, int eventType, Runnable acknowledged) {
         PbsOutputStream out = command(EVENTS_CALLBACK_BUNDLE, EVENTS_NOTIFY, callbackId);
         out.writeInt(1);
         out.writeBoolean(entry != null);
@@ -100,6 +100,7 @@ final class Callbacks {
         notifier.execute(() -> {
             try {
                 send(appDomainId, out);
+                acknowledged.run();
             } catch (Throwable t) {
                 logger.log(Level.WARNING, "Notification to AppDomain " + appDomainId + " failed", t);
             }

@@ -7,6 +7,7 @@ package com.zenvedex.serialization.pbs.executers;
 import com.zenvedex.serialization.pbs.PbsInputStream;
 import com.zenvedex.serialization.pbs.PbsOutputStream;
 import com.zenvedex.serialization.pbs.space.Entry;
+import com.zenvedex.serialization.pbs.space.OperationCounts;
 import com.zenvedex.serialization.pbs.space.Proxy;
 import com.zenvedex.serialization.pbs.space.Space;
 import com.zenvedex.serialization.pbs.space.Template;
@@ -164,8 +165,11 @@ final class Ops {
                 cancel();
                 return;
             }
-            if ((eventTypes & eventType) != 0 && template.matches(e, session.proxy.space))
-                Callbacks.notify(appDomainId, callbackId, uidsOnly ? null : e.toBytes(), e.uid, eventType);
+            if ((eventTypes & eventType) != 0 && template.matches(e, session.proxy.space)) {
+                OperationCounts counts = session.proxy.space.counts;
+                counts.count(OperationCounts.Op.NOTIFY_TRIGGER);
+                Callbacks.notify(appDomainId, callbackId, uidsOnly ? null : e.toBytes(), e.uid, eventType, () -> counts.count(OperationCounts.Op.NOTIFY_ACK));
+            }
         }
 
         public long expiration() {
@@ -844,6 +848,7 @@ final class Ops {
      */
     static void executeTask(Proxy p, PbsInputStream in, PbsOutputStream out) {
         Proxy host = SpaceProxyOps.host(p);
+        p.space.counts.count(OperationCounts.Op.EXECUTE);
         boolean sync = in.readBoolean();
         if (sync) {
             in.readInt(); // timeout

@@ -132,6 +132,8 @@ public final class Space {
     private final LinkedHashMap<String, Entry> entries = new LinkedHashMap<>();
     private final List<Listener> listeners = new CopyOnWriteArrayList<>();
     private long seq;
+    /** How many of each operation this space has done (the admin's space statistics). */
+    public final OperationCounts counts = new OperationCounts();
 
     private Space(String name) {
         this.name = name;
@@ -146,6 +148,7 @@ public final class Space {
     }
 
     public void addListener(Listener l) {
+        counts.count(OperationCounts.Op.NOTIFY_REGISTRATION);
         listeners.add(l);
     }
 
@@ -231,6 +234,7 @@ public final class Space {
             if (e.expiration < now) {
                 filter(e, BEFORE_REMOVE_BY_LEASE);
                 it.remove();
+                counts.count(OperationCounts.Op.REMOVE);
                 fire(e, EVENT_LEASE_EXPIRATION);
             }
         }
@@ -297,6 +301,7 @@ public final class Space {
             entries.put(e.uid, e);
             if (tx != null)
                 inTx(tx, () -> e.writeTx = null, () -> entries.remove(e.uid, e));
+            counts.count(OperationCounts.Op.WRITE);
             fire(e, EVENT_WRITE);
             notifyAll();
             persist(e, 0, tx);
@@ -319,6 +324,7 @@ public final class Space {
         existing.expiration = expirationOf(leaseTime);
         if (tx != null)
             inTx(tx, null, () -> entries.put(before.uid, before));
+        counts.count(OperationCounts.Op.UPDATE);
         fire(existing, EVENT_UPDATE);
         notifyAll();
         persist(existing, 1, tx);
@@ -387,6 +393,7 @@ public final class Space {
 
     /** ifExists: waits only while a matching entry is there but locked by a transaction; none at all -> null at once. */
     public synchronized Entry readTake(Template template, Txn tx, long timeout, boolean take, boolean ifExists) {
+        counts.count(take ? OperationCounts.Op.TAKE : OperationCounts.Op.READ);
         checkTemplateType(template);
         filterTemplate(template, take);
         long deadline = timeout <= 0 ? 0 : timeout == Long.MAX_VALUE ? Long.MAX_VALUE : System.currentTimeMillis() + timeout;
@@ -413,6 +420,7 @@ public final class Space {
     }
 
     public synchronized List<Entry> readTakeMultiple(Template template, Txn tx, int maxItems, boolean take) {
+        counts.count(take ? OperationCounts.Op.TAKE : OperationCounts.Op.READ);
         checkTemplateType(template);
         filterTemplate(template, take);
         List<Entry> found = matching(template, tx, maxItems <= 0 ? Integer.MAX_VALUE : maxItems, orderOf(template));
@@ -470,6 +478,7 @@ public final class Space {
             throw new SpaceException("ZenveDex.Core.Exceptions.UnknownLeaseException", "No entry with uid " + uid + " in space " + name);
         if (duration == 0) {
             entries.remove(uid);
+            counts.count(OperationCounts.Op.REMOVE);
             fire(e, EVENT_LEASE_EXPIRATION);
             notifyAll();
             return 0;
@@ -480,6 +489,7 @@ public final class Space {
 
     /** Replaces an entry's values in place (change operations), recording the undo under tx. */
     public synchronized void changed(Entry e, Entry before, Txn tx) {
+        counts.count(OperationCounts.Op.UPDATE);
         e.version++;
         if (tx != null)
             inTx(tx, null, () -> entries.put(before.uid, before));
@@ -559,6 +569,7 @@ public final class Space {
 
     /** Removes every entry (typeName null) or every entry of one type and its subtypes (Clean). */
     public synchronized void clean(String typeName) {
+        counts.count(OperationCounts.Op.CLEAN);
         if (typeName == null) {
             entries.clear();
         } else {
