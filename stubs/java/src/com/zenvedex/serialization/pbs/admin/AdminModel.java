@@ -27,7 +27,7 @@ public class AdminModel {
     private final SpacesModel spaces = new SpacesModel(this);
     private final OperatingSystemsModel operatingSystems = new OperatingSystemsModel(this);
     private final Events machineAdded = new Events(), machineRemoved = new Events();
-    private boolean machineShown = machineListed(); // machineAdded fired last, not machineRemoved
+    private boolean machineShown = machineListed(); // as the machine added/removed events last told
     private final Events processingUnitAdded = new Events(), processingUnitRemoved = new Events();
     // Fires the admin's space and space instance added/removed events for the spaces this JVM starts
     // and stops (a space's one instance is added after it and removed before it), its instance's mode

@@ -70,9 +70,12 @@ public class MachineModel {
         return admin.getTransports();
     }
 
-    /** A grid service runs here. */
+    /** A lookup service, agent, manager or container runs here. */
     public boolean hasGridComponents() {
-        return !com.zenvedex.start.SystemBoot.running().isEmpty();
+        for (Components c : List.of(getLookupServices(), getGridServiceAgents(), getGridServiceManagers(), getGridServiceContainers()))
+            if (!c.isEmpty())
+                return true;
+        return false;
     }
 
     public List<Object> getProcessingUnitInstances() {
