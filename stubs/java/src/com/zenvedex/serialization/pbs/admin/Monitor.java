@@ -56,4 +56,9 @@ public class Monitor {
     int historySize() {
         return historySize;
     }
+
+    /** The interval in milliseconds. */
+    long interval() {
+        return interval;
+    }
 }

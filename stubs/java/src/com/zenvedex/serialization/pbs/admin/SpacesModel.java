@@ -25,8 +25,11 @@ public class SpacesModel extends Monitor implements Iterable<SpaceModel> {
     /** This admin's one view of a running space (listeners added on it get its instance events); dropped when it stops. */
     synchronized SpaceModel model(Space s, boolean running) {
         SpaceModel m = running ? models.computeIfAbsent(s, k -> new SpaceModel(k, this)) : models.remove(s);
-        if (m != null && running && isMonitoring() && !m.isMonitoring())
+        if (m != null && running && isMonitoring() && !m.isMonitoring()) {
+            m.setStatisticsInterval(interval(), null);
+            m.setStatisticsHistorySize(historySize());
             m.startStatisticsMonitor();
+        }
         if (m != null && !running)
             m.stopStatisticsMonitor();
         return m != null ? m : new SpaceModel(s, this);
