@@ -105,4 +105,13 @@ public class GridServiceModel {
             return port;
         }
     }
+
+    /** The machine this JVM runs on. */
+    public Object getMachine() {
+        return admin.machine();
+    }
+
+    public Object getOperatingSystem() {
+        return admin.operatingSystem();
+    }
 }
