@@ -7,6 +7,7 @@ using System.Reflection;
 using ZenveDex.Core.Admin;
 using ZenveDex.Core.Admin.ServiceGrid;
 using ZenveDex.Core.Admin.ServiceGrid.Agent;
+using ZenveDex.Core.Admin.ServiceGrid.Container;
 using ZenveDex.Core.Admin.ServiceGrid.Dump;
 using ZenveDex.Core.Admin.ServiceGrid.Memcached;
 using ZenveDex.Core.Admin.ServiceGrid.ProcessingUnit;
@@ -244,6 +245,10 @@ namespace ZenveDex.Core.Internal.Pbs.Commands.Admin
                 return new string[] { "org.openspaces.admin.pu.ProcessingUnitDeployment" };
             if (type.Equals(typeof(MemcachedDeployment)))
                 return new string[] { "org.openspaces.admin.memcached.MemcachedDeployment" };
+            if (type.Equals(typeof(IProcessingUnitInstance)))
+                return new string[] { "org.openspaces.admin.pu.ProcessingUnitInstance" };
+            if (type.Equals(typeof(IGridServiceContainer)))
+                return new string[] { "org.openspaces.admin.gsc.GridServiceContainer" };
             if (type.Equals(typeof(GridServiceContainerOptions)))
                 return new string[] { "org.openspaces.admin.gsa.GridServiceContainerOptions" };
             if (type.Equals(typeof(GridServiceManagerOptions)))

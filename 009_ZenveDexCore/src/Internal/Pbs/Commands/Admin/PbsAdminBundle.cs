@@ -18,6 +18,10 @@ using ZenveDex.Core.Admin.ServiceGrid.Gateway;
 
 namespace ZenveDex.Core.Internal.Pbs.Commands.Admin
 {
+    // The admin view of a processing unit, not ZenveDex.Core.IProcessingUnit, which an enclosing
+    // namespace would otherwise find first.
+    using IProcessingUnit = ZenveDex.Core.Admin.ServiceGrid.ProcessingUnit.IProcessingUnit;
+
     /// <summary>
     /// Client side of the admin command bundle. It writes arguments and reads the typed values that
     /// come back, and it builds dynamic proxies that forward member calls on admin interfaces to a

@@ -7,6 +7,8 @@ package com.zenvedex.serialization.pbs.admin;
 import com.zenvedex.serialization.pbs.executers.DotnetProcessingUnits;
 import com.zenvedex.serialization.pbs.space.Space;
 import com.zenvedex.start.SystemBoot;
+import com.zenvedex.serialization.pbs.space.Proxy;
+import org.openspaces.admin.memcached.MemcachedDeployment;
 import org.openspaces.admin.pu.ProcessingUnitDeployment;
 import org.openspaces.admin.space.SpaceDeployment;
 
@@ -43,11 +45,13 @@ public class AdminModel {
             spaces.spaceRemoved.fire(m);
         }
         if (ProcessingUnitModel.deployedSpaces.contains(s.name)) // a space deployment is a processing unit
-            (started ? processingUnitAdded : processingUnitRemoved).fire(new ProcessingUnitModel(s.name, spaces));
+            unitChanged(unit(s.name), started, List.of(s));
     };
     // Fires the admin's processing unit added/removed events for the .NET processing units this JVM deploys and undeploys.
     private final java.util.function.BiConsumer<DotnetProcessingUnits.Hosted, Boolean> unitWatcher =
-            (h, deployed) -> (deployed ? processingUnitAdded : processingUnitRemoved).fire(new ProcessingUnitModel(h, spaces));
+            (h, deployed) -> unitChanged(unit(h.name()), deployed, DotnetProcessingUnits.spaces(h.name()));
+    // This admin's one view of each processing unit, by name.
+    private final Map<String, ProcessingUnitModel> units = new ConcurrentHashMap<>();
     // The added/removed events of the grid services by type (GSA, GSM, GSC, LH), fired as the system boot starts and stops them.
     private final Map<String, Events[]> serviceEvents = new ConcurrentHashMap<>();
     private final java.util.function.BiConsumer<String, Boolean> serviceWatcher =
@@ -56,11 +60,14 @@ public class AdminModel {
     // The processing unit instances deployed in this process and their added/removed events, which
     // processing units, containers and machines hand out.
     final Events processingUnitInstanceAdded = new Events(), processingUnitInstanceRemoved = new Events();
+    private final ProcessingUnitsModel processingUnits = new ProcessingUnitsModel(this, this::units);
 
     public AdminModel(String[] groups, String[] locators, int appDomainId) {
         this.groups = groups == null ? new String[0] : groups;
         this.locators = locators == null ? new String[0] : locators;
         this.appDomainId = appDomainId;
+        processingUnits.added = processingUnitAdded;
+        processingUnits.removed = processingUnitRemoved;
         Space.watchers.add(watcher);
         DotnetProcessingUnits.watchers.add(unitWatcher);
         SystemBoot.watchers.add(serviceWatcher);
@@ -128,42 +135,59 @@ public class AdminModel {
         return new Components(Collections.emptyList());
     }
 
+    public ProcessingUnitsModel getProcessingUnits() {
+        return processingUnits;
+    }
+
     /** The .NET processing units this JVM hosts and the space deployments of its managers. */
-    public Components getProcessingUnits() {
-        Components c = new Components(() -> {
-            List<ProcessingUnitModel> units = new ArrayList<>();
-            for (DotnetProcessingUnits.Hosted h : DotnetProcessingUnits.all())
-                units.add(new ProcessingUnitModel(h, spaces));
-            for (String name : ProcessingUnitModel.deployedSpaces)
-                units.add(new ProcessingUnitModel(name, spaces));
-            return units;
-        });
-        c.added = processingUnitAdded;
-        c.removed = processingUnitRemoved;
-        return c;
+    private List<ProcessingUnitModel> units() {
+        List<ProcessingUnitModel> units = new ArrayList<>();
+        for (DotnetProcessingUnits.Hosted h : DotnetProcessingUnits.all())
+            units.add(unit(h.name()));
+        for (String name : ProcessingUnitModel.deployedSpaces)
+            units.add(unit(name));
+        return units;
+    }
+
+    private ProcessingUnitModel unit(String name) {
+        return units.computeIfAbsent(name, n -> new ProcessingUnitModel(this, n));
+    }
+
+    /** A unit's instance came up or went: the unit is added before it and removed after it, except in a restart. */
+    private void unitChanged(ProcessingUnitModel unit, boolean up, List<Space> started) {
+        boolean restart = ProcessingUnitModel.restarting.contains(unit.getName());
+        if (up && !restart)
+            processingUnitAdded.fire(unit);
+        unit.changed(up, started);
+        if (!up && !restart)
+            processingUnitRemoved.fire(unit);
     }
 
     /**
      * A grid service manager of this JVM deploys into this process: a .NET processing unit hosted
-     * from this admin's AppDomain (DotnetProcessingUnits), a space deployment as an embedded space.
+     * from this admin's AppDomain (DotnetProcessingUnits), a space deployment as an embedded space,
+     * a memcached deployment as a space deployment of the space its URL names.
      */
     ProcessingUnitModel deploy(Object deployment) {
-        if (deployment instanceof SpaceDeployment d) {
-            ProcessingUnitModel.deployedSpaces.add(d.getSpaceName());
-            ProcessingUnitModel.managed.add(d.getSpaceName());
-            Space s = Space.get(d.getSpaceName());
-            s.closers.add(() -> ProcessingUnitModel.deployedSpaces.remove(s.name));
-            return new ProcessingUnitModel(s.name, spaces);
+        String space = deployment instanceof SpaceDeployment d ? d.getSpaceName()
+                : deployment instanceof MemcachedDeployment m ? Proxy.spaceName(m.getSpaceUrl()) : null;
+        if (space != null) {
+            ProcessingUnitModel.managed.add(space);
+            ProcessingUnitModel.deploySpace(space);
+            return unit(space);
         }
         String dir = ((ProcessingUnitDeployment) deployment).getProcessingUnit();
+        ProcessingUnitModel.managed.add(new java.io.File(dir).getName()); // managed as it comes up
         DotnetProcessingUnits.Hosted h = DotnetProcessingUnits.deploy(appDomainId, dir, new LinkedHashMap<>());
-        ProcessingUnitModel.managed.add(h.name());
-        return new ProcessingUnitModel(h, spaces);
+        return unit(h.name());
     }
 
     /** The processing unit instances deployed in this process. */
     List<Object> processingUnitInstances() {
-        return new ArrayList<>();
+        List<Object> instances = new ArrayList<>();
+        for (ProcessingUnitModel u : units())
+            instances.addAll(Arrays.asList(u.getInstances()));
+        return instances;
     }
 
     /** The machine this JVM runs on, as agents, managers, containers, lookup services and instances report it. */

@@ -7,6 +7,7 @@ package com.zenvedex.serialization.pbs.executers;
 import com.zenvedex.serialization.pbs.PbsInputStream;
 import com.zenvedex.serialization.pbs.PbsOutputStream;
 import com.zenvedex.serialization.pbs.admin.AdminModel;
+import com.zenvedex.serialization.pbs.admin.ProcessingUnitInstanceModel;
 import com.zenvedex.serialization.pbs.admin.SpaceModel;
 import com.zenvedex.serialization.pbs.space.Proxy;
 import com.zenvedex.serialization.pbs.space.SpaceException;
@@ -221,6 +222,15 @@ final class AdminOps {
             out.writeString("org.openspaces.core.TalsaVo");
             Proxy p = new Proxy(t.space, "jini://*/*/" + t.space.name, false, true, 0);
             SpaceProxyOps.register(p).writeSettings(out);
+        } else if (value instanceof ProcessingUnitInstanceModel.ClusterInfo ci) {
+            out.writeByte(I_CUSTOM);
+            out.writeString("org.openspaces.core.cluster.ClusterInfo");
+            out.writeString(ci.name());
+            for (Integer v : new Integer[] { ci.instanceId(), ci.backupId(), ci.numberOfInstances(), ci.numberOfBackups() }) {
+                out.writeBoolean(v != null);
+                if (v != null)
+                    out.writeInt(v);
+            }
         } else if (value instanceof Map.Entry<?, ?> me) {
             out.writeByte(I_CUSTOM);
             out.writeString("java.util.Map$Entry");

@@ -8,6 +8,7 @@ package com.zenvedex.serialization.pbs.executers;
 
 import com.zenvedex.serialization.pbs.PbsInputStream;
 import com.zenvedex.serialization.pbs.PbsOutputStream;
+import com.zenvedex.serialization.pbs.admin.ServiceDetails;
 import com.zenvedex.serialization.pbs.space.Space;
 
 import java.io.File;
@@ -23,8 +24,9 @@ public final class DotnetProcessingUnits {
     // .NET PbsExecuter.ProcessingUnitBundleCode and its ops
     static final int PROCESSING_UNIT_BUNDLE = 8, PU_INIT = 1, PU_MONITOR = 2;
 
-    /** One hosted unit: its .NET handle, the container type .NET reports and its services (id, type, sub type, description). */
-    public record Hosted(String name, int appDomainId, long handle, String containerType, String containerShortName, List<String[]> services) {
+    /** One hosted unit: its .NET handle, the container type .NET reports and its services, and where it was deployed from. */
+    public record Hosted(String name, int appDomainId, long handle, String containerType, String containerShortName, List<ServiceDetails> services,
+            String directory, Map<String, String> properties) {
     }
 
     private static final Map<String, Hosted> hosted = new LinkedHashMap<>();
@@ -59,18 +61,17 @@ public final class DotnetProcessingUnits {
         long handle = in.readLong();
         String containerType = in.readString();
         String containerShortName = in.readString();
-        List<String[]> services = new ArrayList<>();
+        List<ServiceDetails> services = new ArrayList<>();
         int count = in.readInt();
         for (int i = 0; i < count; i++) {
-            services.add(new String[] { in.readString(), in.readString(), in.readString(), in.readString() });
-            in.readString(); // long description
-            int attributes = in.readInt();
-            for (int j = 0; j < attributes; j++) {
-                in.readString();
-                in.readString();
-            }
+            String id = in.readString(), type = in.readString(), subType = in.readString(), description = in.readString(), longDescription = in.readString();
+            Map<String, String> attributes = new LinkedHashMap<>();
+            int n = in.readInt();
+            for (int j = 0; j < n; j++)
+                attributes.put(in.readString(), in.readString());
+            services.add(new ServiceDetails(id, type, subType, description, longDescription, attributes));
         }
-        Hosted h = new Hosted(name, appDomainId, handle, containerType, containerShortName, services);
+        Hosted h = new Hosted(name, appDomainId, handle, containerType, containerShortName, services, puDirectory, properties);
         synchronized (hosted) {
             hosted.put(name, h);
             watchers.forEach(w -> w.accept(h, true));
@@ -128,6 +129,13 @@ public final class DotnetProcessingUnits {
     public static List<Hosted> all() {
         synchronized (hosted) {
             return new ArrayList<>(hosted.values());
+        }
+    }
+
+    /** The unit hosted under the name, or null. */
+    public static Hosted find(String name) {
+        synchronized (hosted) {
+            return hosted.get(name);
         }
     }
 
