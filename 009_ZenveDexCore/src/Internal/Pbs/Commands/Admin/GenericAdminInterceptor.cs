@@ -108,8 +108,8 @@ namespace ZenveDex.Core.Internal.Pbs.Commands.Admin
                     {
                         long proxyId = (long)result;
                         object res = PbsAdminBundle.CreateDynamicProxy(methodReturnType, proxyId);
-                        // Only the single proxy case injects the handle id into the proxy; list
-                        // and map proxies do not get this.
+                        // The single and list proxy cases inject the handle id into the proxy (so it
+                        // can be passed back as an argument); map proxies do not get this.
                         var remotePbsObject = res as IInjectableRemotePbsObject;
                         if (remotePbsObject != null)
                             remotePbsObject.SetHandleId(proxyId);
@@ -136,6 +136,9 @@ namespace ZenveDex.Core.Internal.Pbs.Commands.Admin
                         for (int i = 0; i < proxyIds.Length; i++)
                         {
                             proxies.SetValue(PbsAdminBundle.CreateDynamicProxy(proxiesType, proxyIds[i]), i);
+                            var listed = proxies.GetValue(i) as IInjectableRemotePbsObject;
+                            if (listed != null)
+                                listed.SetHandleId(proxyIds[i]);
                         }
 
                         return proxies;
