@@ -82,18 +82,9 @@ public class MachineModel {
         return admin.processingUnitInstances();
     }
 
-    /** Those of the processing unit of that name (the instance's getProcessingUnit()). */
+    /** Those of the processing unit of that name. */
     public List<Object> getProcessingUnitInstances(String processingUnitName) {
-        List<Object> result = new ArrayList<>();
-        for (Object i : getProcessingUnitInstances()) {
-            try {
-                if (i.getClass().getMethod("getProcessingUnit").invoke(i) instanceof ProcessingUnitModel p && p.getName().equals(processingUnitName))
-                    result.add(i);
-            } catch (ReflectiveOperationException e) {
-                throw new IllegalStateException(e);
-            }
-        }
-        return result;
+        return getProcessingUnitInstances().stream().filter(i -> ((ProcessingUnitInstanceModel) i).getName().equals(processingUnitName)).toList();
     }
 
     public List<SpaceModel.Instance> getSpaceInstances() {
