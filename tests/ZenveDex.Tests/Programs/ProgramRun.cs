@@ -94,9 +94,16 @@ namespace ZenveDex.Tests.Programs
 
         public void Dispose()
         {
-            if (!_process.HasExited)
+            try
             {
-                _process.Kill();
+                if (!_process.HasExited)
+                {
+                    _process.Kill();
+                }
+            }
+            catch (InvalidOperationException)
+            {
+                // It ended between the check and the kill.
             }
             _process.WaitForExit(5000);
             _process.Dispose();
