@@ -61,4 +61,27 @@ public class Monitor {
     long interval() {
         return interval;
     }
+
+    /** A statistics sample, taken when made, after the previous one; the chain behind it keeps historySize samples. */
+    public abstract static class Sample<T extends Sample<T>> {
+        final long timestamp = System.currentTimeMillis();
+        T previous;
+
+        Sample(T previous, int historySize) {
+            this.previous = previous;
+            Sample<T> last = this;
+            for (int i = 0; i < historySize && last != null; i++)
+                last = last.previous;
+            if (last != null)
+                last.previous = null;
+        }
+
+        public long getTimestamp() {
+            return timestamp;
+        }
+
+        public T getPrevious() {
+            return previous;
+        }
+    }
 }

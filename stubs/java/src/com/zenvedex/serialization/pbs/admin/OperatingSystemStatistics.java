@@ -12,15 +12,14 @@ import static com.zenvedex.serialization.pbs.admin.OperatingSystemDetails.GB;
 import static com.zenvedex.serialization.pbs.admin.OperatingSystemDetails.MB;
 import static com.zenvedex.serialization.pbs.admin.OperatingSystemDetails.in;
 
-public class OperatingSystemStatistics {
+public class OperatingSystemStatistics extends Monitor.Sample<OperatingSystemStatistics> {
     private final int size;
-    private final long timestamp = System.currentTimeMillis();
     private final long totalSwap, freeSwap, totalPhysical, freePhysical;
     private final double cpuLoad;
-    private OperatingSystemStatistics previous;
 
     /** A sample over size operating systems (0: none, not available); the chain behind it is cut to historySize samples. */
     OperatingSystemStatistics(int size, OperatingSystemStatistics previous, int historySize) {
+        super(previous, historySize);
         OperatingSystemMXBean bean = OperatingSystemDetails.bean();
         this.size = size;
         totalSwap = bean.getTotalSwapSpaceSize();
@@ -28,12 +27,6 @@ public class OperatingSystemStatistics {
         totalPhysical = bean.getTotalMemorySize();
         freePhysical = bean.getFreeMemorySize();
         cpuLoad = bean.getCpuLoad();
-        this.previous = previous;
-        OperatingSystemStatistics last = this;
-        for (int i = 0; i < historySize && last != null; i++)
-            last = last.previous;
-        if (last != null)
-            last.previous = null;
     }
 
     public boolean isNA() {
@@ -45,16 +38,8 @@ public class OperatingSystemStatistics {
         return size;
     }
 
-    public long getTimestamp() {
-        return timestamp;
-    }
-
     public OperatingSystemDetails getDetails() {
         return new OperatingSystemDetails();
-    }
-
-    public OperatingSystemStatistics getPrevious() {
-        return previous;
     }
 
     public long getFreeSwapSpaceSizeInBytes() {

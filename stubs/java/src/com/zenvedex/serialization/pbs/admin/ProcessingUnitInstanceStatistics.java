@@ -7,24 +7,13 @@ import java.util.Iterator;
 import java.util.LinkedHashMap;
 import java.util.Map;
 
-public class ProcessingUnitInstanceStatistics implements Iterable<ServiceMonitors> {
-    private final long timestamp = System.currentTimeMillis();
+public class ProcessingUnitInstanceStatistics extends Monitor.Sample<ProcessingUnitInstanceStatistics> implements Iterable<ServiceMonitors> {
     private final Map<String, ServiceMonitors> monitors;
-    private ProcessingUnitInstanceStatistics previous;
 
     /** A new sample after previous, keeping historySize samples before it. */
     ProcessingUnitInstanceStatistics(Map<String, ServiceMonitors> monitors, ProcessingUnitInstanceStatistics previous, int historySize) {
+        super(previous, historySize);
         this.monitors = monitors;
-        this.previous = previous;
-        ProcessingUnitInstanceStatistics s = this;
-        for (int i = 0; i < historySize && s != null; i++)
-            s = s.previous;
-        if (s != null)
-            s.previous = null;
-    }
-
-    public long getTimestamp() {
-        return timestamp;
     }
 
     public Map<String, ServiceMonitors> getMonitors() {
@@ -53,10 +42,6 @@ public class ProcessingUnitInstanceStatistics implements Iterable<ServiceMonitor
         for (ServiceMonitors m : ofType("remoting", null).values())
             return m;
         return null;
-    }
-
-    public ProcessingUnitInstanceStatistics getPrevious() {
-        return previous;
     }
 
     private Map<String, ServiceMonitors> ofType(String type, String subType) {

@@ -6,27 +6,20 @@ package com.zenvedex.serialization.pbs.admin;
 import com.zenvedex.serialization.pbs.space.OperationCounts;
 import com.zenvedex.serialization.pbs.space.OperationCounts.Op;
 
-public class SpaceStatistics {
+public class SpaceStatistics extends Monitor.Sample<SpaceStatistics> {
     private final int size;
-    private final long timestamp = System.currentTimeMillis();
     private final long[] counts;
     private final double[] perSecond;
-    private SpaceStatistics previous;
 
     /** A sample of counts (null: no instance sampled) over size instances; the chain behind it is cut to historySize samples. */
     SpaceStatistics(OperationCounts counts, int size, SpaceStatistics previous, int historySize) {
+        super(previous, historySize);
         this.size = size;
         this.counts = counts == null ? new long[Op.values().length] : counts.snapshot();
-        this.previous = previous;
         perSecond = new double[this.counts.length];
         for (int i = 0; i < perSecond.length; i++)
             perSecond[i] = previous == null || timestamp <= previous.timestamp ? -1
                     : (this.counts[i] - previous.counts[i]) * 1000.0 / (timestamp - previous.timestamp);
-        SpaceStatistics last = this;
-        for (int i = 0; i < historySize && last != null; i++)
-            last = last.previous;
-        if (last != null)
-            last.previous = null;
     }
 
     /** No instance was sampled (no backups, or the space stopped). */
@@ -37,14 +30,6 @@ public class SpaceStatistics {
     /** The number of instances sampled (ISpaceStatistics.Count). */
     public int getSize() {
         return size;
-    }
-
-    public SpaceStatistics getPrevious() {
-        return previous;
-    }
-
-    public long getTimestamp() {
-        return timestamp;
     }
 
     public long getPreviousTimestamp() {
