@@ -21,7 +21,7 @@ import java.util.List;
 import java.util.Map;
 import java.util.concurrent.ConcurrentHashMap;
 
-public class AdminModel {
+public class AdminModel extends Monitor {
     private final String[] groups;
     private final String[] locators;
     private final int appDomainId; // the .NET AppDomain that created this admin
@@ -250,29 +250,10 @@ public class AdminModel {
     public void setDefaultTimeout(Object... args) {
     }
 
-    public void setStatisticsInterval(Object... args) {
-        spaces.setStatisticsInterval(args);
-        operatingSystems.setStatisticsInterval(args);
-    }
-
     /** The admin's monitor runs those of its spaces and operating systems. */
-    public void startStatisticsMonitor() {
-        spaces.startStatisticsMonitor();
-        operatingSystems.startStatisticsMonitor();
-    }
-
-    public void stopStatisticsMonitor() {
-        spaces.stopStatisticsMonitor();
-        operatingSystems.stopStatisticsMonitor();
-    }
-
-    public boolean isMonitoring() {
-        return spaces.isMonitoring() && operatingSystems.isMonitoring();
-    }
-
-    public void setStatisticsHistorySize(int historySize) {
-        spaces.setStatisticsHistorySize(historySize);
-        operatingSystems.setStatisticsHistorySize(historySize);
+    @Override
+    Iterable<? extends Monitor> members() {
+        return List.of(spaces, operatingSystems);
     }
 
     public void close() {

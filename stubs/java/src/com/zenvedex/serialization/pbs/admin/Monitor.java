@@ -23,33 +23,55 @@ public class Monitor {
     private volatile int historySize = 10;
     private ScheduledFuture<?> task;
 
+    /** The monitors that start, stop and take their settings with this one (a space's instance, the spaces' spaces, ...). */
+    Iterable<? extends Monitor> members() {
+        return List.of();
+    }
+
     public synchronized boolean isMonitoring() {
         return task != null;
     }
 
-    public synchronized void startStatisticsMonitor() {
-        if (task == null)
-            task = scheduler.scheduleAtFixedRate(() -> ticks.forEach(Runnable::run), interval, interval, TimeUnit.MILLISECONDS);
+    // The members are told outside this monitor's lock: a space starts under its own lock and then takes the spaces' one.
+    public void startStatisticsMonitor() {
+        synchronized (this) {
+            if (task == null)
+                task = schedule();
+        }
+        members().forEach(Monitor::startStatisticsMonitor);
     }
 
-    public synchronized void stopStatisticsMonitor() {
-        if (task != null)
-            task.cancel(false);
-        task = null;
+    public void stopStatisticsMonitor() {
+        synchronized (this) {
+            if (task != null)
+                task.cancel(false);
+            task = null;
+        }
+        members().forEach(Monitor::stopStatisticsMonitor);
     }
 
     /** setStatisticsInterval(long, TimeUnit): a .NET TimeSpan arrives as milliseconds and a null unit; a running monitor takes it at once. */
-    public synchronized void setStatisticsInterval(Object... args) {
-        long value = ((Number) args[0]).longValue();
-        interval = Math.max(1, args.length > 1 && args[1] instanceof TimeUnit u ? u.toMillis(value) : value);
-        if (task != null) {
-            stopStatisticsMonitor();
-            startStatisticsMonitor();
+    public void setStatisticsInterval(Object... args) {
+        synchronized (this) {
+            long value = ((Number) args[0]).longValue();
+            interval = Math.max(1, args.length > 1 && args[1] instanceof TimeUnit u ? u.toMillis(value) : value);
+            if (task != null) {
+                task.cancel(false);
+                task = schedule();
+            }
         }
+        for (Monitor m : members())
+            m.setStatisticsInterval(args);
     }
 
     public void setStatisticsHistorySize(int historySize) {
         this.historySize = historySize;
+        for (Monitor m : members())
+            m.setStatisticsHistorySize(historySize);
+    }
+
+    private ScheduledFuture<?> schedule() {
+        return scheduler.scheduleAtFixedRate(() -> ticks.forEach(Runnable::run), interval, interval, TimeUnit.MILLISECONDS);
     }
 
     /** How many previous samples a statistics object keeps (its Previous chain). */

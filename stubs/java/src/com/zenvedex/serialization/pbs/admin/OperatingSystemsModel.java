@@ -62,27 +62,8 @@ public class OperatingSystemsModel extends Monitor implements Iterable<Operating
 
     /** The operating systems' monitor runs the operating system's too. */
     @Override
-    public synchronized void startStatisticsMonitor() {
-        super.startStatisticsMonitor();
-        operatingSystem.startStatisticsMonitor();
-    }
-
-    @Override
-    public synchronized void stopStatisticsMonitor() {
-        super.stopStatisticsMonitor();
-        operatingSystem.stopStatisticsMonitor();
-    }
-
-    @Override
-    public synchronized void setStatisticsInterval(Object... args) {
-        super.setStatisticsInterval(args);
-        operatingSystem.setStatisticsInterval(args);
-    }
-
-    @Override
-    public void setStatisticsHistorySize(int historySize) {
-        super.setStatisticsHistorySize(historySize);
-        operatingSystem.setStatisticsHistorySize(historySize);
+    Iterable<? extends Monitor> members() {
+        return List.of(operatingSystem);
     }
 
     /** An operating systems statistics changed event. */

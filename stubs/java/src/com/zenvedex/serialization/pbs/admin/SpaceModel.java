@@ -124,27 +124,8 @@ public class SpaceModel extends Monitor implements Iterable<SpaceModel.Instance>
 
     /** The space's monitor runs its instance's too. */
     @Override
-    public synchronized void startStatisticsMonitor() {
-        super.startStatisticsMonitor();
-        instance.startStatisticsMonitor();
-    }
-
-    @Override
-    public synchronized void stopStatisticsMonitor() {
-        super.stopStatisticsMonitor();
-        instance.stopStatisticsMonitor();
-    }
-
-    @Override
-    public synchronized void setStatisticsInterval(Object... args) {
-        super.setStatisticsInterval(args);
-        instance.setStatisticsInterval(args);
-    }
-
-    @Override
-    public void setStatisticsHistorySize(int historySize) {
-        super.setStatisticsHistorySize(historySize);
-        instance.setStatisticsHistorySize(historySize);
+    Iterable<? extends Monitor> members() {
+        return List.of(instance);
     }
 
     /** A statistics changed event: the space or instance and its new sample. */

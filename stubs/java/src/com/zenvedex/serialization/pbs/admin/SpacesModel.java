@@ -48,40 +48,10 @@ public class SpacesModel extends Monitor implements Iterable<SpaceModel> {
         return replicationStatusChanged;
     }
 
-    // The spaces' monitors are started and stopped outside this lock: a space starts under the Space
-    // lock and then takes this one (model).
+    /** The spaces' monitor runs each space's too. */
     @Override
-    public void startStatisticsMonitor() {
-        super.startStatisticsMonitor();
-        for (SpaceModel s : getSpaces())
-            s.startStatisticsMonitor();
-    }
-
-    @Override
-    public void stopStatisticsMonitor() {
-        super.stopStatisticsMonitor();
-        for (SpaceModel s : getSpaces())
-            s.stopStatisticsMonitor();
-    }
-
-    /** Sets its own interval stopped (a running monitor restarts with it) and each space's. */
-    @Override
-    public void setStatisticsInterval(Object... args) {
-        boolean running = isMonitoring();
-        if (running)
-            stopStatisticsMonitor();
-        super.setStatisticsInterval(args);
-        for (SpaceModel s : getSpaces())
-            s.setStatisticsInterval(args);
-        if (running)
-            startStatisticsMonitor();
-    }
-
-    @Override
-    public void setStatisticsHistorySize(int historySize) {
-        super.setStatisticsHistorySize(historySize);
-        for (SpaceModel s : getSpaces())
-            s.setStatisticsHistorySize(historySize);
+    Iterable<? extends Monitor> members() {
+        return List.of(getSpaces());
     }
 
     public Events getSpaceAdded() {
