@@ -157,15 +157,41 @@ namespace ZenveDex.NetToJava {
         private static unsafe _jstring* ConvertStringCLRToJava(string clrString, JNIEnv_* jniEnv)
         {
             if (clrString == null) return null;
-            // The ANSI conversion feeds NewStringUTF, which expects modified UTF-8; only
-            // characters that are the same in both encodings survive unchanged.
-            IntPtr allocDll = Marshal.StringToHGlobalAnsi(clrString);
+            // The string is encoded as null-terminated modified UTF-8, which NewStringUTF expects.
+            byte[] modifiedUtf8 = ToModifiedUtf8(clrString);
+            IntPtr allocDll = Marshal.AllocHGlobal(modifiedUtf8.Length);
+            Marshal.Copy(modifiedUtf8, 0, allocDll, modifiedUtf8.Length);
             sbyte* convertedString = (sbyte*)(void*)allocDll;
             _jstring* result = (_jstring*)NewStringUTF(jniEnv, convertedString);
             // NewStringUTF copies the characters into the Java string, so the buffer can be freed
             // right after the call.
             Marshal.FreeHGlobal(allocDll);
             return result;
+        }
+
+        private static byte[] ToModifiedUtf8(string s)
+        {
+            List<byte> bytes = new List<byte>(s.Length + 1);
+            foreach (char c in s)
+            {
+                if (c != 0 && c < 0x80)
+                {
+                    bytes.Add((byte)c);
+                }
+                else if (c < 0x800)
+                {
+                    bytes.Add((byte)(0xC0 | (c >> 6)));
+                    bytes.Add((byte)(0x80 | (c & 0x3F)));
+                }
+                else
+                {
+                    bytes.Add((byte)(0xE0 | (c >> 12)));
+                    bytes.Add((byte)(0x80 | ((c >> 6) & 0x3F)));
+                    bytes.Add((byte)(0x80 | (c & 0x3F)));
+                }
+            }
+            bytes.Add(0);
+            return bytes.ToArray();
         }
 
         private static unsafe _jclass* GetJavaClass(JNIEnv_* jniEnv, sbyte* className)
