@@ -239,9 +239,9 @@ namespace ZenveDex.Tools.ServicesManager.Common
 			{
 				ctl.OpenService(ServiceAccessType.Stop);
 
-				ServiceCurrentState lpServiceStatus = ServiceCurrentState.Running;
-				// The status argument receives only the first field of the native status, so it is
-				// declared as a single state value.
+				ServiceStatus lpServiceStatus = new ServiceStatus();
+				// The status argument receives the full native status record, so it is declared
+				// as a status struct large enough to hold it.
 				if (!ControlService(ctl.ServiceHandle, (int)ServiceControl.Stop, ref lpServiceStatus))
 				{
 					throw new ServiceException("Failed to stop service.", Marshal.GetLastWin32Error());
@@ -425,7 +425,7 @@ namespace ZenveDex.Tools.ServicesManager.Common
 			[MarshalAs(UnmanagedType.LPArray)] IntPtr[] lpwstrNames);
 
 		[DllImport("advapi32.dll", SetLastError = true)]
-		private static extern bool ControlService(IntPtr hService, int dwControl, ref ServiceCurrentState lpServiceStatus);
+		private static extern bool ControlService(IntPtr hService, int dwControl, ref ServiceStatus lpServiceStatus);
 
 		#endregion Native Functions
 
