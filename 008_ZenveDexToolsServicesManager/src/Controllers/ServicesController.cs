@@ -322,7 +322,13 @@ namespace ZenveDex.Tools.ServicesManager.Controllers
 					switch (state)
 					{
 						case StringArgsParseState.NotInQuotes:
-							if (substrings[index].StartsWith("\""))
+							if (substrings[index].Length > 1 && substrings[index].StartsWith("\"") &&
+								substrings[index].EndsWith("\"") && !substrings[index].EndsWith("\\\""))
+							{
+								args.Add(substrings[index].Substring(1, substrings[index].Length - 2).Replace("\\\"", "\""));
+								index++;
+							}
+							else if (substrings[index].StartsWith("\""))
 							{
 								state = StringArgsParseState.InQuotes;
 								// Escaped quotes become plain quotes inside each token.
@@ -335,8 +341,7 @@ namespace ZenveDex.Tools.ServicesManager.Controllers
 							break;
 						case StringArgsParseState.InQuotes:
 							// A token both starting and ending with a quote, like "\"a\"", is
-							// handled in the NotInQuotes branch, so its closing quote stays and
-							// the group continues to the next token.
+							// handled whole in the NotInQuotes branch and never reaches here.
 							if (substrings[index].EndsWith("\"") && !substrings[index].EndsWith("\\\""))
 							{
 								lastSubstring += " " + substrings[index].Substring(0, substrings[index++].Length - 1).Replace(
