@@ -250,7 +250,7 @@ namespace ZenveDex.Core.Admin.ServiceGrid.ProcessingUnit
         /// A backup {@link org.openspaces.admin.gsm.GridServiceManager} has been changed.
         /// </summary>
         [ServiceGridAdminEvent(JavaListenerClassName =
-             "org.openspaces.admin.pu.events.BackupGridServiceManagerChangedEvent")]
+             "org.openspaces.admin.pu.events.BackupGridServiceManagerChangedEventListener")]
         event EventHandler<BackupGridServiceManagerChangedEventArgs> BackupGridServiceManagerChanged;
 
         /// <summary>
