@@ -55,9 +55,10 @@ namespace ZenveDex.Core.Cache
             _readerWriterLock.AcquireReaderLock();
             try
             {
+                var distinctKeys = keys.Distinct().ToList();
                 while (true)
                 {
-                    var result = AttemptToLockKeys(keys);
+                    var result = AttemptToLockKeys(distinctKeys);
 
                     if (result)
                         break;
@@ -100,6 +101,7 @@ namespace ZenveDex.Core.Cache
         public void UnlockKeys(List<TKey> keys)
         {
             //unlock all the keys
+            keys = keys.Distinct().ToList();
             for (var i = 0; i < keys.Count; i++)
             {
                 _keysLocker.Take(keys[i]);
