@@ -125,9 +125,9 @@ namespace ZenveDex.Core
             // The proxy is built from this factory's current settings.
             ISpaceProxy spaceProxy = PbsCreateSpaceProxy.Execute(this).PublicProxy;
 
-            // Clustered defaults to true when unset, and in that case the proxy handed back is the
+            // Clustered defaults to true when unset; only when it is explicitly false is the proxy handed back the
             // direct proxy obtained from the server admin instead of the one created here.
-            if (!Clustered.HasValue || Clustered.Value)
+            if (Clustered.HasValue && !Clustered.Value)
             {
                 spaceProxy = spaceProxy.GetServerAdmin().GetDirectProxy();
             }
