@@ -71,9 +71,12 @@ namespace ZenveDex.Core.Internal
             ICollection<string> macrosKeys = _macros.Keys;
             bool changed = true;
 
-            // Passes repeat until a pass changes nothing or no macro marker remains, so nested
-            // macros resolve. Example: $(a)=$(b), $(b)=x turns "$(a)" into "x".
-            while (changed)
+            int passes = 0;
+
+            // Passes repeat until a pass changes nothing, no macro marker remains, or one pass more
+            // than the number of macros has run, so nested macros resolve and cycles stop.
+            // Example: $(a)=$(b), $(b)=x turns "$(a)" into "x".
+            while (changed && passes++ <= macrosKeys.Count)
             {
                 // A leftover "%" or "$(" with no matching key ends the loop after one pass that
                 // changes nothing.
