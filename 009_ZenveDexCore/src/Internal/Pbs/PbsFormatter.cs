@@ -43,7 +43,7 @@ namespace ZenveDex.Core.Internal.Pbs
 
             byte[] array = new byte[ length ];
             // The raw bytes follow the length prefix directly, with no per-element tags.
-            stream.Read( array, 0, length );
+            ReadFully( stream, array );
             return array;
         }
 
@@ -135,6 +135,8 @@ namespace ZenveDex.Core.Internal.Pbs
             while( ( b & 0x80 ) != 0 )
             {
                 b = stream.ReadByte();
+                if( b < 0 )
+                    throw new EndOfStreamException();
                 value |= ( b & 0x7F ) << shift;
                 shift += 7;
             }
@@ -236,6 +238,8 @@ namespace ZenveDex.Core.Internal.Pbs
             while( ( b & 0x80 ) != 0 )
             {
                 b = stream.ReadByte();
+                if( b < 0 )
+                    throw new EndOfStreamException();
                 // The cast to long must happen before the shift. An int shift would lose every bit
                 // beyond position 31.
                 value |= (long)( b & 0x7F ) << shift;
@@ -688,7 +692,7 @@ namespace ZenveDex.Core.Internal.Pbs
         public static Guid ReadGuid( Stream stream )
         {
             byte[] array = new byte[16];
-            stream.Read( array, 0, array.Length );
+            ReadFully( stream, array );
             // The flip is its own inverse, so the same call restores the layout the Guid
             // constructor expects.
             FlipGuidBytes( array );
@@ -1295,6 +1299,18 @@ namespace ZenveDex.Core.Internal.Pbs
                 throw new InvalidDataException( "Length prefix exceeds the available data" );
 
             return length;
+        }
+
+        static void ReadFully( Stream stream, byte[] array )
+        {
+            int offset = 0;
+            while( offset < array.Length )
+            {
+                int read = stream.Read( array, offset, array.Length - offset );
+                if( read <= 0 )
+                    throw new EndOfStreamException();
+                offset += read;
+            }
         }
 
         /// <summary>
