@@ -1506,6 +1506,10 @@ namespace ZenveDex.Core.Internal.Pbs
 					object value = ReadFieldValue(input, propertyInfo.TypeInfo);
 					propertyInfo.SetObjectValue(instance, value);
 				}
+				else
+				{
+					ReadFieldValue(input, null);
+				}
 			}
 			return instance;
 		}
