@@ -102,6 +102,11 @@ namespace ZenveDex.Core.Internal.Providers.Js.Events
 					// The handle id and AppDomain id must match what was used when the listener
 					// was added.
 					this._javaDispatcherCallbackSession.removeListener(hybridRegistration.JavaRegistration, hybridRegistration.callbackhandleId, AppDomain.CurrentDomain.Id);
+					lock (_callbacksMapLock)
+					{
+						_callbacksMap.Remove(hybridRegistration.callbackhandleId);
+					}
+					PbsExecuter.EventsCallbackBundle.RemoveHandle(hybridRegistration.callbackhandleId);
 				}
 				else
 				{
