@@ -110,7 +110,7 @@ namespace ZenveDex.Core.Internal.Providers.Js
                 {
                     // BigDecimal can hold more digits or a wider range than System.Decimal, so an
                     // out-of-range value throws here instead of being clamped.
-                    array[i] = System.Convert.ToDecimal(javaArray[i].ToString(), CultureInfo.InvariantCulture);
+                    array[i] = System.Convert.ToDecimal(javaArray[i].toPlainString(), CultureInfo.InvariantCulture);
                 }
             }
             return array;
