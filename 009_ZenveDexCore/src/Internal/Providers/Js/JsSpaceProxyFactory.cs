@@ -38,7 +38,8 @@ namespace ZenveDex.Core.Internal.Providers.Js
 		#region Fields
 
         internal static volatile JvmInitiator JvmInitiator;
-	    private static JsSpaceProxyFactory _singleton;
+	    private static volatile JsSpaceProxyFactory _singleton;
+        private static readonly object _initLock = new object();
         internal static Ralsanor.JuggerNET.IJvmLoader JvmLoader;
         internal static Ralsanor.JuggerNET.IJvm Jvm;
 
@@ -58,8 +59,8 @@ namespace ZenveDex.Core.Internal.Providers.Js
         #region Properties
 
         /// <summary>
-        /// The first access loads the JVM. Neither this getter nor Initialize takes a lock, so
-        /// concurrent first calls can race into InitializeJvm.
+        /// The first access loads the JVM. Initialize takes a lock, so concurrent first calls
+        /// load it only once.
         /// </summary>
         public static JsSpaceProxyFactory Instance
         {
@@ -91,19 +92,23 @@ namespace ZenveDex.Core.Internal.Providers.Js
             MessageId = "ZenveDex.Core.Internal.Providers.Js.JsSpaceProxyFactory")]
         public static void Initialize()
         {
+            lock (_initLock)
+            {
             if (_singleton == null)
             {
                 InitializeJvm();
 
-                _singleton = new JsSpaceProxyFactory();
+                var singleton = new JsSpaceProxyFactory();
                 // The defaults are long.MaxValue for lease time, int.MaxValue for max items, 0 for
                 // timeout and 1000 for iterator buffer size. Every proxy copies these in its
                 // constructor.
-                _singleton.DefaultLeaseTime = long.MaxValue;
-                _singleton.DefaultMaxItems = int.MaxValue;
-                _singleton.DefaultTimeOut = 0;
-                _singleton.DefaultIteratorBufferSize = 1000;
-                _singleton.DefaultEventSessionConfig = new EventSessionConfig();
+                singleton.DefaultLeaseTime = long.MaxValue;
+                singleton.DefaultMaxItems = int.MaxValue;
+                singleton.DefaultTimeOut = 0;
+                singleton.DefaultIteratorBufferSize = 1000;
+                singleton.DefaultEventSessionConfig = new EventSessionConfig();
+                _singleton = singleton;
+            }
             }
         }
 
