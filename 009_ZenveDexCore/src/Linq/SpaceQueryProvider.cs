@@ -80,9 +80,13 @@ namespace ZenveDex.Core.Linq
             {
                 return (T)aggregatedValue;
             }
+            else if (aggregatedValue == null)
+            {
+                return default(T);
+            }
             else
             {
-                return (T)Convert.ChangeType(aggregatedValue, typeof(T));
+                return (T)Convert.ChangeType(aggregatedValue, Nullable.GetUnderlyingType(typeof(T)) ?? typeof(T));
             }
         }
 
