@@ -341,7 +341,7 @@ namespace ZenveDex.Core.Metadata
                 // Every multi-dimensional or jagged array maps to the same BinaryObject alias.
                 // Keying that alias would make the second such array throw on Add, so those arrays
                 // are cached by .NET name only.
-                CacheTypeInfo(_runtimeCache, typeInfo, typeInfo.AliasName != "com.zenvedex.serialization.BinaryObject");
+                CacheTypeInfo(_runtimeCache, typeInfo, typeInfo.AliasName != "com.zenvedex.serialization.BinaryObject" && !_runtimeCache.ContainsKey(typeInfo.AliasName));
                 return typeInfo;
             }
 
