@@ -159,10 +159,11 @@ namespace ZenveDex.XAP.ProcessingUnit.Containers.BasicContainer
 
                 foreach (KeyValuePair<ISpaceProxy, SpaceModeChangedDispatcher> entry in _proxiesModeDispatchers)
                 {
-                    // These handlers are removed from the proxy's own server admin, while
-                    // subscribing attached them to the direct proxy's server admin.
-                    entry.Key.GetServerAdmin().SpaceModeChanged -= entry.Value.SpaceModeChanged;
-                    entry.Key.GetServerAdmin().SpaceModeChanging -= entry.Value.SpaceModeChanging;
+                    // These handlers are removed from the direct proxy's server admin, where
+                    // subscribing attached them.
+                    ISpaceProxy directProxy = entry.Key.GetServerAdmin().GetDirectProxy();
+                    directProxy.GetServerAdmin().SpaceModeChanged -= entry.Value.SpaceModeChanged;
+                    directProxy.GetServerAdmin().SpaceModeChanging -= entry.Value.SpaceModeChanging;
                 }
                 _proxiesModeDispatchers.Clear();
             }
