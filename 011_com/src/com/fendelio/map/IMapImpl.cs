@@ -344,8 +344,11 @@ namespace com.fendelio.map {
         }
         
         public void load(object arg1) {
-            // The key is passed directly to the one-argument "(Ljava/lang/Object;)V" method.
-            loadFld_29.CallVoid(this, arg1);
+            Ralsanor.JuggerNET.jvalue[] cmj_jargs = new Ralsanor.JuggerNET.jvalue[1];
+            // The key is passed as an Object to the one-argument "(Ljava/lang/Object;)V" method.
+            using (Ralsanor.JuggerNET.JavaMethodArguments arguments = new Ralsanor.JuggerNET.JavaMethodArguments(cmj_jargs).Add(arg1)) {
+                loadFld_29.CallVoid(this, arguments);
+            }
         }
         
         public void loadAll(java.util.Collection arg1) {
