@@ -29,6 +29,8 @@ namespace ZenveDex.Office
 
         public IOfficeServiceProxy GetOfficeServiceProxy(String spaceUrl, String spaceOfficeName)
         {
+            lock (_proxies)
+            {
             if (!_proxies.ContainsKey(spaceUrl))
             {
                     _proxies.Add(spaceUrl, new JdbcOfficeServiceProxy(spaceUrl, spaceOfficeName));
@@ -37,6 +39,7 @@ namespace ZenveDex.Office
             ((OfficeServiceProxy)_proxies[spaceUrl]).CounterIncrement();
             
             return _proxies[spaceUrl];
+            }
         }
 
         internal void UnregesterOfficeProxy(string spaceUrl)
