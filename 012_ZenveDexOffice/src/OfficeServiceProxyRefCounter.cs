@@ -13,8 +13,7 @@ namespace ZenveDex.Office
 
         internal int CounterDecrement()
         {
-            Interlocked.Decrement(ref _usageCounter);
-            return _usageCounter;
+            return Interlocked.Decrement(ref _usageCounter);
         }
     }
 }
