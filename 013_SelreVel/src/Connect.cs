@@ -313,10 +313,10 @@ namespace SelreVel
       {
         //Attempt to get instance of existing button
         btn = GetCommandButton(commandBar, caption);
-        // When the button already exists it is returned without attaching clickHandler, so no
-        // click handler is added here for a reused button.
+        // When the button already exists it is reused and clickHandler is attached to it.
         if (btn != null)
         {
+          btn.Click += clickHandler;
           return btn;
         }
 
