@@ -117,7 +117,8 @@ namespace SelreVel
                     aPersonsList[count].RoutingIndex = aPersonsList[count].Name;
                 }
             }
-            Proxy.WriteMultiple(aPersonsList);
+            if (_proxy != null)
+                _proxy.WriteMultiple(aPersonsList);
         }
 
         /// <summary>
@@ -151,7 +152,8 @@ namespace SelreVel
                     cars[count].TireSize = 5 + rdmRandomizer.Next(10);
                 }
             }
-            Proxy.WriteMultiple(cars);
+            if (_proxy != null)
+                _proxy.WriteMultiple(cars);
         }
 
         /// <summary>
