@@ -176,9 +176,8 @@ namespace SelreVel
                 int fieldCount = _existingListObject.Range.Cells.Columns.Count;
                 _oldListHeadersRange = ViewerHelper.GetRange(firstHeaderRow, firstHeaderColumn, firstHeaderRow + 6, firstHeaderColumn + fieldCount - 1);
 
-                // Marks the clicked row as six below the block start, matching the offset used
-                // above.
-                _relativeOldListSelectedRow = 6;
+                // Records the clicked row relative to the block start computed above.
+                _relativeOldListSelectedRow = refreshListRange.Row - firstHeaderRow;
 
             }
             // For a new view the offset is 0, so the block starts at the clicked cell.
