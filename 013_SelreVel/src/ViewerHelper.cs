@@ -521,18 +521,42 @@ namespace SelreVel
             int adder = 0;
             while (trying)
             {
+                string newName = "ZenveDexExcelList" + (countListObject + adder);
                 try
                 {
                     // Excel throws when the name is already in use, so the number is raised until
                     // a free name is found.
-                    listObject.Name = "ZenveDexExcelList" + (countListObject + adder);
+                    listObject.Name = newName;
                     trying = false;
                 }
                 catch
                 {
+                    if (!IsNameInUse((Workbook)worksheet.Parent, newName))
+                    {
+                        throw;
+                    }
                     adder++;
                 }
             }
+        }
+
+        private static bool IsNameInUse(Workbook workbook, string name)
+        {
+            foreach (Worksheet sheet in workbook.Worksheets)
+            {
+                foreach (ListObject list in sheet.ListObjects)
+                {
+                    if (string.Equals(list.Name, name, StringComparison.OrdinalIgnoreCase))
+                        return true;
+                }
+            }
+            foreach (Name definedName in workbook.Names)
+            {
+                string shortName = definedName.Name.Substring(definedName.Name.IndexOf('!') + 1);
+                if (string.Equals(shortName, name, StringComparison.OrdinalIgnoreCase))
+                    return true;
+            }
+            return false;
         }
 
         /// <summary>
