@@ -156,12 +156,12 @@ namespace Ralsanor.JuggerNET
 					this.theFieldID = fieldID;
 				}
 				// A reported Java exception takes priority and is rethrown as a typed .NET
-				// exception. With no exception and still no field pointer, init calls itself
-				// again.
+				// exception. With no exception and still no field pointer, a framework exception
+				// naming Class.field is thrown.
 				if (pNativeException != 0)
 					JavaClass.ThrowTypedException(pNativeException);
 				else if (theField == 0)
-					retCode = init();
+					throw new JuggerNETFrameworkException("Could not access field '" + theDeclarator.ClassName + "." + theName + "'");
 			}
 			return retCode;
 		}
