@@ -56,11 +56,11 @@ namespace Ralsanor.JuggerNET
         /// <summary>
         /// A cached pointer to the native method object associated with this method.
         /// </summary>
-        private int        theMethod   = 0;
+        private long       theMethod   = 0;
         /// <summary>
         /// A cached reference to the JNI method ID associated with this method.
         /// </summary>
-        private int        theMethodID = 0;
+        private long       theMethodID = 0;
 
         /// <summary>
         /// Whether the return type of this method is a "leaf type" (i.e. can it be
@@ -361,13 +361,12 @@ namespace Ralsanor.JuggerNET
                     long clsptr  = theDeclarator.ClassPtr;
                     nStatus = NativeInterface.Init_Method(jobj, clsptr, theName, theSig, theFlags,
                                                           out meth, out methptr, out nException);
-                    // The native pointer is narrowed to int here, so only values that fit in 32
-                    // bits are kept intact. The theMethod == 0 guard means a pointer already
-                    // stored is never overwritten.
+                    // The native pointer is kept at its full width. The theMethod == 0 guard
+                    // means a pointer already stored is never overwritten.
                     if (theMethod == 0 && methptr != 0)
                     {
-                        theMethod   = (int)methptr;
-                        theMethodID = (int)meth;
+                        theMethod   = methptr;
+                        theMethodID = meth;
                     }
                 } else
                 {
@@ -375,14 +374,13 @@ namespace Ralsanor.JuggerNET
                     theMethodID = 1;
                 }
 
-                // A pending Java exception takes priority over retrying. If no exception came back
-                // but no method pointer was obtained either, init() calls itself again, and keeps
-                // retrying as long as the native lookup returns a zero pointer without an
-                // exception.
+                // A pending Java exception takes priority. If no exception came back but no
+                // method pointer was obtained either, a generic failure naming the class and
+                // method is reported.
                 if (nException != 0)
                     JavaClass.ThrowTypedException(nException);
                 else if (theMethod == 0)
-                    nStatus = init();
+                    throw new JuggerNETFrameworkException("Could not resolve method " + theDeclarator.ClassName + '.' + Name);
             }
 
             return nStatus;
