@@ -21,6 +21,7 @@ namespace Ralsanor.JuggerNET {
 
         private static Object theLoaderLock = new Object();
         private static IJvmLoader theLoader = null;
+        private static volatile bool theLoaderReady = false;
 
         private IJvm theJvm = null;
 
@@ -159,9 +160,10 @@ namespace Ralsanor.JuggerNET {
         }
 
         public static IJvmLoader GetJvmLoader(bool bEnvOverrides, bool bDefaultJvm, TraceFacility fac, TraceLevel level) {
-            if(theLoader == null) {
+            if(!theLoaderReady) {
                 lock(theLoaderLock) {
                     if(theLoader == null) {
+                        try {
                         // Look for environment override:
                         int ret = 0;
                         NativeInterface.GetJvmLoader(1,
@@ -185,6 +187,11 @@ namespace Ralsanor.JuggerNET {
                         } else {
                             throw new JuggerNETFrameworkException("native JVM loader creation failed with error code "+ret);
                         }
+                        } catch(Exception) {
+                            theLoader = null;
+                            throw;
+                        }
+                        theLoaderReady = true;
                     }
                 }
             }
@@ -192,9 +199,10 @@ namespace Ralsanor.JuggerNET {
         }
 
         public static IJvmLoader GetJvmLoader(String configFile, bool bEnvOverrides, bool bDefaultJvm, TraceFacility fac, TraceLevel level) {
-            if(theLoader == null) {
+            if(!theLoaderReady) {
                 lock(theLoaderLock) {
                     if(theLoader == null) {
+                        try {
                         // Look for environment override:
                         int ret = 0;
                         NativeInterface.GetJvmLoader(1,
@@ -219,6 +227,11 @@ namespace Ralsanor.JuggerNET {
                         } else {
                             throw new JuggerNETFrameworkException("native JVM loader creation failed with error code "+ret);
                         }
+                        } catch(Exception) {
+                            theLoader = null;
+                            throw;
+                        }
+                        theLoaderReady = true;
                     }
                 }
             }
@@ -230,9 +243,10 @@ namespace Ralsanor.JuggerNET {
         }
 
         public static IJvmLoader GetJvmLoader(String configFile, String vers, String conf, String reserved, bool bEnvOverrides, bool bDefaultJvm, TraceFacility fac, TraceLevel level) {
-            if(theLoader == null) {
+            if(!theLoaderReady) {
                 lock(theLoaderLock) {
                     if(theLoader == null) {
+                        try {
                         // Look for environment override:
                         int ret = 0;
                         NativeInterface.GetJvmLoader(1,
@@ -257,6 +271,11 @@ namespace Ralsanor.JuggerNET {
                         } else {
                             throw new JuggerNETFrameworkException("native JVM loader creation failed with error code "+ret);
                         }
+                        } catch(Exception) {
+                            theLoader = null;
+                            throw;
+                        }
+                        theLoaderReady = true;
                     }
                 }
             }
@@ -268,9 +287,10 @@ namespace Ralsanor.JuggerNET {
         }
 
         public static IJvmLoader GetJvmLoader(String vers, String conf, String reserved, bool bEnvOverrides, bool bDefaultJvm, TraceFacility fac, TraceLevel level) {
-            if(theLoader == null) {
+            if(!theLoaderReady) {
                 lock(theLoaderLock) {
                     if(theLoader == null) {
+                        try {
                         // Look for environment override:
                         int ret = 0;
                         NativeInterface.GetJvmLoader(4,
@@ -294,6 +314,11 @@ namespace Ralsanor.JuggerNET {
                         } else {
                             throw new JuggerNETFrameworkException("native JVM loader creation failed with error code "+ret);
                         }
+                        } catch(Exception) {
+                            theLoader = null;
+                            throw;
+                        }
+                        theLoaderReady = true;
                     }
                 }
             }
