@@ -1224,7 +1224,7 @@ namespace Ralsanor.JuggerNET
       IntPtr result = IntPtr.Zero;
 
       // The Java string must be initialized with the exact length
-      if (ToJavaStringPinning(str, str.Length, out result) != NETRT_SUCCESS) {
+      if (ToJavaStringPinning(str, (str == null) ? 0 : str.Length, out result) != NETRT_SUCCESS) {
         throw new JuggerNETFrameworkException("Could not create Java string for .NET string.");
       } else {
         return result;
