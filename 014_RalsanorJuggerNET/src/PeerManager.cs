@@ -177,10 +177,11 @@ namespace Ralsanor.JuggerNET
 			interfaces= type.GetInterfaces();
 			if( interfaces.Length == 1 )
 				{
-				if( newJpa.PeerMarshaller == null )
+				jpa= (JavaPeerAttribute) Attribute.GetCustomAttribute( interfaces[0], typeof( JavaPeerAttribute), false );
+				if( jpa != null && newJpa.PeerMarshaller == null )
 				newJpa.PeerMarshaller= jpa.PeerMarshaller;
 
-				if( newJpa.PeerType == null )
+				if( jpa != null && newJpa.PeerType == null )
 				newJpa.PeerType= jpa.PeerType;
 				}//if
 			else
@@ -448,7 +449,8 @@ namespace Ralsanor.JuggerNET
 		if( marshaller != null )
 			{
 			retVal= marshaller.Marshal( dotNetInstance, javaInstance, ctx );
-			Console.WriteLine( retVal.ToString() );
+			if( retVal != null )
+				Console.WriteLine( retVal.ToString() );
 			}//if
 		}//if
 
