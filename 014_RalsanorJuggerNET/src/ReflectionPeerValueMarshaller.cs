@@ -68,7 +68,7 @@ namespace Ralsanor.JuggerNET
 						peer.SetLongField(fieldName, (long)inst);
 					else if (inst is short)
 						peer.SetShortField(fieldName, (short)inst);
-					else if (inst.GetType().IsArray)
+					else if (inst != null && inst.GetType().IsArray)
 					{
 						// primitive array support
 						if (inst is bool[])
@@ -127,7 +127,7 @@ namespace Ralsanor.JuggerNET
 						peer.SetLongField(fieldName, (long)inst);
 					else if (inst is short)
 						peer.SetShortField(fieldName, (short)inst);
-					else if (inst.GetType().IsArray)
+					else if (inst != null && inst.GetType().IsArray)
 					{
 						// primitive array support
 						if (inst is bool[])
