@@ -119,7 +119,7 @@ namespace Ralsanor.JuggerNET {
 		public override bool Equals(object obj) {
 			NJKey key = obj as NJKey;
 			if(key != null) {
-				return key.ntype.Equals(ntype)
+				return object.Equals(key.ntype, ntype)
 								&& key.jname.Equals(jname);
 			}
 			return false;
@@ -243,7 +243,7 @@ namespace Ralsanor.JuggerNET {
 			}
 			NTypeValue value = (NTypeValue) ALL_CLASSNTYPEVALUES[classType];
 			if(value == null) {
-				value = new NTypeValue(classType, null, cbType);
+				value = new NTypeValue(classType, classType, cbType);
 				Hashtable.Synchronized(ALL_CLASSNTYPEVALUES)[classType] = value;
 			}
 			return value;
@@ -351,6 +351,9 @@ namespace Ralsanor.JuggerNET {
 			if(superName == null && inst != 0) {
 				string[] names;
 				int i;
+				while (name == null) {
+					name = NativeInterface.GetClassNameForInstance(new IntPtr(inst));
+				}
 				lock(JNAME_TO_JSUPERNAME) {
 						names = null;
 					do {
@@ -362,6 +365,9 @@ namespace Ralsanor.JuggerNET {
 						if(i == 0) {
 							superName = names[0];
 						}
+					}
+					if(i == 0) {
+						superName = (string) JNAME_TO_JSUPERNAME[name];
 					}
 				}
 			}
