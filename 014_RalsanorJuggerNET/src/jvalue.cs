@@ -43,9 +43,9 @@ namespace Ralsanor.JuggerNET
             if (i == 0)
 				return (jvalue) Marshal.PtrToStructure(p, typeof(jvalue));
 
-			// ToInt32 cuts the address to 32 bits, so this holds only for pointers that fit in 32
+			// ToInt64 keeps the whole address, so this holds for pointers of 32 and 64
 			// bits.
-			int k = p.ToInt32() + i*Marshal.SizeOf(NOTHING);
+			long k = p.ToInt64() + (long) i*Marshal.SizeOf(NOTHING);
 			return (jvalue) Marshal.PtrToStructure(new IntPtr(k), typeof(jvalue));
         }
 
