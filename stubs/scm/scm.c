@@ -28,6 +28,7 @@
 #include <ftw.h>
 #include <limits.h>
 #include <signal.h>
+#include <stddef.h>
 #include <stdint.h>
 #include <stdio.h>
 #include <stdlib.h>
@@ -608,9 +609,9 @@ int StartService(void *svc, int argc, const uint16_t **argv)
     return code ? fail(code) : 1;
 }
 
-/* The caller hands a single DWORD for the status, so only its first field (the service type)
-   is written. */
-int ControlService(void *svc, int control, uint32_t *status)
+/* Like the real one, writes a SERVICE_STATUS: the fields of SERVICE_STATUS_PROCESS before
+   processId. */
+int ControlService(void *svc, int control, SERVICE_STATUS_PROCESS *status)
 {
     Table t;
     Entry *e;
@@ -624,7 +625,10 @@ int ControlService(void *svc, int control, uint32_t *status)
     else if (kill((pid_t)e->pid, SIGTERM) != 0) code = ERROR_SERVICE_REQUEST_TIMEOUT;
     else { e->stop_requested = 1; changed = 1; }
     if (changed) table_save(&t);
-    if (status) *status = e->type;
+    if (status) {
+        SERVICE_STATUS_PROCESS s = { e->type, e->stop_requested ? SERVICE_STOP_PENDING : state };
+        memcpy(status, &s, offsetof(SERVICE_STATUS_PROCESS, processId));
+    }
     table_close(&t);
     return code ? fail(code) : 1;
 }
