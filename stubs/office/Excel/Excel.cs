@@ -38,13 +38,32 @@ namespace Microsoft.Office.Interop.Excel
     public interface Workbook
     {
         Application Application { get; }
+        Sheets Worksheets { get; }
+        /// <summary>The workbook's defined names (<see cref="Name"/>s).</summary>
+        Names Names { get; }
 
         event WorkbookEvents_SheetSelectionChangeEventHandler SheetSelectionChange;
+    }
+
+    public interface Sheets : IEnumerable
+    {
+    }
+
+    public interface Names : IEnumerable
+    {
+    }
+
+    public interface Name
+    {
+        /// <summary>"Sheet1!name" for a name local to a sheet.</summary>
+        string Name { get; }
     }
 
     public interface Worksheet
     {
         Application Application { get; }
+        /// <summary>The workbook the sheet belongs to.</summary>
+        object Parent { get; }
         Range Cells { get; }
         ListObjects ListObjects { get; }
         /// <summary>The range spanning the two given cells (ranges or "A1" addresses).</summary>

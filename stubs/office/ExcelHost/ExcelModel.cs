@@ -92,12 +92,22 @@ namespace ExcelHost
 
         public Microsoft.Office.Interop.Excel.Application Application { get { return _app; } }
         internal string Name { get { return _name; } }
+        public Sheets Worksheets { get { return new XlItems(new[] { ActiveSheet }); } }
+        /// <summary>No names are defined in this stand-in's workbooks.</summary>
+        public Names Names { get { return new XlItems(new Name[0]); } }
         public event WorkbookEvents_SheetSelectionChangeEventHandler SheetSelectionChange;
 
         internal void RaiseSelectionChange(XlWorksheet sheet, Range target)
         {
             if (SheetSelectionChange != null) SheetSelectionChange(sheet, target);
         }
+    }
+
+    internal class XlItems : Sheets, Names
+    {
+        private readonly IEnumerable _items;
+        public XlItems(IEnumerable items) { _items = items; }
+        public IEnumerator GetEnumerator() { return _items.GetEnumerator(); }
     }
 
     internal class XlCell
@@ -130,6 +140,7 @@ namespace ExcelHost
         }
 
         public Microsoft.Office.Interop.Excel.Application Application { get { return _app; } }
+        public object Parent { get { return Book; } }
         internal string Name { get { return _name; } }
         public Range Cells { get { return new XlRange(this, 1, 1, MaxRows, MaxColumns); } }
         public ListObjects ListObjects { get { return new XlListObjects(this); } }
