@@ -215,8 +215,7 @@ namespace ZenveDex.Office
 
         public void Dispose()
         {
-            CounterDecrement();
-            if(_usageCounter > 0)
+            if(CounterDecrement() > 0)
             {
                 return;
             }
