@@ -84,6 +84,7 @@ namespace ZenveDex.Tests.Programs
         {
             var controller = new ServicesController();
             Assert.Equal(new[] { "a", "b c", "d" }, controller.ParseParameters("a \"b c\" d"));
+            Assert.Equal(new[] { "--name", "grid", "x" }, controller.ParseParameters("--name \"grid\" x"));
             Assert.Equal(new[] { "a", "", "b" }, controller.ParseParameters("a  b"));
             Assert.Equal(new[] { "\"q\"" }, controller.ParseParameters("\\\"q\\\""));
             Assert.Empty(controller.ParseParameters("\"open end"));
