@@ -152,8 +152,11 @@ namespace com.fendelio.javax.cache {
         }
 
         public void load(object arg1) {
-            // This single-argument overload passes the argument without an explicit Java type.
-            loadFld_11.CallVoid(this, arg1);
+            jvalue[] _cmj_ja_0 = new jvalue[1];
+            using (JavaMethodArguments _cmj_jargs = new JavaMethodArguments(_cmj_ja_0)
+                .Add(arg1)) {
+                loadFld_11.CallVoid(this, _cmj_jargs);
+            }
         }
 
         public void loadAll(java.util.Collection arg1) {
