@@ -421,7 +421,11 @@ JObject = (long)AbstractMapFld_0.CallObject(this, _cmj_jmargs);
 				/// Loads one key into the cache on the Java side; nothing is returned to .NET.
 				/// </summary>
 				public void load(object arg1){
-					loadFld_26.CallVoid(this, arg1);
+					Ralsanor.JuggerNET.jvalue[] _cmj_jvalues = new Ralsanor.JuggerNET.jvalue[1];
+					using (Ralsanor.JuggerNET.JavaMethodArguments _cmj_jmargs = new Ralsanor.JuggerNET.JavaMethodArguments(_cmj_jvalues)
+					.Add(arg1)){
+						loadFld_26.CallVoid(this, _cmj_jmargs);
+					}
 				}
 				public void loadAll(java.util.Collection arg1){
 					loadAllFld_27.CallVoid(this, arg1, typeof(java.util.Collection));
