@@ -330,7 +330,7 @@ namespace ZenveDex.Core.Metadata
                 //No backwoard registration for arrays if:
                 //TypeInfo ==  BinaryObject - its actually array of [B and not array of byte 
                 //Component Type is Enum - its actually array of Enums and not array of sbyte/byte/int..
-                bool bidiRegistration = (typeInfo.JavaName != "com.zenvedex.serialization.BinaryObject") && !(componentTypeInfo.IsEnum);
+                bool bidiRegistration = (typeInfo.JavaName != "com.zenvedex.serialization.BinaryObject") && !(componentTypeInfo.IsEnum) && !_runtimeCache.ContainsKey(typeInfo.JavaName);
 
                 return Register(_runtimeCache, typeInfo, bidiRegistration);
             }
