@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using ZenveDex.Core.Exceptions;
 using ZenveDex.Core.Internal.Pbs;
@@ -73,6 +74,12 @@ namespace ZenveDex.Tests.Core
         public string B { get; set; }
     }
 
+    public class MetaListArrays
+    {
+        public List<int>[] Counts { get; set; }
+        public List<string>[] Names { get; set; }
+    }
+
     /// <summary>
     /// Space metadata of .NET types taken from the attributes, and the descriptor the space sends
     /// back for a registered type.
@@ -122,6 +129,14 @@ namespace ZenveDex.Tests.Core
             Assert.Throws<SpaceMetadataValidationException>(() => Describe(typeof(MetaExcludedId)));
             Assert.Throws<SpaceMetadataValidationException>(() => Describe(typeof(MetaLongVersion)));
             Assert.Throws<SpaceMetadataValidationException>(() => Describe(typeof(MetaTwoIds)));
+        }
+
+        [Fact]
+        public void ArraysOfTwoListTypesSharingAJavaNameAreBothDescribed()
+        {
+            Assert.Equal("[Ljava.util.ArrayList;", ((AbstractSpaceTypeDescriptor)Describe(typeof(List<int>[]))).AliasName);
+            Assert.Equal("[Ljava.util.ArrayList;", ((AbstractSpaceTypeDescriptor)Describe(typeof(List<string>[]))).AliasName);
+            Assert.Equal(2, Describe(typeof(MetaListArrays)).NumOfFixedProperties);
         }
 
         [Fact]
