@@ -41,5 +41,14 @@ namespace ZenveDex.Tests.Core
             Assert.Equal(Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "Config", "Gsc.config")),
                          environment.Macros.Expand("$(XapNet.Gsc.ConfigFile)"));
         }
+
+        [Fact]
+        public void AMacroThatRefersToItselfStopsExpanding()
+        {
+            var macros = new MacrosManager();
+            var set = System.Threading.Tasks.Task.Run(() => macros.Set(new Dictionary<string, string> { { "Path", "$(Path);/opt/bin" } }));
+            Assert.True(set.Wait(10000));
+            Assert.EndsWith(";/opt/bin", macros.Get("$(Path)"));
+        }
     }
 }
