@@ -99,5 +99,16 @@ namespace ZenveDex.Tests.Space
             Assert.Equal(1, groups.Single(g => g.Key == "food").N);
             space.Clear(null);
         }
+
+        [Fact]
+        public void LinqAggregatesOfANullablePropertyGiveTheValueOrNull()
+        {
+            var space = Space();
+            Assert.Equal(120, space.Query<Person>().Sum(p => p.Age));
+            Assert.Equal(50, space.Query<Person>().Max(p => p.Age));
+            Assert.Equal(30, space.Query<Person>().Min(p => p.Age));
+            Assert.Null(space.Query<Person>().Where(p => p.Age > 100).Max(p => p.Age));
+            space.Clear(null);
+        }
     }
 }
