@@ -1,5 +1,6 @@
 // Namespaces that files import but from which nothing is used; declared empty so that their using
 // directives compile.
+namespace ZenveDex.Core.Client { }
 namespace ZenveDex.Core.Cluster { }
 namespace ZenveDex.Core.Executor { }
 namespace ZenveDex.Core.Fifo { }
@@ -21,6 +22,7 @@ namespace ZenveDex.Core.Internal.LrmiInvocationHandlers.ISpaceProxyInvocationHan
 namespace ZenveDex.Core.Internal.Security { }
 namespace ZenveDex.Core.Internal.Serialization { }
 namespace ZenveDex.Core.Internal.Pbs.Commands.JSpaceContainer { }
+namespace ZenveDex.Core.XAP.ProcessingUnit.Containers.BasicContainer { }
 namespace Com.ZenveDex.Provider.Interop { }
 // Imported (unused) by the legacy PBS commands PbsIRemoteJSpaceAdminGetTypeDescriptor/Start/Stop and
 // PbsISpaceProxySetSecurityContext; the JuggerNET runtime (014) is not referenced by this part.

@@ -15,7 +15,3 @@ namespace ZenveDex.Core.Persistency
         ReadOnly
     }
 }
-
-namespace ZenveDex.Core.Client
-{
-}

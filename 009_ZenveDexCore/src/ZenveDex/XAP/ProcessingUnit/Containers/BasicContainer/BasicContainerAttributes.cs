@@ -67,7 +67,3 @@ namespace ZenveDex.XAP.ProcessingUnit.Containers.BasicContainer
     {
     }
 }
-
-namespace ZenveDex.Core.XAP.ProcessingUnit.Containers.BasicContainer
-{
-}
