@@ -24,7 +24,7 @@ namespace ZenveDex.Core.Admin
         /// are attached, or the handlers would be null.
         /// </summary>
         internal ServerAdmin(long handleId, AbstractSpaceProxyInternal proxy)
-            : base(handleId, 0x08) // CPP::PROXY_IDEN SERVER_ADMIN
+            : base(handleId, Internal.Providers.Cmd.Admin.PbsIRemoteJSpaceAdminBundle.BundleCode) // CPP::PROXY_IDEN SERVER_ADMIN
         {
             _proxy = proxy;
             _proxy.RegisterToSpaceModeChangeEvents();

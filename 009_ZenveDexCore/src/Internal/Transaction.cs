@@ -15,7 +15,7 @@ namespace ZenveDex.Core.Internal
         private readonly ITransactionManager _manager;
 
         internal Transaction(ILease lease, ITransactionManager manager)
-            : base(-1, 3) // CPP:PROXY_IDEN TRANSACTION
+            : base(-1, Providers.Cmd.CmdTransaction.BundleCode) // CPP:PROXY_IDEN TRANSACTION
         {
             _lease = lease;
             _manager = manager;

@@ -13,7 +13,7 @@ namespace ZenveDex.Core.Internal
         internal const long DefaultLeaseTime = long.MaxValue;
 
         internal TransactionManager()
-            : base(-1, 5) // CPP:PROXY_IDEN TRANSACTION_MANAGER
+            : base(-1, Providers.Cmd.CmdTransactionManager.BundleCode) // CPP:PROXY_IDEN TRANSACTION_MANAGER
         {
         }
 

@@ -46,7 +46,7 @@ namespace ZenveDex.Core.Internal.SpaceProxy
         private readonly object _builtInTransactionManagerLock = new object();
         private ITransactionManager _builtInTransactionManager;
 
-        internal AbstractSpaceProxyInternal(long handleId, SpaceProxySettings settings) : base(handleId, 0)
+        internal AbstractSpaceProxyInternal(long handleId, SpaceProxySettings settings) : base(handleId, Pbs.Commands.ISpaceProxy.PbsISpaceProxyBundle.BundleCode)
         {
             _settings = settings;
 

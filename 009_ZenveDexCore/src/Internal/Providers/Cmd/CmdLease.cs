@@ -12,7 +12,7 @@ namespace ZenveDex.Core.Internal.Providers.Cmd
     {
         protected readonly bool _leaseDisabled;
 
-        internal CmdLease(long handleId) : base(handleId, 2) // CPP:PROXY_IDEN LEASE
+        internal CmdLease(long handleId) : base(handleId, PbsLeaseBundle.BundleCode) // CPP:PROXY_IDEN LEASE
         {
             // A handle of -1 marks a disabled lease with no remote counterpart, so every remote
             // operation below is refused.
