@@ -117,7 +117,7 @@ namespace ZenveDex.Core
         {
             // Negating int.MinValue or long.MinValue wraps back to the same value in unchecked
             // code.
-            return Increment(path, (int)-delta);
+            return Increment(path, -delta);
         }
 
         /// <summary>
@@ -125,7 +125,7 @@ namespace ZenveDex.Core
         /// </summary>
         public ChangeSet Decrement(string path, long delta)
         {
-            return Increment(path, (long)-delta);
+            return Increment(path, -delta);
         }
 
         /// <summary>

@@ -14,7 +14,7 @@ namespace ZenveDex.Core.Cache
         internal LocalCache(ILocalCacheInternal internalProxy)
             : base(internalProxy)
         {
-            this.InternalCache = (ILocalCacheInternal)internalProxy;
+            this.InternalCache = internalProxy;
         }
 
        #region ILocalCache Members

@@ -55,7 +55,7 @@ namespace ZenveDex.Core.Metadata
                     // carry a name attribute.
                     if (clsNode.Attributes.GetNamedItem("name").Value.Equals(className))
                     {
-                        return clsNode as XmlNode;
+                        return clsNode;
                     }
                 }
             }

@@ -956,9 +956,7 @@ namespace ZenveDex.Core.Internal.SpaceProxy
                 throw new ArgumentNullException("type");
             }
 
-            // The cast assumes SpaceTypeInfoCache builds a ConcreteSpaceTypeDescriptor for a CLR
-            // type.
-            var typeInfo = (ConcreteSpaceTypeDescriptor)SpaceTypeInfoCache.GetTypeInfo(type);
+            var typeInfo = SpaceTypeInfoCache.GetTypeInfo(type);
             RegisterTypeDescriptorImpl(typeInfo);
 
             // When registering on the java side we also register the type descriptor on .NET
@@ -971,11 +969,11 @@ namespace ZenveDex.Core.Internal.SpaceProxy
         /// </summary>
         public AbstractSpaceTypeDescriptor GenerateTypeDesciptor(Type type, bool registerViaProxy)
         {
-            ConcreteSpaceTypeDescriptor descriptor = (ConcreteSpaceTypeDescriptor)SpaceTypeInfoCache.GetTypeInfo(type);
+            ConcreteSpaceTypeDescriptor descriptor = SpaceTypeInfoCache.GetTypeInfo(type);
 
             if (registerViaProxy)
             {
-                RegisterTypeDescriptor((ISpaceTypeDescriptor)descriptor);
+                RegisterTypeDescriptor(descriptor);
             }
             else
             {
