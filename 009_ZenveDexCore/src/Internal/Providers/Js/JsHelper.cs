@@ -280,44 +280,42 @@ namespace ZenveDex.Core.Internal.Providers.Js
                 switch (exceptionName)
                 {
                     case "com.fendelio.core.client.FinderException":
-                        return new Exceptions.FinderException(LogEvents.FinderExceptionException, (System.Exception)ex, new object[] { ex.getMessage() });
+                        return new Exceptions.FinderException(LogEvents.FinderExceptionException, ex, new object[] { ex.getMessage() });
                     case "net.jini.core.transaction.TransactionException":
-                        return new TransactionException(LogEvents.TransactionException, (System.Exception)ex, new object[] { ex.getMessage() });
+                        return new TransactionException(LogEvents.TransactionException, ex, new object[] { ex.getMessage() });
                     case "net.jini.core.entry.UnusableEntryException":
-                        return new UnusableEntryException(LogEvents.UnusableEntryException, (System.Exception)ex, new object[] { ex.getMessage() });
+                        return new UnusableEntryException(LogEvents.UnusableEntryException, ex, new object[] { ex.getMessage() });
                     case "com.fendelio.core.DetailedUnusableEntryException":
-                        return new Exceptions.DetailedUnusableEntryException(LogEvents.DetailedUnusableEntryException, (System.Exception)ex, new object[] { ex.getMessage() });
+                        return new Exceptions.DetailedUnusableEntryException(LogEvents.DetailedUnusableEntryException, ex, new object[] { ex.getMessage() });
                     case "com.fendelio.core.client.EntryNotInSpaceException":
-                        return new EntryNotInSpaceException(LogEvents.EntryNotInSpaceException, (System.Exception)ex, new object[] { ex.getMessage() });
+                        return new EntryNotInSpaceException(LogEvents.EntryNotInSpaceException, ex, new object[] { ex.getMessage() });
                     case "com.fendelio.core.client.EntryAlreadyInSpaceException":
-                        return new Exceptions.EntryAlreadyInSpaceException(LogEvents.EntryAlreadyInSpaceException, (System.Exception)ex, new object[] { ex.getMessage() });
+                        return new Exceptions.EntryAlreadyInSpaceException(LogEvents.EntryAlreadyInSpaceException, ex, new object[] { ex.getMessage() });
                     case "net.jini.core.lease.LeaseDeniedException":
-                        return new LeaseDeniedException(LogEvents.LeaseDeniedException, (System.Exception)ex, new object[] { ex.getMessage() });
+                        return new LeaseDeniedException(LogEvents.LeaseDeniedException, ex, new object[] { ex.getMessage() });
                     case "net.jini.core.lease.UnknownLeaseException":
-                        return new UnknownLeaseException(LogEvents.UnknownLeaseException, (System.Exception)ex, new object[] { ex.getMessage() });
+                        return new UnknownLeaseException(LogEvents.UnknownLeaseException, ex, new object[] { ex.getMessage() });
                     // LeaseDeniedException and UnknownLeaseException have their own cases above,
                     // so this one only catches a plain LeaseException.
                     case "net.jini.core.lease.LeaseException":
-                        return new LeaseException(LogEvents.LeaseException, (System.Exception)ex, new object[] { ex.getMessage() });
+                        return new LeaseException(LogEvents.LeaseException, ex, new object[] { ex.getMessage() });
                     case "com.fendelio.core.client.OperationTimeoutException":
-                        return new Exceptions.OperationTimeoutException(LogEvents.OperationTimeoutException, (System.Exception)ex, new object[] { ex.getMessage() });
+                        return new Exceptions.OperationTimeoutException(LogEvents.OperationTimeoutException, ex, new object[] { ex.getMessage() });
                     case "java.util.NoSuchElementException":
-                        return new Exceptions.NoSuchElementException(LogEvents.NoSuchElementException, (System.Exception)ex, new object[] { ex.getMessage() });
+                        return new Exceptions.NoSuchElementException(LogEvents.NoSuchElementException, ex, new object[] { ex.getMessage() });
                     case "com.fendelio.core.client.EntryVersionConflictException":
-                        return new Exceptions.EntryVersionConflictException(ex.getMessage(), (System.Exception)ex);
+                        return new Exceptions.EntryVersionConflictException(ex.getMessage(), ex);
                     case "com.fendelio.core.SpaceSecurityException":
-                        return new Exceptions.SpaceSecurityException(ex.getMessage(), (System.Exception)ex);
+                        return new Exceptions.SpaceSecurityException(ex.getMessage(), ex);
                     case "com.fendelio.core.exception.SpaceAlreadyStartedException":
-                        return new SpaceAlreadyStartedException(ex.getMessage(), (System.Exception)ex);
+                        return new SpaceAlreadyStartedException(ex.getMessage(), ex);
                     case "com.fendelio.core.exception.SpaceAlreadyStoppedException":
-                        return new SpaceAlreadyStoppedException(ex.getMessage(), (System.Exception)ex);
+                        return new SpaceAlreadyStoppedException(ex.getMessage(), ex);
                     case "com.zenvedex.cluster.activeelection.InactiveSpaceException":
                         com.zenvedex.cluster.activeelection.InactiveSpaceException inactiveEx =
                             (com.zenvedex.cluster.activeelection.InactiveSpaceException)ex;
-                        return new InactiveSpaceException(inactiveEx.getPrimarySpaceName(), inactiveEx.getInActiveSpaceName(), inactiveEx.getMessage(), (System.Exception)ex);
+                        return new InactiveSpaceException(inactiveEx.getPrimarySpaceName(), inactiveEx.getInActiveSpaceName(), inactiveEx.getMessage(), ex);
                     case "com.fendelio.core.UnknownTypeException":
-                        // Passes the Throwable directly rather than casting to System.Exception as
-                        // the other cases do.
                         return new SpaceMetadataMissingException(LogEvents.MetaDataInsufficientFieldTypeInfoException, ex, ex.getMessage());
                     case "com.fendelio.core.MemoryShortageException":
                         com.fendelio.core.MemoryShortageException memoryEx = (ex as com.fendelio.core.MemoryShortageException);
@@ -326,9 +324,9 @@ namespace ZenveDex.Core.Internal.Providers.Js
                         return new Exceptions.MemoryShortageException(LogEvents.MemoryShortageException, memoryEx.getSpaceName(), memoryEx.getContainerName(), 
                             memoryEx.getHostName(), new object[] { ex.getMessage() });
                     case "com.fendelio.core.client.sql.SQLQueryException":
-                        return new SqlQueryException(LogEvents.SqlQueryException, (System.Exception)ex, new object[] { ex.getMessage() });
+                        return new SqlQueryException(LogEvents.SqlQueryException, ex, new object[] { ex.getMessage() });
                     case "com.zenvedex.serialization.pbs.commands.JavaToNetException":
-                        return new JavaToNetException(LogEvents.JavaToNetException, (System.Exception)ex, new object[] { ex.getMessage() });
+                        return new JavaToNetException(LogEvents.JavaToNetException, ex, new object[] { ex.getMessage() });
                     // Unknown types are resolved by walking the cause chain recursively until a
                     // known class matches or getCause returns null, which ends the walk with null.
                     default:
@@ -406,9 +404,8 @@ namespace ZenveDex.Core.Internal.Providers.Js
                 }
                 if (config.Batch)
                 {
-                    // BatchSize and BatchTime are cast to int, so values above int.MaxValue wrap
-                    // around.
-                    javaConfig.setBatch((int)config.BatchSize, (int)config.BatchTime);
+                    // BatchTime is cast to int, so a value above int.MaxValue wraps around.
+                    javaConfig.setBatch(config.BatchSize, (int)config.BatchTime);
                 }
                 if (config.AutoRenew)
                 {
@@ -421,7 +418,7 @@ namespace ZenveDex.Core.Internal.Providers.Js
                     }
                     else
                     {
-                        javaConfig.setAutoRenew(true, leaseListener, (long)config.AutoRenewTotalDuration, (long)config.AutoRenewLeaseDuration, (long)config.AutoRenewRTT);
+                        javaConfig.setAutoRenew(true, leaseListener, config.AutoRenewTotalDuration, config.AutoRenewLeaseDuration, config.AutoRenewRTT);
                     }
                 }
             }

@@ -65,7 +65,7 @@ namespace ZenveDex.Core.Internal.Providers.Js
             if (this.JavaLease != null)
             {
                 (this.JavaLease as IDisposable).Dispose();
-                this.JavaLease = (net.jini.core.lease.Lease)null;
+                this.JavaLease = null;
             }
         }
     }

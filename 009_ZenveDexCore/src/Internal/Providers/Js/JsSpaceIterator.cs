@@ -95,7 +95,7 @@ namespace ZenveDex.Core.Internal.Providers.Js
                 if (_javaGSIterator.hasNext())
                 {
                     object javaEntry = _javaGSIterator.next(timeout);
-                    _current = (T)_space.Converter.Import<T>((PbsEntryPacket)javaEntry);
+                    _current = _space.Converter.Import<T>((PbsEntryPacket)javaEntry);
                     return true;
                 }
                 _current = default(T);

@@ -535,7 +535,7 @@ namespace ZenveDex.Core.Internal.Providers.Js
 
                 // Under the no-write-lease mode the returned lease may be null, in which case no
                 // lease context is returned.
-                LeaseContext lease = (LeaseContext)JavaSpace.write(entryPacket, jTx, leaseTime, timeout, (int)modifiers);
+                LeaseContext lease = JavaSpace.write(entryPacket, jTx, leaseTime, timeout, (int)modifiers);
 
                 Converter.UpdateUid(objectContainer, entryPacket);
 
@@ -558,7 +558,7 @@ namespace ZenveDex.Core.Internal.Providers.Js
 
                 Transaction jTx = tx == null ? null : ((JsTransaction)tx).JavaTransaction;
 
-                LeaseContextArray result = (LeaseContextArray)JavaSpace.writeMultiple(entryPacketArray, jTx, leaseTime);
+                LeaseContextArray result = JavaSpace.writeMultiple(entryPacketArray, jTx, leaseTime);
                 // In the no-write-lease mode the result is null rather than an array, but UIDs are
                 // still written back to every container.
                 ILeaseContext<T>[] leaseContexts = _noWriteLeaseMode ? null : new ILeaseContext<T>[objectContainers.Length];
