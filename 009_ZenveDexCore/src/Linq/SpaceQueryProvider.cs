@@ -62,8 +62,7 @@ namespace ZenveDex.Core.Linq
 
                 case QueryOperationType.GroupBy:
                     // The grouping result sits in slot 0 because GroupBy sets a single aggregator.
-                    object result = _spaceProxy.Aggregate(query, adapter.AggregationSet).Get(0);
-                    return result;
+                    return _spaceProxy.Aggregate(query, adapter.AggregationSet).Get(0);
 
                 default:
                     throw new NotSupportedException("Unsupported query operation type: " + adapter.OperationType);

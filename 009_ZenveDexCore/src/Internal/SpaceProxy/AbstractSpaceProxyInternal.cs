@@ -292,8 +292,7 @@ namespace ZenveDex.Core.Internal.SpaceProxy
             // This template is built with the extra false argument, and there is no metadata
             // retry, so a missing-metadata failure from SnapshotImpl reaches the caller directly.
             ObjectContainer templateContainer = ObjectContainer.CreateTemplate(template, TypeNameInfoCache, TypeInfoCache, this, false);
-            IPreparedTemplate<T> preparedTemplate = SnapshotImpl<T>(ref templateContainer);
-            return preparedTemplate;
+            return SnapshotImpl<T>(ref templateContainer);
         }
 
         protected abstract int CountImpl(ref ObjectContainer template, ref CountClearActionInfo actionInfo);

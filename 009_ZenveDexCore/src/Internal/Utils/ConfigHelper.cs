@@ -51,8 +51,7 @@ namespace ZenveDex.Core.Internal.Utils
         /// <returns></returns>
         internal static NameValueCollection GetAppSettings()
         {
-            NameValueCollection appSettings = ConfigurationManager.AppSettings;
-            return appSettings;
+            return ConfigurationManager.AppSettings;
         }
 
         #endregion

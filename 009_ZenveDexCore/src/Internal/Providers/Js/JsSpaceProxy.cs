@@ -730,8 +730,7 @@ namespace ZenveDex.Core.Internal.Providers.Js
                     JavaEventFactory = EventSessionFactory.getFactory(JavaSpace);
                 }
 
-                JsDataEventSession eventSession = new JsDataEventSession(this, config, tx);
-                return eventSession;
+                return new JsDataEventSession(this, config, tx);
             }
             catch (Exception e)
             {

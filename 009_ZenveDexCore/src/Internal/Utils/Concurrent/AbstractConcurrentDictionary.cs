@@ -48,8 +48,7 @@ namespace ZenveDex.Core.Internal.Utils.Concurrent
             if (key == null)
                 throw new ArgumentNullException("key");
 
-            TValue previousValue = SelectBucket(key).Replace(key, oldValue, newValue);
-            return previousValue;
+            return SelectBucket(key).Replace(key, oldValue, newValue);
         }
 
         public TValue Put(TKey key, TValue newValue)
@@ -59,8 +58,7 @@ namespace ZenveDex.Core.Internal.Utils.Concurrent
             if (key == null)
                 throw new ArgumentNullException("key");
 
-            TValue previousValue = SelectBucket(key).Put(key, newValue);
-            return previousValue;
+            return SelectBucket(key).Put(key, newValue);
         }
 
         public TValue PutIfAbsent(TKey key, TValue value)
@@ -70,8 +68,7 @@ namespace ZenveDex.Core.Internal.Utils.Concurrent
             if (value == null)
                 throw new ArgumentNullException("value");
 
-            TValue previousValue = SelectBucket(key).PutIfAbsent(key, value);
-            return previousValue;
+            return SelectBucket(key).PutIfAbsent(key, value);
         }
 
         public TValue Take(TKey key)
@@ -79,8 +76,7 @@ namespace ZenveDex.Core.Internal.Utils.Concurrent
             if (key == null)
                 throw new ArgumentNullException("key");
 
-            TValue previousValue = SelectBucket(key).Take(key);
-            return previousValue;
+            return SelectBucket(key).Take(key);
         }
 
         #endregion
@@ -138,8 +134,7 @@ namespace ZenveDex.Core.Internal.Utils.Concurrent
             if (item.Value == null)
                 throw new ArgumentException("item.Value can't be null");
 
-            bool contains = SelectBucket(item.Key).Contains(item);
-            return contains;
+            return SelectBucket(item.Key).Contains(item);
         }
 
         /// <summary>
@@ -167,8 +162,7 @@ namespace ZenveDex.Core.Internal.Utils.Concurrent
             if (item.Value == null)
                 throw new ArgumentException("item.Value can't be null");
 
-            bool removed = SelectBucket(item.Key).Remove(item);
-            return removed;
+            return SelectBucket(item.Key).Remove(item);
         }
 
         /// <summary>
@@ -206,8 +200,7 @@ namespace ZenveDex.Core.Internal.Utils.Concurrent
             if (key == null)
                 throw new ArgumentNullException("key");
 
-            bool containsKey = SelectBucket(key).ContainsKey(key);
-            return containsKey;
+            return SelectBucket(key).ContainsKey(key);
         }
 
         public void Add(TKey key, TValue value)
@@ -225,8 +218,7 @@ namespace ZenveDex.Core.Internal.Utils.Concurrent
             if (key == null)
                 throw new ArgumentNullException("key");
 
-            bool removed = SelectBucket(key).Remove(key);
-            return removed;
+            return SelectBucket(key).Remove(key);
         }
 
         public bool TryGetValue(TKey key, out TValue value)
@@ -234,8 +226,7 @@ namespace ZenveDex.Core.Internal.Utils.Concurrent
             if (key == null)
                 throw new ArgumentNullException("key");
 
-            bool found = SelectBucket(key).TryGetValue(key, out value);
-            return found;
+            return SelectBucket(key).TryGetValue(key, out value);
         }
 
         public TValue this[TKey key]

@@ -122,8 +122,7 @@ namespace ZenveDex.XAP.ProcessingUnit.Containers
                 // The gateway is created inside the processing unit domain from its own assembly
                 // name. It derives from MarshalByRefObject, so the host receives a proxy. The
                 // config argument crosses the domain boundary, so it must be serializable.
-                ProcessingUnitContainerGateway result = (ProcessingUnitContainerGateway)_puDomain.CreateInstanceAndUnwrap(type.Assembly.GetName().Name, type.FullName, false, BindingFlags.Default, null, args, null, null, null);
-                return result;
+                return (ProcessingUnitContainerGateway)_puDomain.CreateInstanceAndUnwrap(type.Assembly.GetName().Name, type.FullName, false, BindingFlags.Default, null, args, null, null, null);
             }
             catch
             {
