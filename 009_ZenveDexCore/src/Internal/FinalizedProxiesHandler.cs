@@ -73,8 +73,8 @@ namespace ZenveDex.Core.Internal
                 catch (Exception exception)
                 {
                     // Non-core exceptions are wrapped so they are logged through the same event.
-                    var exception2 = new ZenveDexException("Unexpected exception", exception);
-                    LoggerFactory.CoreLogger.Log(LogEvents.DispatcherObjectProxyDisposeException, exception2,
+                    var wrappedException = new ZenveDexException("Unexpected exception", exception);
+                    LoggerFactory.CoreLogger.Log(LogEvents.DispatcherObjectProxyDisposeException, wrappedException,
                                                  disposedProxy.BundleCode, disposedProxy.HandleId);
                 }
             }

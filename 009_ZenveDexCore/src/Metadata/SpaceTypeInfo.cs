@@ -332,16 +332,16 @@ namespace ZenveDex.Core.Metadata
 				}
 			}
 
-			foreach (SpaceFieldInfo spaceField3 in this._fieldsNamesIndex.Values)
+			foreach (SpaceFieldInfo storedField in this._fieldsNamesIndex.Values)
 			{
-				if (spaceField3.Metadata.ID)
+				if (storedField.Metadata.ID)
 				{
-					ReplaceFieldIfNewer(ref this.UidField, spaceField3);
+					ReplaceFieldIfNewer(ref this.UidField, storedField);
 				}
 
-				if (spaceField3.Metadata.Routing)
+				if (storedField.Metadata.Routing)
 				{
-					ReplaceFieldIfNewer(ref this.routingField, spaceField3);
+					ReplaceFieldIfNewer(ref this.routingField, storedField);
 				}
 			}
 

@@ -273,11 +273,11 @@ namespace ZenveDex.Core.Metadata
         /// </summary>
         private static AbstractSpaceTypeDescriptor GetTypeInfo(string typeName, Type type, bool throwOnError)
         {
-            ConcreteSpaceTypeDescriptor typeInfo2;
+            ConcreteSpaceTypeDescriptor fixedTypeInfo;
             // The fixed cache is never written after static initialization, so it is read without
             // the lock.
-            _readonlyCache.TryGetValue(typeName, out typeInfo2);
-            if (typeInfo2 != null) return typeInfo2;
+            _readonlyCache.TryGetValue(typeName, out fixedTypeInfo);
+            if (fixedTypeInfo != null) return fixedTypeInfo;
 
             AbstractSpaceTypeDescriptor typeInfo;
             _lock.AcquireReaderLock();

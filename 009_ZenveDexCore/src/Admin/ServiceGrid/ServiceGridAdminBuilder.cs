@@ -78,15 +78,15 @@ namespace ZenveDex.Core.Admin.ServiceGrid
             ZenveDexFactory.Initialize();
 
             // Expand the groups
-            System.Collections.Generic.List<string> groups2 = new System.Collections.Generic.List<string>();
+            System.Collections.Generic.List<string> expandedGroups = new System.Collections.Generic.List<string>();
             // Expands into a new list so the caller's collection is left unchanged; an empty
             // collection yields an empty list.
             foreach (string group in groups)
-                groups2.Add(ZenveDexFactory.XapNetEnvironment.Macros.Expand(group));
+                expandedGroups.Add(ZenveDexFactory.XapNetEnvironment.Macros.Expand(group));
 
             // Null user name and password are passed on unchanged when no credentials are
             // supplied.
-            return PbsCreateAdmin.Execute(groups2, locators, userName, password, discoverUnmanagedSpaces);
+            return PbsCreateAdmin.Execute(expandedGroups, locators, userName, password, discoverUnmanagedSpaces);
         }
 
         /// <summary>

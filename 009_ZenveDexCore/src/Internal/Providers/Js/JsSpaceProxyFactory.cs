@@ -360,10 +360,10 @@ namespace ZenveDex.Core.Internal.Providers.Js
         /// </summary>
         private static com.fendelio.core.client.view.ViewArray ExportViews(View[] views, JsSpaceProxy jsProxy)
         {
-            com.fendelio.core.client.view.ViewArray views1 = null;
+            com.fendelio.core.client.view.ViewArray javaViews = null;
             if (views != null)
             {
-                views1 = new com.fendelio.core.client.view.ViewArray(views.Length);
+                javaViews = new com.fendelio.core.client.view.ViewArray(views.Length);
 
                 for (int i = 0; i < views.Length; i++)
                 {
@@ -372,12 +372,12 @@ namespace ZenveDex.Core.Internal.Providers.Js
                         jsProxy.TypeNameInfoCache,
                         jsProxy.TypeInfoCache,
                         jsProxy);
-                    views1[i] = new com.fendelio.core.client.view.View(
+                    javaViews[i] = new com.fendelio.core.client.view.View(
                         jsProxy.Converter.ExportTemplate(viewTemplate),
                         views[i].Query);
                 }
             }
-            return views1;
+            return javaViews;
         }
     }
 
