@@ -18,22 +18,22 @@ internal unsafe partial class Module1
     internal static int uninitialized;
 
     [FixedAddressValueType]
-    internal static b.Progress.State vtablesState;
+    internal static CrtImplementationDetails.Progress.State vtablesState;
 
     [FixedAddressValueType]
     internal static bool isDefaultDomain;
 
     [FixedAddressValueType]
-    internal static b.Progress.State nativeState;
+    internal static CrtImplementationDetails.Progress.State nativeState;
 
     [FixedAddressValueType]
     internal static int initialized;
 
     [FixedAddressValueType]
-    internal static b.Progress.State perProcessState;
+    internal static CrtImplementationDetails.Progress.State perProcessState;
 
     [FixedAddressValueType]
-    internal static b.Progress.State perAppDomainState;
+    internal static CrtImplementationDetails.Progress.State perAppDomainState;
 
     [FixedAddressValueType]
     internal static uint __exit_list_size_app_domain;
@@ -633,7 +633,7 @@ internal unsafe partial class Module1
 
     internal static void ThrowNestedModuleLoadException(Exception innerException, Exception nestedException)
     {
-        throw new b.ModuleLoadExceptionHandlerException("A nested exception occurred after the primary exception that caused the C++ module to fail to load.\n", innerException, nestedException);
+        throw new CrtImplementationDetails.ModuleLoadExceptionHandlerException("A nested exception occurred after the primary exception that caused the C++ module to fail to load.\n", innerException, nestedException);
     }
 
     [SecuritySafeCritical]
@@ -700,37 +700,37 @@ internal unsafe partial class Module1
 
     internal static void ResetPerProcessState()
     {
-        perProcessState = b.Progress.State.NotStarted;
+        perProcessState = CrtImplementationDetails.Progress.State.NotStarted;
     }
 
     internal static void ResetNativeState()
     {
-        nativeState = b.Progress.State.NotStarted;
+        nativeState = CrtImplementationDetails.Progress.State.NotStarted;
     }
 
     internal static void ResetPerAppDomainState()
     {
-        perAppDomainState = b.Progress.State.NotStarted;
+        perAppDomainState = CrtImplementationDetails.Progress.State.NotStarted;
     }
 
     internal static void ResetVtablesState()
     {
-        vtablesState = b.Progress.State.NotStarted;
+        vtablesState = CrtImplementationDetails.Progress.State.NotStarted;
     }
 
     [SecurityCritical]
-    internal static unsafe void InitializeDefaultAppDomain(b.LanguageSupport* managedOrMixedDll)
+    internal static unsafe void InitializeDefaultAppDomain(CrtImplementationDetails.LanguageSupport* managedOrMixedDll)
     {
         SetMessage((v*) managedOrMixedDll, "The C++ module failed to load while attempting to initialize the default appdomain.\n");
         dh();
     }
 
     [SecurityCritical, DebuggerStepThrough]
-    internal static unsafe void RegisterModuleUninitializer(b.LanguageSupport* managedOrMixedDll)
+    internal static unsafe void RegisterModuleUninitializer(CrtImplementationDetails.LanguageSupport* managedOrMixedDll)
     {
         SetMessage((v*) managedOrMixedDll, "The C++ module failed to load during registration for the unload events.\n");
         EventHandler handler = new EventHandler(OnModuleUninitialize);
-        b.ModuleUninitializer._ModuleUninitializer.AddHandler(handler);
+        CrtImplementationDetails.ModuleUninitializer._ModuleUninitializer.AddHandler(handler);
     }
 
     [SecurityCritical]
@@ -773,7 +773,7 @@ internal unsafe partial class Module1
     }
 
     [ReliabilityContract(Consistency.WillNotCorruptState, Cer.Success), DebuggerStepThrough, SecurityCritical]
-    internal static unsafe void Cleanup(b.LanguageSupport* managedOrMixedDll, Exception innerException)
+    internal static unsafe void Cleanup(CrtImplementationDetails.LanguageSupport* managedOrMixedDll, Exception innerException)
     {
         try
         {
@@ -793,20 +793,20 @@ internal unsafe partial class Module1
     }
 
     [SecurityCritical]
-    internal static unsafe b.LanguageSupport* ConstructLanguageSupport(b.LanguageSupport* managedOrMixedDll)
+    internal static unsafe CrtImplementationDetails.LanguageSupport* ConstructLanguageSupport(CrtImplementationDetails.LanguageSupport* managedOrMixedDll)
     {
         AllocateHandle((v*) managedOrMixedDll);
         return managedOrMixedDll;
     }
 
     [SecurityCritical]
-    internal static unsafe void DestructLanguageSupport(b.LanguageSupport* managedOrMixedDll)
+    internal static unsafe void DestructLanguageSupport(CrtImplementationDetails.LanguageSupport* managedOrMixedDll)
     {
         FreeHandle((v*) managedOrMixedDll);
     }
 
     [SecurityCritical, DebuggerStepThrough, ReliabilityContract(Consistency.WillNotCorruptState, Cer.Success)]
-    internal static unsafe void InitializeModule(b.LanguageSupport* managedOrMixedDll)
+    internal static unsafe void InitializeModule(CrtImplementationDetails.LanguageSupport* managedOrMixedDll)
     {
         bool flag = false;
         RuntimeHelpers.PrepareConstrainedRegions();
@@ -832,7 +832,7 @@ internal unsafe partial class Module1
             }
             // The message is the last stage text set by SetMessage, so it names the step that
             // failed.
-            throw new b.ModuleLoadException(GetMessage((v*) managedOrMixedDll), exception);
+            throw new CrtImplementationDetails.ModuleLoadException(GetMessage((v*) managedOrMixedDll), exception);
         }
     }
 
@@ -1079,7 +1079,7 @@ internal unsafe partial class Module1
     [DebuggerStepThrough]
     internal static ModuleHandle GetThisModuleHandle()
     {
-        return typeof(b.ThisModule).Module.ModuleHandle;
+        return typeof(CrtImplementationDetails.ThisModule).Module.ModuleHandle;
     }
 
     [DebuggerStepThrough, SecurityCritical]

@@ -6,7 +6,7 @@ using System.Security;
 using System.Threading;
 using System.Runtime.Versioning;
 
-namespace b
+namespace CrtImplementationDetails
 {
     /// <summary>
     /// Handlers are pushed onto the stack, so enumeration runs the newest first.

@@ -30,7 +30,7 @@ namespace std
     internal struct exception { }
 }
 
-namespace b
+namespace CrtImplementationDetails
 {
     internal class Progress
     {
@@ -85,7 +85,7 @@ internal unsafe partial class Module1
     internal static extern void dh();
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
-    internal static extern void dw(b.LanguageSupport* managedOrMixedDll);
+    internal static extern void dw(CrtImplementationDetails.LanguageSupport* managedOrMixedDll);
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
     internal static extern void dz();
