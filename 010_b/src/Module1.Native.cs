@@ -30,7 +30,7 @@ namespace std
     /// std::map&lt;int, FunctionPointers*&gt;: AppDomain id -> entry points, a list of nodes in native
     /// memory guarded by a spin lock, so that every AppDomain of the process sees the same map.
     /// </summary>
-    internal unsafe struct g
+    internal unsafe struct FuncPtrMap
     {
         internal int locked;
         internal MapNode* first;
@@ -58,7 +58,7 @@ internal unsafe partial class Module1
     private const int JNI_ABORT = 2;
 
     internal static int traceLevel;
-    internal static std.g* appDomainToFuncPtrs;
+    internal static std.FuncPtrMap* appDomainToFuncPtrs;
 
     // The delegates behind the registered natives; kept here so they are never collected.
     private static InitializeDotnetNative _initializeDotnet;
@@ -85,7 +85,7 @@ internal unsafe partial class Module1
         }
         else
         {
-            appDomainToFuncPtrs = (std.g*) long.Parse(mapAddress);
+            appDomainToFuncPtrs = (std.FuncPtrMap*) long.Parse(mapAddress);
         }
         InitializeAppDomain();
     }
@@ -210,7 +210,7 @@ internal unsafe partial class Module1
     /// Dispatcher.executeDotNetCommand(int appDomainId, byte[] buffer, int length): runs the first
     /// length bytes of buffer as a command in that AppDomain and returns its reply.
     /// </summary>
-    internal static _jbyteArray* Java_com_zenvedex_serialization_pbs_commands_Dispatcher_executeDotNetCommand(JNIEnv_* env, _jclass* __unnamed001, int appDomainId, _jbyteArray* buffer, int length)
+    internal static _jbyteArray* Java_com_zenvedex_serialization_pbs_commands_Dispatcher_executeDotNetCommand(JNIEnv_* env, _jclass* clazz, int appDomainId, _jbyteArray* buffer, int length)
     {
         try
         {

@@ -87,36 +87,36 @@ internal unsafe partial class Module1
     internal static void SetByteArrayRegion(JNIEnv_* env, _jbyteArray* array, int start, int length, sbyte* buffer) => ((delegate* unmanaged[Cdecl]<JNIEnv_*, _jbyteArray*, int, int, sbyte*, void>)(*(void***) env)[208])(env, array, start, length, buffer);
 
     [MethodImpl(MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
-    internal static std.g* ConstructFuncPtrMap(std.g* map) { *map = default(std.g); return map; }
+    internal static std.FuncPtrMap* ConstructFuncPtrMap(std.FuncPtrMap* map) { *map = default(std.FuncPtrMap); return map; }
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
-    internal static extern std.i* MapBegin(std.h* map, std.i* result);
+    internal static extern std.MapIterator* MapBegin(std.MapTree* map, std.MapIterator* result);
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
-    internal static extern uint MapSize(std.h* map);
+    internal static extern uint MapSize(std.MapTree* map);
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
-    internal static extern uint MapErase(std.h* map, int* key);
+    internal static extern uint MapErase(std.MapTree* map, int* key);
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
-    internal static extern std.i* MapFind(std.h* map, std.i* result, int* key);
+    internal static extern std.MapIterator* MapFind(std.MapTree* map, std.MapIterator* result, int* key);
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
-    internal static extern std.j* IteratorValue(std.i* iterator);
-
-    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
-    [return: MarshalAs(UnmanagedType.U1)]
-    internal static extern bool IteratorEquals(std.k* left, std.k* right);
+    internal static extern std.MapValue* IteratorValue(std.MapIterator* iterator);
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static extern bool IteratorNotEquals(std.k* left, std.k* right);
+    internal static extern bool IteratorEquals(std.MapConstIterator* left, std.MapConstIterator* right);
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
-    internal static extern std.l* ConstructMapPair(std.l* pair, int* key, FunctionPointers** value);
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static extern bool IteratorNotEquals(std.MapConstIterator* left, std.MapConstIterator* right);
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
-    internal static extern std.m* MapInsert(std.h* map, std.m* result, std.l* pair);
+    internal static extern std.MapPair* ConstructMapPair(std.MapPair* pair, int* key, FunctionPointers** value);
+
+    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
+    internal static extern std.MapInsertResult* MapInsert(std.MapTree* map, std.MapInsertResult* result, std.MapPair* pair);
 
     [DllImport("MSVCR100.dll", EntryPoint = "??0exception@std@@QAE@ABV01@@Z", SetLastError = true, CallingConvention = CallingConvention.ThisCall), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
     internal static extern std.exception* CopyException(std.exception* target, std.exception* source);
@@ -178,7 +178,7 @@ internal unsafe partial class Module1
     [DllImport("MSVCR100.dll", EntryPoint = "?terminate@@YAXXZ", SetLastError = true, CallingConvention = CallingConvention.Cdecl), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
     internal static extern void terminate();
 
-    internal static unsafe void Java_com_zenvedex_serialization_pbs_commands_Dispatcher_initializeDotnet(JNIEnv_* env, _jclass* __unnamed001, _jstring* dotnetAssemblyFile, _jstring* gsHomeDir, int loggingLevel)
+    internal static unsafe void Java_com_zenvedex_serialization_pbs_commands_Dispatcher_initializeDotnet(JNIEnv_* env, _jclass* clazz, _jstring* dotnetAssemblyFile, _jstring* gsHomeDir, int loggingLevel)
     {
         try
         {
@@ -217,7 +217,7 @@ internal unsafe partial class Module1
         }
     }
 
-    internal static unsafe void Java_com_zenvedex_serialization_pbs_commands_Dispatcher_initializeAppDomain(JNIEnv_* env, _jclass* __unnamed001)
+    internal static unsafe void Java_com_zenvedex_serialization_pbs_commands_Dispatcher_initializeAppDomain(JNIEnv_* env, _jclass* clazz)
     {
         try
         {
@@ -243,9 +243,9 @@ internal unsafe partial class Module1
     {
         // If the map constructor throws, the 16 bytes are freed in finally; a null allocation
         // leaves the map pointer null without throwing.
-        std.g* map = (std.g*) @new(16U);
+        std.FuncPtrMap* map = (std.FuncPtrMap*) @new(16U);
         bool constructed = false;
-        std.g* result;
+        std.FuncPtrMap* result;
         try
         {
             if (map != null)
@@ -721,14 +721,14 @@ internal unsafe partial class Module1
     [SecurityCritical]
     internal static unsafe void InitializeDefaultAppDomain(CrtImplementationDetails.LanguageSupport* managedOrMixedDll)
     {
-        SetMessage((v*) managedOrMixedDll, "The C++ module failed to load while attempting to initialize the default appdomain.\n");
+        SetMessage((HandleHolder*) managedOrMixedDll, "The C++ module failed to load while attempting to initialize the default appdomain.\n");
         dh();
     }
 
     [SecurityCritical, DebuggerStepThrough]
     internal static unsafe void RegisterModuleUninitializer(CrtImplementationDetails.LanguageSupport* managedOrMixedDll)
     {
-        SetMessage((v*) managedOrMixedDll, "The C++ module failed to load during registration for the unload events.\n");
+        SetMessage((HandleHolder*) managedOrMixedDll, "The C++ module failed to load during registration for the unload events.\n");
         EventHandler handler = new EventHandler(OnModuleUninitialize);
         CrtImplementationDetails.ModuleUninitializer._ModuleUninitializer.AddHandler(handler);
     }
@@ -763,9 +763,9 @@ internal unsafe partial class Module1
         // than once; the last module to uninitialize, when the count reaches zero, also runs dz.
         if ((initialized != 0) && (Interlocked.Exchange(ref uninitialized, 1) == 0))
         {
-            bool flag = Interlocked.Decrement(ref bw) == 0;
+            bool wasLast = Interlocked.Decrement(ref bw) == 0;
             _app_exit_callback();
-            if (flag)
+            if (wasLast)
             {
                 dz();
             }
@@ -779,9 +779,9 @@ internal unsafe partial class Module1
         {
             // Undoes the increment made in InitializeModule; a failure here is wrapped together
             // with the load failure that caused the cleanup.
-            bool flag = Interlocked.Decrement(ref bw) == 0;
+            bool wasLast = Interlocked.Decrement(ref bw) == 0;
             CallAppExitCallback();
-            if (flag)
+            if (wasLast)
             {
                 dz();
             }
@@ -795,24 +795,24 @@ internal unsafe partial class Module1
     [SecurityCritical]
     internal static unsafe CrtImplementationDetails.LanguageSupport* ConstructLanguageSupport(CrtImplementationDetails.LanguageSupport* managedOrMixedDll)
     {
-        AllocateHandle((v*) managedOrMixedDll);
+        AllocateHandle((HandleHolder*) managedOrMixedDll);
         return managedOrMixedDll;
     }
 
     [SecurityCritical]
     internal static unsafe void DestructLanguageSupport(CrtImplementationDetails.LanguageSupport* managedOrMixedDll)
     {
-        FreeHandle((v*) managedOrMixedDll);
+        FreeHandle((HandleHolder*) managedOrMixedDll);
     }
 
     [SecurityCritical, DebuggerStepThrough, ReliabilityContract(Consistency.WillNotCorruptState, Cer.Success)]
     internal static unsafe void InitializeModule(CrtImplementationDetails.LanguageSupport* managedOrMixedDll)
     {
-        bool flag = false;
+        bool counted = false;
         RuntimeHelpers.PrepareConstrainedRegions();
         try
         {
-            SetMessage((v*) managedOrMixedDll, "The C++ module failed to load.\n");
+            SetMessage((HandleHolder*) managedOrMixedDll, "The C++ module failed to load.\n");
             RuntimeHelpers.PrepareConstrainedRegions();
             try
             {
@@ -820,24 +820,24 @@ internal unsafe partial class Module1
             finally
             {
                 Interlocked.Increment(ref bw);
-                flag = true;
+                counted = true;
             }
             dw(managedOrMixedDll);
         }
         catch (Exception exception)
         {
-            if (flag)
+            if (counted)
             {
                 Cleanup(managedOrMixedDll, exception);
             }
             // The message is the last stage text set by SetMessage, so it names the step that
             // failed.
-            throw new CrtImplementationDetails.ModuleLoadException(GetMessage((v*) managedOrMixedDll), exception);
+            throw new CrtImplementationDetails.ModuleLoadException(GetMessage((HandleHolder*) managedOrMixedDll), exception);
         }
     }
 
     [SecuritySafeCritical, DebuggerStepThrough]
-    internal static unsafe v* AllocateHandle(v* handleHolder)
+    internal static unsafe HandleHolder* AllocateHandle(HandleHolder* handleHolder)
     {
         // Allocates an empty normal handle; SetMessage later stores the current stage text in it
         // and FreeHandle releases it.
@@ -847,7 +847,7 @@ internal unsafe partial class Module1
     }
 
     [SecurityCritical, DebuggerStepThrough]
-    internal static unsafe void FreeHandle(v* handleHolder)
+    internal static unsafe void FreeHandle(HandleHolder* handleHolder)
     {
         IntPtr ptr = new IntPtr(*(void**) handleHolder);
         GCHandle handle = (GCHandle) ptr;
@@ -856,7 +856,7 @@ internal unsafe partial class Module1
     }
 
     [DebuggerStepThrough, SecurityCritical]
-    internal static unsafe v* SetMessage(v* handleHolder, string message)
+    internal static unsafe HandleHolder* SetMessage(HandleHolder* handleHolder, string message)
     {
         IntPtr ptr = new IntPtr(*(void**) handleHolder);
         GCHandle handle = (GCHandle) ptr;
@@ -865,7 +865,7 @@ internal unsafe partial class Module1
     }
 
     [SecuritySafeCritical]
-    internal static unsafe string GetMessage(v* handleHolder)
+    internal static unsafe string GetMessage(HandleHolder* handleHolder)
     {
         IntPtr ptr = new IntPtr(*(void**) handleHolder);
         GCHandle handle = (GCHandle) ptr;
@@ -887,7 +887,7 @@ internal unsafe partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal static bool HasLock()
     {
-        return el() != null;
+        return GetLockObject() != null;
     }
 
     [SecurityCritical, DebuggerStepThrough]
@@ -898,7 +898,7 @@ internal unsafe partial class Module1
         if (!HasLock())
         {
             lockHandle = null;
-            ek(new object());
+            SetLockObject(new object());
             lockRefCount = 0;
         }
         lockRefCount++;
@@ -908,26 +908,26 @@ internal unsafe partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal static bool EnterLock()
     {
-        bool flag = false;
+        bool entered = false;
         if (HasLock())
         {
-            Monitor.Enter(el());
-            flag = true;
+            Monitor.Enter(GetLockObject());
+            entered = true;
         }
-        return flag;
+        return entered;
     }
 
     [SecurityCritical, DebuggerStepThrough]
     [return: MarshalAs(UnmanagedType.U1)]
     internal static bool ExitLock()
     {
-        bool flag = false;
+        bool exited = false;
         if (HasLock())
         {
-            Monitor.Exit(el());
-            flag = true;
+            Monitor.Exit(GetLockObject());
+            exited = true;
         }
-        return flag;
+        return exited;
     }
 
     [DebuggerStepThrough, SecurityCritical]
@@ -944,7 +944,7 @@ internal unsafe partial class Module1
         lockRefCount--;
         if (lockRefCount == 0)
         {
-            em();
+            DestroyLock();
         }
     }
 
@@ -1052,9 +1052,9 @@ internal unsafe partial class Module1
             // The 128-byte block holds 32 four-byte entries, which matches the size of 32 set just
             // below; begin and end start equal, meaning an empty list.
             IntPtr handle = Marshal.AllocHGlobal(128);
-            cf = (delegate*<void>*) EncodePointer(handle.ToPointer());
-            cg = cf;
-            ce = 32U;
+            __onexitbegin_m = (delegate*<void>*) EncodePointer(handle.ToPointer());
+            __onexitend_m = __onexitbegin_m;
+            __exit_list_size = 32U;
             // Returns 0 when no lock could be obtained, leaving the list unallocated.
             num = 1;
         }

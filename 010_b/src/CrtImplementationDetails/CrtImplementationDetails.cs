@@ -10,7 +10,7 @@ internal struct _SECURITY_ATTRIBUTES { }
 internal struct _EXCEPTION_POINTERS { }
 internal struct _GUID { }
 internal struct CReadWriteLock { }
-internal struct v { }
+internal struct HandleHolder { }
 
 internal enum __enative_startup_state
 {
@@ -21,12 +21,12 @@ internal enum __enative_startup_state
 
 namespace std
 {
-    internal struct h { }
-    internal struct i { }
-    internal struct j { }
-    internal struct k { }
-    internal struct l { }
-    internal struct m { }
+    internal struct MapTree { }
+    internal struct MapIterator { }
+    internal struct MapValue { }
+    internal struct MapConstIterator { }
+    internal struct MapPair { }
+    internal struct MapInsertResult { }
     internal struct exception { }
 }
 
@@ -71,9 +71,9 @@ internal unsafe partial class Module1
     internal static bool bv;
     internal static bool ca;
     internal static int bw;
-    internal static uint ce;
-    internal static delegate*<void>* cf;
-    internal static delegate*<void>* cg;
+    internal static uint __exit_list_size;
+    internal static delegate*<void>* __onexitbegin_m;
+    internal static delegate*<void>* __onexitend_m;
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
     internal static extern bool de();
@@ -91,13 +91,13 @@ internal unsafe partial class Module1
     internal static extern void dz();
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
-    internal static extern void ek(object lockObject);
+    internal static extern void SetLockObject(object lockObject);
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
-    internal static extern object el();
+    internal static extern object GetLockObject();
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
-    internal static extern void em();
+    internal static extern void DestroyLock();
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
     internal static extern void _app_exit_callback();
