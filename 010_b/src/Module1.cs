@@ -188,12 +188,12 @@ internal unsafe partial class Module1
             {
                 TraceVerbose(string.Format("Dispatcher_initializeDotnet Begin. Real AppDomain Id {0}", System.AppDomain.CurrentDomain.Id));
             }
-            string text = ConvertJavaStringToDotNetString(env, dotnetAssemblyFile);
+            string assemblyFile = ConvertJavaStringToDotNetString(env, dotnetAssemblyFile);
             if (IsVerbose())
             {
-                TraceVerbose(string.Format("Dispatcher_initializeDotnet Loading assembly {1}. Current AppDomain Id {0}", System.AppDomain.CurrentDomain.Id, text));
+                TraceVerbose(string.Format("Dispatcher_initializeDotnet Loading assembly {1}. Current AppDomain Id {0}", System.AppDomain.CurrentDomain.Id, assemblyFile));
             }
-            Assembly.LoadFrom(text);
+            Assembly.LoadFrom(assemblyFile);
             // The resolve handler is added after the main assembly is loaded, so dependencies of
             // later loads can be found.
             System.AppDomain.CurrentDomain.AssemblyResolve += new ResolveEventHandler(Helper.OnAssemblyResolve);
@@ -270,21 +270,11 @@ internal unsafe partial class Module1
 
     internal static void OnAppDomainUnload(object sender, EventArgs e)
     {
-        int traceBegin;
         // Levels run 1 error, 2 warning, 3 information and 4 verbose; a message is written when
         // the current level is at least its own.
-        if (traceLevel < 4)
+        if (traceLevel >= 4)
         {
-            traceBegin = 0;
-        }
-        else
-        {
-            traceBegin = 1;
-        }
-        if ((byte) traceBegin != 0)
-        {
-            string format = "OnAppDomainUnload for AppDomain {0} Begin";
-            string message = string.Format(format, System.AppDomain.CurrentDomain.Id);
+            string message = string.Format("OnAppDomainUnload for AppDomain {0} Begin", System.AppDomain.CurrentDomain.Id);
             if (traceLevel >= 4)
             {
                 Trace.WriteLine("ZenveDex.JavaToNet: " + message);
@@ -292,38 +282,19 @@ internal unsafe partial class Module1
         }
         // Drops this domain's entry so the map keeps no state for an unloaded domain.
         RemoveFromDomainMapSafe(System.AppDomain.CurrentDomain.Id);
-        int traceEnd;
-        if (traceLevel < 4)
+        if (traceLevel >= 4)
         {
-            traceEnd = 0;
-        }
-        else
-        {
-            traceEnd = 1;
-        }
-        if ((byte) traceEnd != 0)
-        {
-            string format2 = "OnAppDomainUnload for AppDomain {0} Ended.";
-            string message2 = string.Format(format2, System.AppDomain.CurrentDomain.Id);
+            string message = string.Format("OnAppDomainUnload for AppDomain {0} Ended.", System.AppDomain.CurrentDomain.Id);
             if (traceLevel >= 4)
             {
-                Trace.WriteLine("ZenveDex.JavaToNet: " + message2);
+                Trace.WriteLine("ZenveDex.JavaToNet: " + message);
             }
         }
     }
 
     internal static unsafe sbyte* ExecuteCommand(sbyte* pBufferIn, int inBufferLen, int* outBufferLen, void** pinningGCHandle)
     {
-        int traceBegin;
-        if (traceLevel < 4)
-        {
-            traceBegin = 0;
-        }
-        else
-        {
-            traceBegin = 1;
-        }
-        if ((byte) traceBegin != 0)
+        if (traceLevel >= 4)
         {
             string message = string.Format("ExecuteCommand for AppDomain {0} Begin.", System.AppDomain.CurrentDomain.Id);
             if (traceLevel >= 4)
@@ -335,7 +306,7 @@ internal unsafe partial class Module1
         byte[] existingBuffer;
         if (ips != null)
         {
-            existingBuffer = ((ReusableReadonlyByteArrayStream) ips).GetBuffer();
+            existingBuffer = ips.GetBuffer();
         }
         else
         {
@@ -349,7 +320,7 @@ internal unsafe partial class Module1
             buffer = new byte[inBufferLen];
             if (ips != null)
             {
-                ((ReusableReadonlyByteArrayStream) ips).SetBuffer(buffer);
+                ips.SetBuffer(buffer);
             }
             else
             {
@@ -365,21 +336,12 @@ internal unsafe partial class Module1
         GCHandle handle = GCHandle.Alloc(result.Buffer, GCHandleType.Pinned);
         IntPtr handlePtr = GCHandle.ToIntPtr(handle);
         *pinningGCHandle = handlePtr.ToPointer();
-        int traceEnd;
-        if (traceLevel < 4)
+        if (traceLevel >= 4)
         {
-            traceEnd = 0;
-        }
-        else
-        {
-            traceEnd = 1;
-        }
-        if ((byte) traceEnd != 0)
-        {
-            string message2 = string.Format("ExecuteCommand for AppDomain {0} Ended.", System.AppDomain.CurrentDomain.Id);
+            string message = string.Format("ExecuteCommand for AppDomain {0} Ended.", System.AppDomain.CurrentDomain.Id);
             if (traceLevel >= 4)
             {
-                Trace.WriteLine("ZenveDex.JavaToNet: " + message2);
+                Trace.WriteLine("ZenveDex.JavaToNet: " + message);
             }
         }
         return (sbyte*) handle.AddrOfPinnedObject().ToPointer();
@@ -387,19 +349,9 @@ internal unsafe partial class Module1
 
     internal static unsafe void UnpinManagedReturnBuffer(void* pinningHandle)
     {
-        int traceBegin;
-        if (traceLevel < 4)
+        if (traceLevel >= 4)
         {
-            traceBegin = 0;
-        }
-        else
-        {
-            traceBegin = 1;
-        }
-        if ((byte) traceBegin != 0)
-        {
-            string format = "UnpinManagedReturnBuffer for AppDomain {0} Begin.";
-            string message = string.Format(format, System.AppDomain.CurrentDomain.Id);
+            string message = string.Format("UnpinManagedReturnBuffer for AppDomain {0} Begin.", System.AppDomain.CurrentDomain.Id);
             if (traceLevel >= 4)
             {
                 Trace.WriteLine("ZenveDex.JavaToNet: " + message);
@@ -409,22 +361,12 @@ internal unsafe partial class Module1
         // not valid.
         GCHandle handle = GCHandle.FromIntPtr((IntPtr) pinningHandle);
         handle.Free();
-        int traceEnd;
-        if (traceLevel < 4)
+        if (traceLevel >= 4)
         {
-            traceEnd = 0;
-        }
-        else
-        {
-            traceEnd = 1;
-        }
-        if ((byte) traceEnd != 0)
-        {
-            string format2 = "UnpinManagedReturnBuffer for AppDomain {0} Ended.";
-            string message2 = string.Format(format2, System.AppDomain.CurrentDomain.Id);
+            string message = string.Format("UnpinManagedReturnBuffer for AppDomain {0} Ended.", System.AppDomain.CurrentDomain.Id);
             if (traceLevel >= 4)
             {
-                Trace.WriteLine("ZenveDex.JavaToNet: " + message2);
+                Trace.WriteLine("ZenveDex.JavaToNet: " + message);
             }
         }
     }
@@ -440,16 +382,7 @@ internal unsafe partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal static bool IsVerbose()
     {
-        int result;
-        if (traceLevel < 4)
-        {
-            result = 0;
-        }
-        else
-        {
-            result = 1;
-        }
-        return (byte) result != 0;
+        return traceLevel >= 4;
     }
 
     internal static void TraceVerbose(string traceMessage)
@@ -590,45 +523,18 @@ internal unsafe partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal static bool IsSafeForManagedCode()
     {
-        int inDllMain;
         // uint.MaxValue marks that no DllMain call is in progress, so managed code may run.
         if (__native_dllmain_reason == uint.MaxValue)
         {
-            inDllMain = 0;
+            return true;
         }
-        else
-        {
-            inDllMain = 1;
-        }
-        if ((byte) inDllMain == 0)
+        if (__native_vcclrit_reason != uint.MaxValue)
         {
             return true;
         }
-        int inVcclrit;
-        if (__native_vcclrit_reason == uint.MaxValue)
-        {
-            inVcclrit = 0;
-        }
-        else
-        {
-            inVcclrit = 1;
-        }
-        if ((byte) inVcclrit != 0)
-        {
-            return true;
-        }
-        int result;
         // During loader-lock notifications of process attach (1) or detach (0), managed code must
         // not run.
-        if (((byte) (__native_dllmain_reason == 1U ? 1 : 0) == 0) && ((byte) (__native_dllmain_reason == 0U ? 1 : 0) == 0))
-        {
-            result = 1;
-        }
-        else
-        {
-            result = 0;
-        }
-        return (byte) result != 0;
+        return __native_dllmain_reason != 1U && __native_dllmain_reason != 0U;
     }
 
     internal static void ThrowNestedModuleLoadException(Exception innerException, Exception nestedException)
@@ -642,7 +548,7 @@ internal unsafe partial class Module1
         byte* bytes = (byte*) guid;
         // The first three fields are read as native-endian integers and the last eight as single
         // bytes, matching the in-memory GUID layout.
-        Guid guid2 = new Guid(
+        return new Guid(
             (uint) *(int*) bytes,
             *(ushort*) (bytes + 4),
             *(ushort*) (bytes + 6),
@@ -654,7 +560,6 @@ internal unsafe partial class Module1
             bytes[13],
             bytes[14],
             bytes[15]);
-        return guid2;
     }
 
     [SecuritySafeCritical]
@@ -669,18 +574,9 @@ internal unsafe partial class Module1
     [SecuritySafeCritical]
     internal static bool IsInitializationNeeded()
     {
-        int result;
         // Startup is needed when the module has not set up its vtables or its native part in this
         // domain and the native runtime has not started.
-        if ((de() && !bt) || (df() && !bv && __native_startup_state == __enative_startup_state.__uninitialized))
-        {
-            result = 1;
-        }
-        else
-        {
-            result = 0;
-        }
-        return (byte) result != 0;
+        return (de() && !bt) || (df() && !bv && __native_startup_state == __enative_startup_state.__uninitialized);
     }
 
     internal static void ResetInitialized()
@@ -951,13 +847,12 @@ internal unsafe partial class Module1
     [SecurityCritical]
     internal static unsafe int _atexit_helper(delegate*<void> func, uint* __pexit_list_size, delegate*<void>** __ponexitend_e, delegate*<void>** __ponexitbegin_e)
     {
-        bool locked = true;
         delegate*<void> registered = null;
         if (func == null)
         {
             return -1;
         }
-        if (EnterLock() == locked)
+        if (EnterLock())
         {
             try
             {
@@ -1045,9 +940,8 @@ internal unsafe partial class Module1
     [SecurityCritical, DebuggerStepThrough]
     internal static unsafe int _initatexit_m()
     {
-        bool flag = true;
-        int num = 0;
-        if (AddLockRefAndCheck() == flag)
+        int result = 0;
+        if (AddLockRefAndCheck())
         {
             // The 128-byte block holds 32 four-byte entries, which matches the size of 32 set just
             // below; begin and end start equal, meaning an empty list.
@@ -1056,16 +950,15 @@ internal unsafe partial class Module1
             __onexitend_m = __onexitbegin_m;
             __exit_list_size = 32U;
             // Returns 0 when no lock could be obtained, leaving the list unallocated.
-            num = 1;
+            result = 1;
         }
-        return num;
+        return result;
     }
 
     [SecurityCritical, DebuggerStepThrough]
     internal static unsafe int _initatexit_app_domain()
     {
-        bool flag = true;
-        if (AddLockRefAndCheck() == flag)
+        if (AddLockRefAndCheck())
         {
             IntPtr handle = Marshal.AllocHGlobal(128);
             __onexitbegin_app_domain = (delegate*<void>*) EncodePointer(handle.ToPointer());
