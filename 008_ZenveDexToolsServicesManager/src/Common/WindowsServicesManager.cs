@@ -172,20 +172,20 @@ namespace ZenveDex.Tools.ServicesManager.Common
 				// managed strings before the buffer is freed.
 				qsConfig = (QueryServiceConfigStruct)Marshal.PtrToStructure(buffer, qsConfig.GetType());
 
-				ServiceInfo result2 = new ServiceInfo();
-				result2.binaryPathName = Marshal.PtrToStringAuto(qsConfig.binaryPathName);
-				result2.dependencies = Marshal.PtrToStringAuto(qsConfig.dependencies);
-				result2.displayName = Marshal.PtrToStringAuto(qsConfig.displayName);
-				result2.loadOrderGroup = Marshal.PtrToStringAuto(qsConfig.loadOrderGroup);
-				result2.startName = Marshal.PtrToStringAuto(qsConfig.startName);
-				result2.errorControl = qsConfig.errorControl;
-				result2.serviceType = qsConfig.serviceType;
-				result2.startType = qsConfig.startType;
-				result2.tagID = qsConfig.tagID;
+				ServiceInfo serviceInfo = new ServiceInfo();
+				serviceInfo.binaryPathName = Marshal.PtrToStringAuto(qsConfig.binaryPathName);
+				serviceInfo.dependencies = Marshal.PtrToStringAuto(qsConfig.dependencies);
+				serviceInfo.displayName = Marshal.PtrToStringAuto(qsConfig.displayName);
+				serviceInfo.loadOrderGroup = Marshal.PtrToStringAuto(qsConfig.loadOrderGroup);
+				serviceInfo.startName = Marshal.PtrToStringAuto(qsConfig.startName);
+				serviceInfo.errorControl = qsConfig.errorControl;
+				serviceInfo.serviceType = qsConfig.serviceType;
+				serviceInfo.startType = qsConfig.startType;
+				serviceInfo.tagID = qsConfig.tagID;
 				
 				Marshal.FreeCoTaskMem(buffer);
 
-				return result2;
+				return serviceInfo;
 			}
 		}
 
