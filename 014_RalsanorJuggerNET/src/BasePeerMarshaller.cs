@@ -35,7 +35,7 @@ namespace Ralsanor.JuggerNET
                     // with no attribute is kept under a null value.
                     if (peerAttribs != null && peerAttribs.Length == 1)
                     {
-                        JavaPeerAttribute peerAttrib = (JavaPeerAttribute)peerAttribs[0];
+                        JavaPeerAttribute peerAttrib = peerAttribs[0];
                         if (!peerAttrib.Ignore)
                             fieldTuples[field] = peerAttrib;
                     }
@@ -70,7 +70,7 @@ namespace Ralsanor.JuggerNET
                     JavaPeerAttribute[] peerAttribs = (JavaPeerAttribute[])prop.GetCustomAttributes(typeof(JavaPeerAttribute), false);
                     if (peerAttribs != null && peerAttribs.Length == 1)
                     {
-                        JavaPeerAttribute peerAttrib = (JavaPeerAttribute)peerAttribs[0];
+                        JavaPeerAttribute peerAttrib = peerAttribs[0];
                         if (!peerAttrib.Ignore)
                             props[prop] = peerAttrib;
                     }

@@ -15,7 +15,7 @@ namespace Ralsanor.JuggerNET
 			set
 			{
 				if (value == null) NativeInterface.SetStringOption2(DASHD, name, null);
-				else NativeInterface.SetStringOption2(DASHD, name, (string)value);
+				else NativeInterface.SetStringOption2(DASHD, name, value);
 			}
 		}
 	}

@@ -15,7 +15,7 @@ namespace Ralsanor.JuggerNET
 			set
 			{
 				if (value == null) NativeInterface.SetStringOption2(DASHX, name, null);
-				else NativeInterface.SetStringOption2(DASHX, name, (string)value);
+				else NativeInterface.SetStringOption2(DASHX, name, value);
 			}
 		}
 	}

@@ -165,7 +165,7 @@ namespace Ralsanor.JuggerNET
 			set
 			{
 				if (theObject != 0)
-					NativeInterface.Free_Instance((long) theObject);
+					NativeInterface.Free_Instance(theObject);
 				theObject = (int) value;
 			}
 		}

@@ -39,7 +39,7 @@ public class JuggerNETProxyObject : JavaProxy, System.IDisposable
 		if( str == null )
 		theObject= 0;
 		else
-		theObject= (int) (IntPtr) NativeInterface.ToJavaString( str );
+		theObject= (int) NativeInterface.ToJavaString( str );
 	}//JuggerNETProxyObject
 
 	/// <summary>
@@ -140,7 +140,7 @@ public class JuggerNETProxyObject : JavaProxy, System.IDisposable
 		if( theObject == 0 )
 			retVal= 0;
 		else
-			retVal= (long) (IntPtr) NativeInterface.DuplicateHandle( Handle );
+			retVal= (long) NativeInterface.DuplicateHandle( Handle );
 
 		return	retVal;
 		}//get

@@ -31,8 +31,8 @@ namespace Ralsanor.JuggerNET
 
 		public long Attach(JavaProxy threadGroup, string name, bool bAsDaemon)
 		{
-			long  env     = (long) 0;
-			long  jThread = (long) 0;
+			long  env     = 0;
+			long  jThread = 0;
 			if(threadGroup != null) {
 				// The thread group's Java object goes in the thread argument.
 				jThread = threadGroup.JObject;

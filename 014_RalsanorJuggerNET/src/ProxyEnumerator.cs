@@ -42,7 +42,7 @@ namespace Ralsanor.JuggerNET
 		{
 			theCurrent = null;
 			bInvalidCurrent = true;
-			theEnumerator = new JuggerNETProxyObject(new JNIHandle((long)(IntPtr)theEnumeratorFactory.CallObject(theCollection)));
+			theEnumerator = new JuggerNETProxyObject(new JNIHandle((long)theEnumeratorFactory.CallObject(theCollection)));
 		}
 		public object Current
 		{

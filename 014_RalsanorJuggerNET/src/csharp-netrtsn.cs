@@ -374,7 +374,7 @@ namespace Ralsanor.JuggerNET
       long res = 0;
       System.Type type = null;
       if (obj == null)
-        return (long) 0;
+        return 0;
       type = obj.GetType();
       if (obj is System.String)
       {
