@@ -776,7 +776,7 @@ internal unsafe partial class Module1
             return null;
         }
         IntPtr ptr = new IntPtr(lockHandle);
-        return (ValueType) GCHandle.FromIntPtr(ptr);
+        return GCHandle.FromIntPtr(ptr);
     }
 
     [DebuggerStepThrough, SecuritySafeCritical]

@@ -243,7 +243,7 @@ namespace ZenveDex.NetToJava {
                 // Only reserves address space, without committing it, and releases it at once; the
                 // probe therefore measures free contiguous address space, not physical memory. The
                 // unsigned product wraps once midPoint reaches 4096.
-                void* result = VirtualAlloc(null, (uint)midPoint * (uint)1048576, MEM_RESERVE, PAGE_READWRITE);
+                void* result = VirtualAlloc(null, (uint)midPoint * 1048576, MEM_RESERVE, PAGE_READWRITE);
                 if (result != null)
                 {
                     VirtualFree(result, 0, MEM_RELEASE);
