@@ -80,14 +80,14 @@ namespace ZenveDex.Office
             {
                 jdbcSqlResult = new object[data.Count, data[0].Count];
 
-                int in_n = 0;
+                int column = 0;
                 for (int i = 0; i < data.Count; i++)
                 {
-                    in_n = 0;
+                    column = 0;
                     foreach (string key in data[i].Keys)
                     {
-                        jdbcSqlResult[i, in_n] = data[i][key];
-                        in_n++;
+                        jdbcSqlResult[i, column] = data[i][key];
+                        column++;
                     }
                 }
             }

@@ -77,10 +77,8 @@ namespace ZenveDex.Office
         protected Dictionary<string, string> GetClusterProxyClassFields(string spaceClassName, bool toSnapshot)
         {
             Dictionary<string, string > classFields = null;
-            ISpaceProxy proxy;
-            foreach (ISpaceProxy sp in _directProxies)
+            foreach (ISpaceProxy proxy in _directProxies)
             {
-                proxy = sp;
                 classFields = GetSingleProxyClassFields(spaceClassName, proxy, toSnapshot);
                 if(classFields!=null && classFields.Count > 0)
                 {
@@ -108,7 +106,6 @@ namespace ZenveDex.Office
             if (typeDescriptor != null)
             {
                 ITypeFieldDescriptor[] iteamFields = typeDescriptor.Fields;
-                string[] fieldsNames = new string[iteamFields.Length];
                 for (int i = 0; i < iteamFields.Length; i++)
                 {
                     classFields.Add(iteamFields[i].SpaceName, iteamFields[i].SpaceTypeName);
@@ -177,11 +174,11 @@ namespace ZenveDex.Office
             for (int i = 0; i < _directProxies.Length; i++)
             {
                 singleProxyClassNames = GetSingleProxyClassNames(_directProxies[i]);
-                for (int dd = 0; dd < singleProxyClassNames.Length; dd++)
+                for (int j = 0; j < singleProxyClassNames.Length; j++)
                 {
-                    if(!clusterClassNames.Contains(singleProxyClassNames[dd]))
+                    if(!clusterClassNames.Contains(singleProxyClassNames[j]))
                     {
-                        clusterClassNames.Add(singleProxyClassNames[dd]);
+                        clusterClassNames.Add(singleProxyClassNames[j]);
                     }
                 }
             }
