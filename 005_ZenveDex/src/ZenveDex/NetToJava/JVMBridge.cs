@@ -159,13 +159,13 @@ namespace ZenveDex.NetToJava {
             if (clrString == null) return null;
             // The string is encoded as null-terminated modified UTF-8, which NewStringUTF expects.
             byte[] modifiedUtf8 = ToModifiedUtf8(clrString);
-            IntPtr allocDll = Marshal.AllocHGlobal(modifiedUtf8.Length);
-            Marshal.Copy(modifiedUtf8, 0, allocDll, modifiedUtf8.Length);
-            sbyte* convertedString = (sbyte*)(void*)allocDll;
+            IntPtr allocString = Marshal.AllocHGlobal(modifiedUtf8.Length);
+            Marshal.Copy(modifiedUtf8, 0, allocString, modifiedUtf8.Length);
+            sbyte* convertedString = (sbyte*)(void*)allocString;
             _jstring* result = (_jstring*)NewStringUTF(jniEnv, convertedString);
             // NewStringUTF copies the characters into the Java string, so the buffer can be freed
             // right after the call.
-            Marshal.FreeHGlobal(allocDll);
+            Marshal.FreeHGlobal(allocString);
             return result;
         }
 
