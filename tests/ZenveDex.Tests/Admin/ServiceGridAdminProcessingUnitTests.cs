@@ -9,9 +9,10 @@ using ZenveDex.Core.Admin.ServiceGrid;
 using ZenveDex.Core.Admin.ServiceGrid.ProcessingUnit;
 using ZenveDex.Core.Internal.JavaExecuter;
 using ZenveDex.Core.Internal.Pbs.Commands.Admin;
+using ZenveDex.Tests.JavaToNet;
 using ZenveDex.XAP.Remoting;
 
-namespace ZenveDex.Tests.Jobs13to22.Pu26
+namespace ZenveDex.Tests.Admin.DoublerUnit
 {
     public interface IDoubler
     {
@@ -29,7 +30,7 @@ namespace ZenveDex.Tests.Jobs13to22.Pu26
     }
 }
 
-namespace ZenveDex.Tests.Jobs13to22
+namespace ZenveDex.Tests.Admin
 {
     /// <summary>
     /// Job 19, processing units: a unit a manager here deploys answers its one instance (its services
@@ -42,7 +43,7 @@ namespace ZenveDex.Tests.Jobs13to22
         public void UnitInstanceAndStatusFollowDeployRestartAndUndeploy()
         {
             TestJvm.Ensure();
-            string dir = ProcessingUnitTests.DeploymentDirectory("jobs26pu-", "jobs26PuSpace", "ZenveDex.Tests.Jobs13to22.Pu26");
+            string dir = ProcessingUnitTests.DeploymentDirectory("jobs26pu-", "jobs26PuSpace", "ZenveDex.Tests.Admin.DoublerUnit");
             string name = Path.GetFileName(dir);
 
             IServiceGridAdmin admin = new ServiceGridAdminBuilder().CreateAdmin();
@@ -61,7 +62,7 @@ namespace ZenveDex.Tests.Jobs13to22
                 Assert.Equal("added " + name, seen);
                 Assert.Equal(DeploymentStatus.Intact, unit.Status);
                 IProcessingUnitInstance instance = unit.Instances.Single();
-                Assert.Contains(instance.RemotingDetails.RemoteServices, s => s.ClassName == typeof(Pu26.Doubler).FullName);
+                Assert.Contains(instance.RemotingDetails.RemoteServices, s => s.ClassName == typeof(DoublerUnit.Doubler).FullName);
                 Assert.NotNull(instance.Statistics.Remoting);
                 Assert.Equal("jobs26PuSpace", instance.SpaceInstance.Space.Name);
                 var container = admin.GridServiceContainers.Containers[0];

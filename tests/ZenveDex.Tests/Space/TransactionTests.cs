@@ -1,7 +1,7 @@
 using Xunit;
 using ZenveDex.Core;
 
-namespace ZenveDex.Tests.Jobs13to22
+namespace ZenveDex.Tests.Space
 {
     /// <summary>
     /// Job 13: operations under a transaction of the proxy's distributed (embedded) manager, of a

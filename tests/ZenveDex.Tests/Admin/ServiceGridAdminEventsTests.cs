@@ -4,7 +4,7 @@ using Xunit;
 using ZenveDex.Core;
 using ZenveDex.Core.Admin.ServiceGrid;
 
-namespace ZenveDex.Tests.Jobs13to22
+namespace ZenveDex.Tests.Admin
 {
     /// <summary>
     /// Job 19: the service-grid admin's SpaceAdded / SpaceRemoved and space instance added/removed

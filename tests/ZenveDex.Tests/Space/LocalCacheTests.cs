@@ -3,7 +3,7 @@ using ZenveDex.Core;
 using ZenveDex.Core.Cache;
 using ZenveDex.Core.Internal.Pbs.Serializers;
 
-namespace ZenveDex.Tests.Jobs13to22
+namespace ZenveDex.Tests.Space
 {
     /// <summary>
     /// Job 17: a local cache created over a space proxy reads the space's entries and sees their

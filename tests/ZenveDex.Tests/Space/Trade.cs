@@ -1,6 +1,6 @@
 using ZenveDex.Core.Metadata;
 
-namespace ZenveDex.Tests.Jobs13to22
+namespace ZenveDex.Tests.Space
 {
     /// <summary>The entry type the jobs 13-19 tests write, as a user's code declares it.</summary>
     public class Trade

@@ -4,7 +4,7 @@ using ZenveDex.Core;
 using ZenveDex.Core.Events;
 using ZenveDex.Core.Exceptions;
 
-namespace ZenveDex.Tests.Jobs13to22
+namespace ZenveDex.Tests.Space
 {
     /// <summary>
     /// Job 14: the lease context of a written entry is renewed and cancelled; an event session

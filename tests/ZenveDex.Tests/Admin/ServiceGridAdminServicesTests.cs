@@ -11,7 +11,7 @@ using ZenveDex.Core.Admin.ServiceGrid.Dump;
 using ZenveDex.Core.Admin.ServiceGrid.LookupService;
 using ZenveDex.Core.Internal.JavaExecuter;
 
-namespace ZenveDex.Tests.Jobs13to22
+namespace ZenveDex.Tests.Admin
 {
     /// <summary>
     /// Job 19: an agent the system boot runs in this process starts a lookup service with options

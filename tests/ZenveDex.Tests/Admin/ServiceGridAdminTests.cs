@@ -11,9 +11,11 @@ using ZenveDex.Core.Admin.ServiceGrid.ProcessingUnit;
 using ZenveDex.Core.Admin.ServiceGrid.Space;
 using ZenveDex.Core.Internal.JavaExecuter;
 using ZenveDex.Core.Internal.Pbs.Commands.Admin;
+using ZenveDex.Tests.JavaToNet;
+using ZenveDex.Tests.Space;
 using ZenveDex.XAP.ProcessingUnit.Containers.BasicContainer;
 
-namespace ZenveDex.Tests.Jobs13to22.Pu19
+namespace ZenveDex.Tests.Admin.StarterUnit
 {
     /// <summary>The component of the processing unit deployed through the admin: says that it started.</summary>
     [BasicProcessingUnitComponent(Name = "jobs19Starter")]
@@ -27,7 +29,7 @@ namespace ZenveDex.Tests.Jobs13to22.Pu19
     }
 }
 
-namespace ZenveDex.Tests.Jobs13to22
+namespace ZenveDex.Tests.Admin
 {
     /// <summary>
     /// Job 19: the service-grid admin (its dynamic proxies over the Java admin) lists the space
@@ -71,7 +73,7 @@ namespace ZenveDex.Tests.Jobs13to22
         public void ManagerRunningHereDeploysAndUndeploysAProcessingUnit()
         {
             TestJvm.Ensure();
-            string dir = ProcessingUnitTests.DeploymentDirectory("jobs19pu-", "jobs19PuSpace", "ZenveDex.Tests.Jobs13to22.Pu19");
+            string dir = ProcessingUnitTests.DeploymentDirectory("jobs19pu-", "jobs19PuSpace", "ZenveDex.Tests.Admin.StarterUnit");
 
             IServiceGridAdmin admin = new ServiceGridAdminBuilder().CreateAdmin();
             try

@@ -13,7 +13,7 @@ using ZenveDex.XAP.ProcessingUnit.Containers.BasicContainer;
 using ZenveDex.XAP.Remoting;
 using ZenveDex.XAP.Remoting.Executors;
 
-namespace ZenveDex.Tests.Jobs13to22.Pu22
+namespace ZenveDex.Tests.JavaToNet.OrderUnit
 {
     public class Order
     {
@@ -79,9 +79,9 @@ namespace ZenveDex.Tests.Jobs13to22.Pu22
     }
 }
 
-namespace ZenveDex.Tests.Jobs13to22
+namespace ZenveDex.Tests.JavaToNet
 {
-    using ZenveDex.Tests.Jobs13to22.Pu22;
+    using ZenveDex.Tests.JavaToNet.OrderUnit;
 
     /// <summary>
     /// Job 22: the Java side hosts a processing unit the way it hosts .NET ones (its host asks .NET
@@ -125,7 +125,7 @@ namespace ZenveDex.Tests.Jobs13to22
         public void JavaHostedContainerStartsTheScannedComponents()
         {
             TestJvm.Ensure();
-            string dir = DeploymentDirectory("jobs22pu-", "jobs22Space", "ZenveDex.Tests.Jobs13to22.Pu22");
+            string dir = DeploymentDirectory("jobs22pu-", "jobs22Space", "ZenveDex.Tests.JavaToNet.OrderUnit");
 
             JavaClassMainExecuter.ExecuteMain("com.zenvedex.serialization.pbs.executers.DotnetProcessingUnits",
                 new[] { "deploy", AppDomain.CurrentDomain.Id.ToString(), dir });

@@ -4,8 +4,9 @@ using Xunit;
 using ZenveDex.Core;
 using ZenveDex.Core.Admin;
 using ZenveDex.Core.Metadata;
+using ZenveDex.Tests.Space;
 
-namespace ZenveDex.Tests.Jobs13to22
+namespace ZenveDex.Tests.Admin
 {
     /// <summary>
     /// Job 18: the server admin of an embedded space's proxy reports the space mode the Java side

@@ -5,7 +5,7 @@ using Xunit;
 using ZenveDex.Core;
 using ZenveDex.Core.Events;
 
-namespace ZenveDex.Tests.Jobs13to22
+namespace ZenveDex.Tests.Space
 {
     /// <summary>
     /// Job 15: a listener added to a data event session with a template is called (from Java,

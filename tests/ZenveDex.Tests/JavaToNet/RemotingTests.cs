@@ -7,7 +7,7 @@ using ZenveDex.XAP.Remoting;
 using ZenveDex.XAP.Remoting.Executors;
 using ZenveDex.XAP.Remoting.Hosting;
 
-namespace ZenveDex.Tests.Jobs20to23
+namespace ZenveDex.Tests.JavaToNet
 {
     /// <summary>
     /// Job 21: a service published on the domain's service host, called through the executor

@@ -4,7 +4,7 @@ using ZenveDex.Core;
 using ZenveDex.Core.Executors;
 using ZenveDex.Tests.Space;
 
-namespace ZenveDex.Tests.Jobs20to23
+namespace ZenveDex.Tests.JavaToNet
 {
     /// <summary>
     /// Job 20: space tasks and distributed space tasks sent to the space, which hands them back to

@@ -7,7 +7,7 @@ using ZenveDex.Core.Filters;
 using ZenveDex.Core.Persistency;
 using ZenveDex.Tests.Space;
 
-namespace ZenveDex.Tests.Jobs20to23
+namespace ZenveDex.Tests.JavaToNet
 {
     /// <summary>
     /// Job 23: an external data source and a space filter given to an embedded space, called by

@@ -7,7 +7,7 @@ using ZenveDex.XAP.Events;
 using ZenveDex.XAP.Events.Notify;
 using ZenveDex.XAP.Events.Polling;
 
-namespace ZenveDex.Tests.Jobs13to22
+namespace ZenveDex.Tests.Space
 {
     [PollingEventDriven(Name = "jobs16Poller", ReceiveTimeout = 300)]
     public class TradePoller

@@ -10,8 +10,9 @@ using ZenveDex.Core.Admin.ServiceGrid.Machine;
 using ZenveDex.Core.Admin.ServiceGrid.OperatingSystem;
 using ZenveDex.Core.Admin.ServiceGrid.Space;
 using ZenveDex.Core.Events;
+using ZenveDex.Tests.Space;
 
-namespace ZenveDex.Tests.Jobs13to22
+namespace ZenveDex.Tests.Admin
 {
     /// <summary>
     /// Job 19 (issue 26, items 3 and 4): the service-grid admin's space statistics count what a
