@@ -9,7 +9,7 @@ using ZenveDex.Tests.Space;
 namespace ZenveDex.Tests.Admin
 {
     /// <summary>
-    /// Job 18: the server admin of an embedded space's proxy reports the space mode the Java side
+    /// The server admin of an embedded space's proxy reports the space mode the Java side
     /// registered it with (primary), the started state, no cluster members (the space is not
     /// clustered), the entries per type and the type's descriptor; shut down, the space tells the
     /// admin's handlers that its mode changes to none.

@@ -7,7 +7,7 @@ using ZenveDex.Core.Admin.ServiceGrid;
 namespace ZenveDex.Tests.Admin
 {
     /// <summary>
-    /// Job 19: the service-grid admin's SpaceAdded / SpaceRemoved and space instance added/removed
+    /// The service-grid admin's SpaceAdded / SpaceRemoved and space instance added/removed
     /// events (registered through the admin proxies as Java listeners with a callback handle) arrive
     /// for a space started and then shut down in this process, naming that space; the instance
     /// removed event also arrives through the ISpace of that space, the space removed event through

@@ -33,7 +33,7 @@ namespace ZenveDex.Tests.Admin.DoublerUnit
 namespace ZenveDex.Tests.Admin
 {
     /// <summary>
-    /// Job 19, processing units: a unit a manager here deploys answers its one instance (its services
+    /// Processing units: a unit a manager here deploys answers its one instance (its services
     /// as .NET reported them, its statistics, space and container) and its status, and its instance
     /// and status events follow deploy, restart and undeploy.
     /// </summary>

@@ -14,7 +14,7 @@ using ZenveDex.Core.Internal.JavaExecuter;
 namespace ZenveDex.Tests.Admin
 {
     /// <summary>
-    /// Job 19: an agent the system boot runs in this process starts a lookup service with options
+    /// An agent the system boot runs in this process starts a lookup service with options
     /// (the system boot starts it here), which reports the groups and locator it was started with;
     /// the agent lists it among its processes; the agent's dump downloads this JVM's thread dump and
     /// tells the .NET listener; the agent's Shutdown stops the lookup service and the agent.

@@ -15,7 +15,7 @@ using ZenveDex.Tests.Space;
 namespace ZenveDex.Tests.Admin
 {
     /// <summary>
-    /// Job 19 (issue 26, items 3 and 4): the service-grid admin's space statistics count what a
+    /// The service-grid admin's space statistics count what a
     /// program does with the space, with the previous sample and rates since it, and its statistics
     /// monitor fires the statistics changed events each interval; the machine listed while a space
     /// runs here holds the space's instance, and its operating system's statistics are read from the JVM.

@@ -32,7 +32,7 @@ namespace ZenveDex.Tests.Admin.StarterUnit
 namespace ZenveDex.Tests.Admin
 {
     /// <summary>
-    /// Job 19: the service-grid admin (its dynamic proxies over the Java admin) lists the space
+    /// The service-grid admin (its dynamic proxies over the Java admin) lists the space
     /// started in this process with its one primary instance, enumerates the spaces and their names,
     /// and reaches the space through the instance's proxy; a grid service manager the system boot
     /// runs in this process is listed, and deploys a processing unit into this process and

@@ -10,7 +10,7 @@ using ZenveDex.Tests.Space;
 namespace ZenveDex.Tests.JavaToNet
 {
     /// <summary>
-    /// Job 23: an external data source and a space filter given to an embedded space, called by
+    /// An external data source and a space filter given to an embedded space, called by
     /// the space through JavaToNet (persistency and space filter bundles).
     /// </summary>
     public class DataSourceAndFilterTests

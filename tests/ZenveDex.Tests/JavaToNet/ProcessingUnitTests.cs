@@ -84,7 +84,7 @@ namespace ZenveDex.Tests.JavaToNet
     using ZenveDex.Tests.JavaToNet.OrderUnit;
 
     /// <summary>
-    /// Job 22: the Java side hosts a processing unit the way it hosts .NET ones (its host asks .NET
+    /// The Java side hosts a processing unit the way it hosts .NET ones (its host asks .NET
     /// through JavaToNet to create the container gateway in a new AppDomain from the deployment
     /// directory); the basic container creates the configured embedded space, scans the assembly
     /// for the container attributes, creates the component and the polling container they name,

@@ -10,7 +10,7 @@ using ZenveDex.XAP.Remoting.Hosting;
 namespace ZenveDex.Tests.JavaToNet
 {
     /// <summary>
-    /// Job 21: a service published on the domain's service host, called through the executor
+    /// A service published on the domain's service host, called through the executor
     /// remoting proxies (single and broadcast) whose invocations travel as space tasks.
     /// </summary>
     public class RemotingTests

@@ -7,7 +7,7 @@ using ZenveDex.Tests.Space;
 namespace ZenveDex.Tests.JavaToNet
 {
     /// <summary>
-    /// Job 20: space tasks and distributed space tasks sent to the space, which hands them back to
+    /// Space tasks and distributed space tasks sent to the space, which hands them back to
     /// .NET (JavaToNet, task executers bundle) to run with the space's proxy; distributed results
     /// go to the caller's reducer (reducer callbacks bundle).
     /// </summary>

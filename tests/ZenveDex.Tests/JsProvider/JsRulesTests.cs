@@ -7,7 +7,7 @@ using ZenveDex.Core.Internal.Providers.Js;
 namespace ZenveDex.Tests.JsProvider
 {
     /// <summary>
-    /// The rules the Js provider's space jobs rest on: Converter's mapping of .NET values and
+    /// The rules the Js provider's space operations rest on: Converter's mapping of .NET values and
     /// templates to the Java packets and back, and JsHelper's mapping of Java exceptions.
     /// </summary>
     public class JsRulesTests

@@ -6,7 +6,7 @@ using ZenveDex.Tests.Programs;
 namespace ZenveDex.Tests.Office
 {
     /// <summary>
-    /// Job 26: the Excel host stand-in loads the SelreVel add-in and a user works with it: connects
+    /// The Excel host stand-in loads the SelreVel add-in and a user works with it: connects
     /// to an embedded space in the host's process, has the add-in's demo data written there, creates
     /// a view, generates its SQL, configures it and refreshes it after the space changed.
     /// </summary>

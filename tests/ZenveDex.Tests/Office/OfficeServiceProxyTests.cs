@@ -24,7 +24,7 @@ namespace ZenveDex.Tests.Office
     }
 
     /// <summary>
-    /// Job 25: the office service proxy (012) lists the classes, fields and row counts of a space
+    /// The office service proxy (012) lists the classes, fields and row counts of a space
     /// and reads rows by the SQL of a TokenizedSqlQuery, over the JDBC driver of the space.
     /// </summary>
     public class OfficeServiceProxyTests

@@ -8,7 +8,7 @@ using ZenveDex.Core.Events;
 namespace ZenveDex.Tests.Space
 {
     /// <summary>
-    /// Job 15: a listener added to a data event session with a template is called (from Java,
+    /// A listener added to a data event session with a template is called (from Java,
     /// through the events callback bundle) for the matching operations of the types it asked for,
     /// with the entry; after RemoveListener it is called no more.
     /// </summary>

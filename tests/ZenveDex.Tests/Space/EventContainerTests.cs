@@ -52,7 +52,7 @@ namespace ZenveDex.Tests.Space
     }
 
     /// <summary>
-    /// Job 16: the polling container takes the entries matching its listener's template and calls
+    /// The polling container takes the entries matching its listener's template and calls
     /// its event-driven method; the notify container calls its listener for the matching writes.
     /// </summary>
     public class EventContainerTests

@@ -7,7 +7,7 @@ using ZenveDex.Core.Exceptions;
 namespace ZenveDex.Tests.Space
 {
     /// <summary>
-    /// Job 14: the lease context of a written entry is renewed and cancelled; an event session
+    /// The lease context of a written entry is renewed and cancelled; an event session
     /// with auto renew keeps its registration's short lease alive, and tells its configuration
     /// (CmdLeaseRenewalListener, called from Java) when the lease can no longer be renewed.
     /// </summary>

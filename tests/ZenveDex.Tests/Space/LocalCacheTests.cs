@@ -6,7 +6,7 @@ using ZenveDex.Core.Internal.Pbs.Serializers;
 namespace ZenveDex.Tests.Space
 {
     /// <summary>
-    /// Job 17: a local cache created over a space proxy reads the space's entries and sees their
+    /// A local cache created over a space proxy reads the space's entries and sees their
     /// updates; a local view holds only the entries of its views' queries and sees new ones.
     /// </summary>
     public class LocalCacheTests

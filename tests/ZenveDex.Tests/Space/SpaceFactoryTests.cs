@@ -6,7 +6,7 @@ using ZenveDex.Tests.JsProvider;
 namespace ZenveDex.Tests.Space
 {
     /// <summary>
-    /// Job 9: a space is created embedded (EmbeddedSpaceFactory), found by its URL
+    /// A space is created embedded (EmbeddedSpaceFactory), found by its URL
     /// (ZenveDexFactory.FindSpace) and reached through a remote proxy (SpaceProxyFactory);
     /// all three see the same entries.
     /// </summary>

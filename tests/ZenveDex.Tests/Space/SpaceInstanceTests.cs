@@ -5,7 +5,7 @@ using ZenveDex.Tests.Programs;
 namespace ZenveDex.Tests.Space
 {
     /// <summary>
-    /// Job 6: SpaceInstance starts a space by name (default mySpace) or by URL and stays up;
+    /// SpaceInstance starts a space by name (default mySpace) or by URL and stays up;
     /// a space that cannot be found is reported by its FinderException branch.
     /// </summary>
     public class SpaceInstanceTests

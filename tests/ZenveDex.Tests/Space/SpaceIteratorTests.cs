@@ -5,7 +5,7 @@ using ZenveDex.Core;
 namespace ZenveDex.Tests.Space
 {
     /// <summary>
-    /// Job 12: a space iterator goes through the entries that match, batch by batch, in the order
+    /// A space iterator goes through the entries that match, batch by batch, in the order
     /// its query asks for, with only the properties its query projects.
     /// </summary>
     public class SpaceIteratorTests

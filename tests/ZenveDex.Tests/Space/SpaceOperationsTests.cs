@@ -9,7 +9,7 @@ using ZenveDex.Core.Exceptions;
 namespace ZenveDex.Tests.Space
 {
     /// <summary>
-    /// Job 10: write, read, take, count and clear (single and multiple, by template and by id(s)),
+    /// Write, read, take, count and clear (single and multiple, by template and by id(s)),
     /// write modifiers, change and aggregate, on an embedded space.
     /// </summary>
     public class SpaceOperationsTests

@@ -9,7 +9,7 @@ using ZenveDex.Core.Metadata;
 namespace ZenveDex.Tests.Space
 {
     /// <summary>
-    /// Job 11: SqlQuery, IdQuery/IdsQuery, SpaceDocument and Linq queries run on an embedded space.
+    /// SqlQuery, IdQuery/IdsQuery, SpaceDocument and Linq queries run on an embedded space.
     /// </summary>
     public class SpaceQueryTests
     {

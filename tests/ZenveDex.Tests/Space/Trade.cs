@@ -2,7 +2,7 @@ using ZenveDex.Core.Metadata;
 
 namespace ZenveDex.Tests.Space
 {
-    /// <summary>The entry type the jobs 13-19 tests write, as a user's code declares it.</summary>
+    /// <summary>The entry type the transaction, lease, event, local cache and admin tests write, as a user's code declares it.</summary>
     public class Trade
     {
         [SpaceID]

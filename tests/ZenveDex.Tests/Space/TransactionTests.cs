@@ -4,7 +4,7 @@ using ZenveDex.Core;
 namespace ZenveDex.Tests.Space
 {
     /// <summary>
-    /// Job 13: operations under a transaction of the proxy's distributed (embedded) manager, of a
+    /// Operations under a transaction of the proxy's distributed (embedded) manager, of a
     /// local manager and of a found Jini manager take effect on commit and are undone on abort.
     /// </summary>
     public class TransactionTests

@@ -11,11 +11,11 @@ using ZenveDex.Core.Internal.Providers.Js;
 namespace ZenveDex.Tests.JsProvider
 {
     /// <summary>
-    /// Job 24: through the Js provider (JsSpaceProxy -> 011 proxies -> 014 -> libxmogrt -> the JVM) a
+    /// Through the Js provider (JsSpaceProxy -> 011 proxies -> 014 -> libxmogrt -> the JVM) a
     /// space is found, entries are written, read by template, taken, counted, iterated and cleared,
     /// and the data event session notifies .NET of the writes.
     /// </summary>
-    public class JsProviderJobTests
+    public class JsProviderSpaceTests
     {
         [Fact]
         public void FindsWritesReadsTakesCountsIteratesClearsAndNotifies()
