@@ -20,7 +20,7 @@ namespace ZenveDex.Tests.Admin
         public void ServerAdminReportsModeStateCountsAndDescriptor()
         {
             TestJvm.Ensure();
-            var space = new EmbeddedSpaceFactory("jobs18Space").Create();
+            var space = new EmbeddedSpaceFactory("serverAdminSpace").Create();
             space.Write(new Trade { Id = 1, Desk = "fx" });
             space.Write(new Trade { Id = 2, Desk = "eq" });
 
@@ -39,7 +39,7 @@ namespace ZenveDex.Tests.Admin
         public void ShutdownChangesTheModeToNone()
         {
             TestJvm.Ensure();
-            IServerAdmin admin = new EmbeddedSpaceFactory("jobs18ModeSpace").Create().GetServerAdmin();
+            IServerAdmin admin = new EmbeddedSpaceFactory("serverAdminModeSpace").Create().GetServerAdmin();
             var modes = new List<string>();
             admin.SpaceModeChanging += (sender, e) => modes.Add("changing to " + e.Mode);
             admin.SpaceModeChanged += (sender, e) => modes.Add("changed to " + e.Mode);

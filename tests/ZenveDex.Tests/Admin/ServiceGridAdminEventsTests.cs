@@ -30,28 +30,28 @@ namespace ZenveDex.Tests.Admin
                 admin.Spaces.SpaceInstanceAdded += (sender, e) => instances.Add("added " + e.SpaceInstance.Space.Name);
                 admin.Spaces.SpaceInstanceRemoved += (sender, e) => instances.Add("removed " + e.SpaceInstance.Space.Name);
 
-                var space = new EmbeddedSpaceFactory("jobs19EventsSpace").Create();
+                var space = new EmbeddedSpaceFactory("gridAdminEventsSpace").Create();
                 string name;
                 Assert.True(added.TryTake(out name, 5000));
-                Assert.Equal("jobs19EventsSpace", name);
+                Assert.Equal("gridAdminEventsSpace", name);
                 Assert.True(instances.TryTake(out name, 5000));
-                Assert.Equal("added jobs19EventsSpace", name);
-                var listed = admin.Spaces.GetSpaceByName("jobs19EventsSpace");
+                Assert.Equal("added gridAdminEventsSpace", name);
+                var listed = admin.Spaces.GetSpaceByName("gridAdminEventsSpace");
                 listed.SpaceInstanceRemoved += (sender, e) => instances.Add("removed from space " + e.SpaceInstance.Space.Name);
                 listed.Spaces.SpaceRemoved += (sender, e) => removed.Add("through its spaces " + e.Space.Name);
                 listed.Instances.Single().SpaceModeChanged += (sender, e) => instances.Add("mode changed");
 
                 space.GetServerAdmin().Shutdown();
                 Assert.True(removed.TryTake(out name, 5000));
-                Assert.Equal("jobs19EventsSpace", name);
+                Assert.Equal("gridAdminEventsSpace", name);
                 Assert.True(removed.TryTake(out name, 5000));
-                Assert.Equal("through its spaces jobs19EventsSpace", name);
+                Assert.Equal("through its spaces gridAdminEventsSpace", name);
                 Assert.True(instances.TryTake(out name, 5000));
                 Assert.Equal("mode changed", name);
                 Assert.True(instances.TryTake(out name, 5000));
-                Assert.Equal("removed jobs19EventsSpace", name);
+                Assert.Equal("removed gridAdminEventsSpace", name);
                 Assert.True(instances.TryTake(out name, 5000));
-                Assert.Equal("removed from space jobs19EventsSpace", name);
+                Assert.Equal("removed from space gridAdminEventsSpace", name);
             }
             finally
             {

@@ -43,7 +43,7 @@ namespace ZenveDex.Tests.Admin
         public void UnitInstanceAndStatusFollowDeployRestartAndUndeploy()
         {
             TestJvm.Ensure();
-            string dir = ProcessingUnitTests.DeploymentDirectory("jobs26pu-", "jobs26PuSpace", "ZenveDex.Tests.Admin.DoublerUnit");
+            string dir = ProcessingUnitTests.DeploymentDirectory("doublerpu-", "doublerPuSpace", "ZenveDex.Tests.Admin.DoublerUnit");
             string name = Path.GetFileName(dir);
 
             IServiceGridAdmin admin = new ServiceGridAdminBuilder().CreateAdmin();
@@ -64,7 +64,7 @@ namespace ZenveDex.Tests.Admin
                 IProcessingUnitInstance instance = unit.Instances.Single();
                 Assert.Contains(instance.RemotingDetails.RemoteServices, s => s.ClassName == typeof(DoublerUnit.Doubler).FullName);
                 Assert.NotNull(instance.Statistics.Remoting);
-                Assert.Equal("jobs26PuSpace", instance.SpaceInstance.Space.Name);
+                Assert.Equal("doublerPuSpace", instance.SpaceInstance.Space.Name);
                 var container = admin.GridServiceContainers.Containers[0];
                 Assert.True(container.Contains(instance), "contains");
                 Assert.Single(container.GetProcessingUnitInstances(name));
@@ -79,7 +79,7 @@ namespace ZenveDex.Tests.Admin
                     Assert.Equal(expected, seen);
                 }
                 Assert.Equal(DeploymentStatus.Intact, unit.Status);
-                Assert.Equal("jobs26PuSpace", unit.Instances.Single().SpaceInstance.Space.Name);
+                Assert.Equal("doublerPuSpace", unit.Instances.Single().SpaceInstance.Space.Name);
 
                 unit.Undeploy();
                 foreach (string expected in new[] { "status", "removed " + name, "unit removed" })
@@ -108,14 +108,14 @@ namespace ZenveDex.Tests.Admin
             {
                 new Thread(() => JavaClassMainExecuter.ExecuteSystemBoot("GSM", new string[0])) { IsBackground = true }.Start();
                 Assert.True(admin.GridServiceManagers.WaitFor(1, TimeSpan.FromSeconds(10)));
-                var unit = admin.GridServiceManagers.Deploy(new ZenveDex.Core.Admin.ServiceGrid.Memcached.MemcachedDeployment("/./jobs26Cache"));
-                Assert.Equal("jobs26Cache", unit.Name);
-                Assert.Equal("jobs26Cache", unit.Instances.Single().SpaceInstance.Space.Name);
+                var unit = admin.GridServiceManagers.Deploy(new ZenveDex.Core.Admin.ServiceGrid.Memcached.MemcachedDeployment("/./memcachedSpace"));
+                Assert.Equal("memcachedSpace", unit.Name);
+                Assert.Equal("memcachedSpace", unit.Instances.Single().SpaceInstance.Space.Name);
                 Assert.False(unit.CanIncrementInstance);
                 Assert.False(unit.CanDecrementInstance);
                 Assert.Contains("runs one instance", Assert.ThrowsAny<Exception>(new Action(unit.IncrementInstance)).Message);
                 unit.Undeploy();
-                Assert.Null(admin.Spaces.GetSpaceByName("jobs26Cache"));
+                Assert.Null(admin.Spaces.GetSpaceByName("memcachedSpace"));
             }
             finally
             {

@@ -32,18 +32,18 @@ namespace ZenveDex.Tests.Admin
                 new Thread(() => JavaClassMainExecuter.ExecuteSystemBoot("GSA", new string[0])) { IsBackground = true }.Start();
                 IGridServiceAgent agent = admin.GridServiceAgents.WaitForAtLeastOne(TimeSpan.FromSeconds(10));
 
-                var options = new LookupServiceOptions().VmInputArgument("-Dcom.zenvedex.lookup.groups=jobs19a,jobs19b")
-                    .VmInputArgument("-Dcom.zenvedex.lookup.locators=jobs19host:4242");
+                var options = new LookupServiceOptions().VmInputArgument("-Dcom.zenvedex.lookup.groups=groupA,groupB")
+                    .VmInputArgument("-Dcom.zenvedex.lookup.locators=lookuphost:4242");
                 ILookupService lookup = agent.StartGridServiceAndWait(options, TimeSpan.FromSeconds(5));
-                Assert.Equal(new[] { "jobs19a", "jobs19b" }, lookup.LookupGroups);
-                Assert.Equal("jobs19host", lookup.LookupLocator.Host);
+                Assert.Equal(new[] { "groupA", "groupB" }, lookup.LookupGroups);
+                Assert.Equal("lookuphost", lookup.LookupLocator.Host);
                 Assert.Equal(4242, lookup.LookupLocator.Port);
                 IAgentProcessDetails process = agent.ProcessesDetails.Single(p => p.ServiceType == "LH");
                 Assert.Equal(Process.GetCurrentProcess().Id, process.ProcessId);
                 Assert.Contains("services=LH", process.Command);
                 Assert.Equal(InstantiationMode.Local, process.InstantiationMode);
 
-                IDumpResult dump = agent.GenerateDump("jobs19");
+                IDumpResult dump = agent.GenerateDump("testDump");
                 var downloads = new BlockingCollection<DownloadEventArgs>();
                 dump.Download(file, (sender, e) => downloads.Add(e));
                 DownloadEventArgs download;
@@ -53,7 +53,7 @@ namespace ZenveDex.Tests.Admin
                 Assert.Equal(Path.GetFileName(file), download.FileName);
                 Assert.NotNull(download.DumpProvider.GenerateDump("again").Name);
                 Assert.Equal(dump.DownloadSize, new FileInfo(file).Length);
-                Assert.Contains("cause: jobs19", File.ReadAllText(file));
+                Assert.Contains("cause: testDump", File.ReadAllText(file));
 
                 agent.Shutdown();
                 Assert.True(admin.LookupServices.IsEmpty);

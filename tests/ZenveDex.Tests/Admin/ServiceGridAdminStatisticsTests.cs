@@ -26,7 +26,7 @@ namespace ZenveDex.Tests.Admin
         public void SpaceStatisticsCountTheProgramsOperations()
         {
             TestJvm.Ensure();
-            var space = new EmbeddedSpaceFactory("jobs26StatisticsSpace").Create();
+            var space = new EmbeddedSpaceFactory("statisticsSpace").Create();
             IServiceGridAdmin admin = new ServiceGridAdminBuilder().CreateAdmin();
             IDataEventSession session = space.CreateDataEventSession();
             try
@@ -40,7 +40,7 @@ namespace ZenveDex.Tests.Admin
                 space.Take(new Trade { Id = 2 });
                 Assert.True(notified.Wait(3000));
 
-                ISpace listed = admin.Spaces.WaitFor("jobs26StatisticsSpace", TimeSpan.FromSeconds(5));
+                ISpace listed = admin.Spaces.WaitFor("statisticsSpace", TimeSpan.FromSeconds(5));
                 ISpaceStatistics first = listed.Statistics;
                 Assert.Equal(new long[] { 2, 1, 1, 1, 1, 1 }, new[] { first.WriteCount, first.UpdateCount, first.ReadCount,
                     first.TakeCount, first.NotifyRegistrationCount, first.NotifyTriggerCount });
@@ -80,11 +80,11 @@ namespace ZenveDex.Tests.Admin
         public void StatisticsKeepOnlyTheHistorySizeOfPreviousSamples()
         {
             TestJvm.Ensure();
-            var space = new EmbeddedSpaceFactory("jobs26HistorySpace").Create();
+            var space = new EmbeddedSpaceFactory("statisticsHistorySpace").Create();
             IServiceGridAdmin admin = new ServiceGridAdminBuilder().CreateAdmin();
             try
             {
-                ISpace listed = admin.Spaces.WaitFor("jobs26HistorySpace", TimeSpan.FromSeconds(5));
+                ISpace listed = admin.Spaces.WaitFor("statisticsHistorySpace", TimeSpan.FromSeconds(5));
                 listed.SetStatisticsHistorySize(1);
                 ISpaceStatistics first = listed.Statistics;
                 Assert.Null(first.Previous);
@@ -105,13 +105,13 @@ namespace ZenveDex.Tests.Admin
         public void TheSpaceInstanceRunsOnTheListedMachine()
         {
             TestJvm.Ensure();
-            var space = new EmbeddedSpaceFactory("jobs26MachineSpace").Create();
+            var space = new EmbeddedSpaceFactory("machineSpace").Create();
             IServiceGridAdmin admin = new ServiceGridAdminBuilder().CreateAdmin();
             try
             {
                 Assert.True(admin.Machines.WaitFor(1, TimeSpan.FromSeconds(5)));
                 IMachine machine = admin.Machines.Machines.Single();
-                ISpaceInstance instance = admin.Spaces.WaitFor("jobs26MachineSpace", TimeSpan.FromSeconds(5)).Instances.Single();
+                ISpaceInstance instance = admin.Spaces.WaitFor("machineSpace", TimeSpan.FromSeconds(5)).Instances.Single();
                 Assert.True(machine.Contains(instance));
                 Assert.Equal(machine.Uid, instance.Machine.Uid);
                 Assert.Equal(machine.Uid, admin.Machines.WaitFor(machine.HostName, TimeSpan.FromSeconds(1)).Uid);

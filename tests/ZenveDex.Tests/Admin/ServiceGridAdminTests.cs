@@ -18,13 +18,13 @@ using ZenveDex.XAP.ProcessingUnit.Containers.BasicContainer;
 namespace ZenveDex.Tests.Admin.StarterUnit
 {
     /// <summary>The component of the processing unit deployed through the admin: says that it started.</summary>
-    [BasicProcessingUnitComponent(Name = "jobs19Starter")]
+    [BasicProcessingUnitComponent(Name = "starter")]
     public class Starter
     {
         [ContainerInitialized]
         public void Ready(BasicProcessingUnitContainer container)
         {
-            container.GetSpaceProxy("jobs19PuSpace").Write(new Trade { Id = 19, Desk = "started" });
+            container.GetSpaceProxy("starterPuSpace").Write(new Trade { Id = 19, Desk = "started" });
         }
     }
 }
@@ -44,17 +44,17 @@ namespace ZenveDex.Tests.Admin
         public void AdminListsTheSpaceStartedHere()
         {
             TestJvm.Ensure();
-            var space = new EmbeddedSpaceFactory("jobs19Space").Create();
+            var space = new EmbeddedSpaceFactory("gridAdminSpace").Create();
             space.Write(new Trade { Id = 1, Desk = "fx" });
 
             IServiceGridAdmin admin = new ServiceGridAdminBuilder().CreateAdmin();
             try
             {
-                ISpace listed = admin.Spaces.WaitFor("jobs19Space", TimeSpan.FromSeconds(5));
-                Assert.Equal("jobs19Space", listed.Name);
-                Assert.Contains("jobs19Space", admin.Spaces.Spaces.Select(s => s.Name));
-                Assert.Contains("jobs19Space", admin.Spaces.Select(s => s.Name).ToList());
-                Assert.Contains("jobs19Space", admin.Spaces.Names.Keys);
+                ISpace listed = admin.Spaces.WaitFor("gridAdminSpace", TimeSpan.FromSeconds(5));
+                Assert.Equal("gridAdminSpace", listed.Name);
+                Assert.Contains("gridAdminSpace", admin.Spaces.Spaces.Select(s => s.Name));
+                Assert.Contains("gridAdminSpace", admin.Spaces.Select(s => s.Name).ToList());
+                Assert.Contains("gridAdminSpace", admin.Spaces.Names.Keys);
                 Assert.Equal(1, listed.NumberOfInstances);
                 ISpaceInstance instance = listed.Instances.Single();
                 Assert.Equal(SpaceMode.Primary, instance.Mode);
@@ -73,7 +73,7 @@ namespace ZenveDex.Tests.Admin
         public void ManagerRunningHereDeploysAndUndeploysAProcessingUnit()
         {
             TestJvm.Ensure();
-            string dir = ProcessingUnitTests.DeploymentDirectory("jobs19pu-", "jobs19PuSpace", "ZenveDex.Tests.Admin.StarterUnit");
+            string dir = ProcessingUnitTests.DeploymentDirectory("starterpu-", "starterPuSpace", "ZenveDex.Tests.Admin.StarterUnit");
 
             IServiceGridAdmin admin = new ServiceGridAdminBuilder().CreateAdmin();
             try
@@ -91,15 +91,15 @@ namespace ZenveDex.Tests.Admin
 
                 var unit = admin.GridServiceManagers.Deploy(new ProcessingUnitDeployment(dir));
                 Assert.Equal(Path.GetFileName(dir), admin.ProcessingUnits.GetProcessingUnit(unit.Name).Name);
-                Assert.Equal("jobs19PuSpace", unit.Space.Name);
+                Assert.Equal("starterPuSpace", unit.Space.Name);
                 Assert.Equal("started", unit.Space.SpaceProxy.ReadById<Trade>(19).Desk);
 
                 unit.Undeploy();
                 Assert.True(events.TryTake(out name, 5000));
-                Assert.Equal("space removed jobs19PuSpace", name);
+                Assert.Equal("space removed starterPuSpace", name);
                 Assert.True(events.TryTake(out name, 5000));
                 Assert.Equal("unit removed " + Path.GetFileName(dir), name);
-                Assert.Null(admin.Spaces.GetSpaceByName("jobs19PuSpace"));
+                Assert.Null(admin.Spaces.GetSpaceByName("starterPuSpace"));
             }
             finally
             {

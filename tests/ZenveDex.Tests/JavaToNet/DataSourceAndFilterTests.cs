@@ -33,7 +33,7 @@ namespace ZenveDex.Tests.JavaToNet
         public void ADataSourceLoadsTheSpaceGetsItsChangesAndShutsDownWithIt()
         {
             var source = new PeopleSource();
-            var space = Create("jobs23DataSourceSpace", new ExternalDataSourceConfig { Instance = source, CustomProperties = Rows(2) });
+            var space = Create("dataSourceSpace", new ExternalDataSourceConfig { Instance = source, CustomProperties = Rows(2) });
 
             Assert.Equal(new[] { "row1", "row2" }, space.ReadMultiple(new Person()).Select(p => p.Name).OrderBy(n => n));
             space.Write(new Person { Id = 7, Name = "Gus", Age = 7 });
@@ -50,7 +50,7 @@ namespace ZenveDex.Tests.JavaToNet
         public void AFilterSeesTheOperationsItIsRegisteredForAndItsChangesAreKept()
         {
             var filter = new UpperCaseFilter();
-            var space = Create("jobs23FilterSpace", null, new SpaceFilterConfig
+            var space = Create("filterSpace", null, new SpaceFilterConfig
             {
                 Filter = filter,
                 Name = "upper",
@@ -64,14 +64,14 @@ namespace ZenveDex.Tests.JavaToNet
             Assert.Equal(30, space.Take(new Person { Age = 30 }).Age);
 
             space.GetServerAdmin().Shutdown();
-            Assert.Equal(new[] { "init jobs23FilterSpace High", "BeforeNotify cid", "BeforeWrite ann", "AfterRead ANN", "BeforeTake ", "disposed" }, filter.Log);
+            Assert.Equal(new[] { "init filterSpace High", "BeforeNotify cid", "BeforeWrite ann", "AfterRead ANN", "BeforeTake ", "disposed" }, filter.Log);
         }
 
         [Fact]
         public void AnUpdateReachesTheFilterAsTwoEntriesAndAChangeAsBeforeAndAfterChange()
         {
             var filter = new UpperCaseFilter();
-            var space = Create("jobs23ChangeFilterSpace", null, new SpaceFilterConfig
+            var space = Create("changeFilterSpace", null, new SpaceFilterConfig
             {
                 Filter = filter,
                 Name = "upper",
@@ -84,21 +84,21 @@ namespace ZenveDex.Tests.JavaToNet
             space.Change(new Person { Id = 1 }, new ChangeSet().Set("Name", "cy"));
 
             space.GetServerAdmin().Shutdown();
-            Assert.Equal(new[] { "init jobs23ChangeFilterSpace Lowest", "BeforeUpdate ann -> bea", "AfterUpdate ann -> BEA", "BeforeChange BEA", "AfterChange cy", "disposed" }, filter.Log);
+            Assert.Equal(new[] { "init changeFilterSpace Lowest", "BeforeUpdate ann -> bea", "AfterUpdate ann -> BEA", "BeforeChange BEA", "AfterChange cy", "disposed" }, filter.Log);
         }
 
         [Fact]
         public void AReadOnlyOrOnlyManagedDataSourceIsLoadedButGetsNoChanges()
         {
             var readOnly = new PeopleSource();
-            var space = Create("jobs23ReadOnlySpace", new ExternalDataSourceConfig { Instance = readOnly, CustomProperties = Rows(1), Usage = Usage.ReadOnly });
+            var space = Create("readOnlySourceSpace", new ExternalDataSourceConfig { Instance = readOnly, CustomProperties = Rows(1), Usage = Usage.ReadOnly });
             space.Write(new Person { Id = 5, Name = "Eve" });
             Assert.Equal(2, space.Count(new Person()));
             space.GetServerAdmin().Shutdown();
             Assert.Equal(new[] { "init row", "initial load", "shutdown" }, readOnly.Log);
 
             var managed = new ManagedPeople();
-            space = Create("jobs23ManagedSpace", new ExternalDataSourceConfig { Instance = managed, CustomProperties = Rows(3) });
+            space = Create("managedSourceSpace", new ExternalDataSourceConfig { Instance = managed, CustomProperties = Rows(3) });
             space.Write(new Person { Id = 9, Name = "Ivy" });
             Assert.Equal(4, space.Count(new Person()));
             space.GetServerAdmin().Shutdown();

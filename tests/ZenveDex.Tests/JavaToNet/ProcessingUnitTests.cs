@@ -31,13 +31,13 @@ namespace ZenveDex.Tests.JavaToNet.OrderUnit
     }
 
     /// <summary>A component of the processing unit: says when the container is ready and when its space is primary.</summary>
-    [BasicProcessingUnitComponent(Name = "jobs22Greeter")]
+    [BasicProcessingUnitComponent(Name = "greeter")]
     public class Greeter
     {
         [ContainerInitialized]
         public void Ready(BasicProcessingUnitContainer container)
         {
-            container.GetSpaceProxy("jobs22Space").Write(new Marker { Key = "initialized", Value = container.GetProcessingUnitComponents().Count + " components" });
+            container.GetSpaceProxy("orderPuSpace").Write(new Marker { Key = "initialized", Value = container.GetProcessingUnitComponents().Count + " components" });
         }
 
         [PostPrimary]
@@ -65,7 +65,7 @@ namespace ZenveDex.Tests.JavaToNet.OrderUnit
     }
 
     /// <summary>An event listener of the processing unit: completes each new order.</summary>
-    [PollingEventDriven(Name = "jobs22Orders", ReceiveTimeout = 300)]
+    [PollingEventDriven(Name = "orders", ReceiveTimeout = 300)]
     public class OrderProcessor
     {
         [EventTemplate]
@@ -125,12 +125,12 @@ namespace ZenveDex.Tests.JavaToNet
         public void JavaHostedContainerStartsTheScannedComponents()
         {
             TestJvm.Ensure();
-            string dir = DeploymentDirectory("jobs22pu-", "jobs22Space", "ZenveDex.Tests.JavaToNet.OrderUnit");
+            string dir = DeploymentDirectory("orderpu-", "orderPuSpace", "ZenveDex.Tests.JavaToNet.OrderUnit");
 
             JavaClassMainExecuter.ExecuteMain("com.zenvedex.serialization.pbs.executers.DotnetProcessingUnits",
                 new[] { "deploy", AppDomain.CurrentDomain.Id.ToString(), dir });
 
-            ISpaceProxy space = new SpaceProxyFactory("jobs22Space").Create();
+            ISpaceProxy space = new SpaceProxyFactory("orderPuSpace").Create();
             Assert.Equal("3 components", space.ReadById<Marker>("initialized").Value);
             Assert.Equal("Primary", space.ReadById<Marker>("mode").Value);
             space.Write(new Order { Id = 7, State = "new", Total = 21 });

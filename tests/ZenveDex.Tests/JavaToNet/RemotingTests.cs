@@ -18,7 +18,7 @@ namespace ZenveDex.Tests.JavaToNet
         private static ISpaceProxy Space()
         {
             TestJvm.Ensure();
-            var space = new EmbeddedSpaceFactory("jobs21Space").Create();
+            var space = new EmbeddedSpaceFactory("remotingSpace").Create();
             space.Clear(null);
             return space;
         }

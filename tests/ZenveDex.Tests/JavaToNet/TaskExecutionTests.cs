@@ -16,7 +16,7 @@ namespace ZenveDex.Tests.JavaToNet
         private static ISpaceProxy Space()
         {
             TestJvm.Ensure();
-            var space = new EmbeddedSpaceFactory("jobs20Space").Create();
+            var space = new EmbeddedSpaceFactory("taskSpace").Create();
             space.Clear(null);
             return space;
         }

@@ -20,9 +20,9 @@ namespace ZenveDex.Tests.JsProvider
         [Fact]
         public void FindsWritesReadsTakesCountsIteratesClearsAndNotifies()
         {
-            ISpaceProxy space = Js.Provider.FindSpace("/./jobs24Space");
+            ISpaceProxy space = Js.Provider.FindSpace("/./jsSpace");
             Assert.NotNull(JsSpaceProxyFactory.GetJsSpaceProxy(space));
-            Assert.Equal("jobs24Space", space.Name);
+            Assert.Equal("jsSpace", space.Name);
             // The embedded space's admin registers a .NET space-mode listener with the Java admin.
             Assert.Equal(SpaceMode.Primary, space.GetServerAdmin().SpaceMode);
 
@@ -62,7 +62,7 @@ namespace ZenveDex.Tests.JsProvider
         [Fact]
         public void ReadAndTakeIfExistsReturnAtOnceWhenNothingMatches()
         {
-            ISpaceProxy space = Js.Provider.FindSpace("/./jobs24IfExistsSpace");
+            ISpaceProxy space = Js.Provider.FindSpace("/./jsIfExistsSpace");
             space.Write(new Order { Id = "o1", Customer = "ann" });
             var watch = Stopwatch.StartNew();
             Assert.Null(space.ReadIfExists(new Order { Customer = "bob" }, null, 10000));

@@ -15,7 +15,7 @@ namespace ZenveDex.Tests.JsProvider
         [Fact]
         public void EveryPropertyTypeRoundTripsAndMatchesAsATemplateValue()
         {
-            ISpaceProxy space = Js.Provider.FindSpace("/./js24ValuesSpace");
+            ISpaceProxy space = Js.Provider.FindSpace("/./jsValuesSpace");
             var when = new DateTime(2024, 2, 29, 13, 14, 15, 123);
             var key = Guid.NewGuid();
             space.Write(new Reading { Id = "r1", Count = 7, Big = 1L << 40, Ratio = 0.25, Weight = 1.5f, Small = -3, Tiny = 200,
@@ -45,7 +45,7 @@ namespace ZenveDex.Tests.JsProvider
         [Fact]
         public void ObjectAndNullTemplatesMatchEveryTypeAQueryGoesAsItsTemplateAndNoMatchIsNull()
         {
-            ISpaceProxy space = Js.Provider.FindSpace("/./js24TemplatesSpace");
+            ISpaceProxy space = Js.Provider.FindSpace("/./jsTemplatesSpace");
             space.Write(new Order { Id = "o1", Customer = "ann", Qty = 2 });
             space.Write(new Order { Id = "o2", Customer = "bob", Qty = 9 });
             space.Write(new Reading { Id = "r1", Count = 1 });
@@ -71,9 +71,9 @@ namespace ZenveDex.Tests.JsProvider
 
             // An unknown Java exception is mapped by the first known exception in its cause chain.
             var wrapped = JsHelper.ProcessException(new java.lang.RuntimeException("wrapper",
-                new com.fendelio.core.client.FinderException("lookup of js24 failed")));
+                new com.fendelio.core.client.FinderException("lookup of jsSpace failed")));
             Assert.IsType<FinderException>(wrapped);
-            Assert.Contains("lookup of js24 failed", wrapped.Message);
+            Assert.Contains("lookup of jsSpace failed", wrapped.Message);
 
             // No known class in the chain, or no Java exception at all: a SpaceException naming it.
             var unknown = JsHelper.ProcessException(new java.lang.RuntimeException("odd state"));

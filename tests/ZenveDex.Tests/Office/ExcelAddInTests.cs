@@ -16,18 +16,18 @@ namespace ZenveDex.Tests.Office
         public void CreatesConfiguresAndRefreshesAViewOfTheSpace()
         {
             string output = ProgramRun.OutputOf(ProgramRun.Mono("ExcelHost.exe",
-                "select B2 create-view connect /./jobs26Space cancel demo-data " +
+                "select B2 create-view connect /./excelSpace cancel demo-data " +
                 "create-view class SelreVel.Car fields Make,Price,Color where Color LIKE Red sort Price ASC generate-sql ok " +
                 "select C9 configure where Color LIKE Bl% ok dump demo-data refresh dump"), "[host] done");
 
-            Assert.Contains("Space jobs26Space started", output);
+            Assert.Contains("Space excelSpace started", output);
             Assert.Contains("[sql] Select   Color,Make,Price FROM SelreVel.Car  WHERE rownum <= 1000 AND Color LIKE 'Red'     ORDER BY Price ASC", output);
             // 80 demo cars, ten of each colour; Black and Blue match Bl%; a second demo write doubles them.
-            Assert.Contains("[status] ZenveDexExcelList1: 10 rows of SelreVel.Car from /./jobs26Space", output);
-            Assert.Contains("[status] ZenveDexExcelList1: 20 rows of SelreVel.Car from /./jobs26Space", output);
-            Assert.Contains("[status] ZenveDexExcelList1: 40 rows of SelreVel.Car from /./jobs26Space", output);
+            Assert.Contains("[status] ZenveDexExcelList1: 10 rows of SelreVel.Car from /./excelSpace", output);
+            Assert.Contains("[status] ZenveDexExcelList1: 20 rows of SelreVel.Car from /./excelSpace", output);
+            Assert.Contains("[status] ZenveDexExcelList1: 40 rows of SelreVel.Car from /./excelSpace", output);
             Assert.Contains("  list ZenveDexExcelList1 B8:D49", output);
-            Assert.Contains("     2 | Connected to: /./jobs26Space", output);
+            Assert.Contains("     2 | Connected to: /./excelSpace", output);
             Assert.Contains("     6 | Bl% |  | ", output);
             Assert.Contains("     8 | Color | Make | Price", output);
             string[] rows = Regex.Matches(output, @"^\s+\d+ \| (\w+) \| [\w-]+ \| (\d+)\.0\r?$", RegexOptions.Multiline)

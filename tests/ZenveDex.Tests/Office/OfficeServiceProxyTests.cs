@@ -29,13 +29,13 @@ namespace ZenveDex.Tests.Office
     /// </summary>
     public class OfficeServiceProxyTests
     {
-        private const string Url = "/./jobs25Space";
+        private const string Url = "/./officeSpace";
 
         [Fact]
         public void ListsClassesFieldsCountsAndRowsOfASpace()
         {
             TestJvm.Ensure();
-            ISpaceProxy space = new EmbeddedSpaceFactory("jobs25Space").Create();
+            ISpaceProxy space = new EmbeddedSpaceFactory("officeSpace").Create();
             space.Write(new Person { Id = 1, Name = "Ann", Age = 30 });
             space.Write(new Person { Id = 2, Name = "Bob", Age = 41 });
             space.Write(new Person { Id = 3, Name = "Cid", Age = 52 });
@@ -71,17 +71,17 @@ namespace ZenveDex.Tests.Office
         public void TheDriverConnectsThroughARemoteUrlOnlyToASpaceThatRuns()
         {
             TestJvm.Ensure();
-            ISpaceProxy space = new EmbeddedSpaceFactory("jobs25RemoteSpace").Create();
+            ISpaceProxy space = new EmbeddedSpaceFactory("officeRemoteSpace").Create();
             space.Write(new Person { Id = 1, Name = "Ann", Age = 30 });
             java.lang.Class.forName("com.fendelio.jdbc.driver.GDriver");
 
-            java.sql.Connection connection = java.sql.DriverManager.getConnection("jdbc:zenvedex:url:jini://*/*/jobs25RemoteSpace");
+            java.sql.Connection connection = java.sql.DriverManager.getConnection("jdbc:zenvedex:url:jini://*/*/officeRemoteSpace");
             java.sql.ResultSet count = connection.createStatement().executeQuery("SELECT count (*) FROM " + typeof(Person).FullName);
             Assert.True(count.next());
             Assert.Equal("1", count.getObject(1).ToString());
             connection.close();
-            var e = Assert.ThrowsAny<System.Exception>(() => java.sql.DriverManager.getConnection("jdbc:zenvedex:url:jini://*/*/jobs25NoSuchSpace"));
-            Assert.Contains("jobs25NoSuchSpace", e.Message);
+            var e = Assert.ThrowsAny<System.Exception>(() => java.sql.DriverManager.getConnection("jdbc:zenvedex:url:jini://*/*/officeNoSuchSpace"));
+            Assert.Contains("officeNoSuchSpace", e.Message);
             space.Clear(null);
         }
     }

@@ -18,7 +18,7 @@ namespace ZenveDex.Tests.Space
         public void MatchingOperationsAreNotifiedUntilTheListenerIsRemoved()
         {
             TestJvm.Ensure();
-            var space = new EmbeddedSpaceFactory("jobs15Space").Create();
+            var space = new EmbeddedSpaceFactory("eventSessionSpace").Create();
             var events = new List<string>();
             var arrived = new CountdownEvent(2);
             IDataEventSession session = space.CreateDataEventSession();
@@ -45,7 +45,7 @@ namespace ZenveDex.Tests.Space
         public void TheProxysDefaultSessionNotifiesItsListeners()
         {
             TestJvm.Ensure();
-            var space = new EmbeddedSpaceFactory("jobs15DefaultSessionSpace").Create();
+            var space = new EmbeddedSpaceFactory("defaultEventSessionSpace").Create();
             var events = new BlockingCollection<string>();
             space.DefaultDataEventSession.AddListener(new Trade { Desk = "fx" }, (sender, e) => events.Add(e.EventType + " " + e.Object.Id), DataEventType.Write);
 

@@ -9,7 +9,7 @@ using ZenveDex.XAP.Events.Polling;
 
 namespace ZenveDex.Tests.Space
 {
-    [PollingEventDriven(Name = "jobs16Poller", ReceiveTimeout = 300)]
+    [PollingEventDriven(Name = "tradePoller", ReceiveTimeout = 300)]
     public class TradePoller
     {
         public readonly List<int?> Amounts = new List<int?>();
@@ -25,7 +25,7 @@ namespace ZenveDex.Tests.Space
         }
     }
 
-    [NotifyEventDriven(Name = "jobs16Notifier", NotifyType = DataEventType.Write)]
+    [NotifyEventDriven(Name = "tradeNotifier", NotifyType = DataEventType.Write)]
     public class TradeNotifier
     {
         public readonly List<int?> Amounts = new List<int?>();
@@ -61,12 +61,12 @@ namespace ZenveDex.Tests.Space
         public void ContainersConsumeAndNotifyMatchingEntries()
         {
             TestJvm.Ensure();
-            var space = new EmbeddedSpaceFactory("jobs16Space").Create();
+            var space = new EmbeddedSpaceFactory("containerSpace").Create();
             var poller = new TradePoller();
             var notifier = new TradeNotifier();
             IEventListenerContainer<Trade> polling = EventListenerContainerFactory.CreateContainer<Trade>(space, poller);
             IEventListenerContainer<Trade> notify = EventListenerContainerFactory.CreateContainer<Trade>(space, notifier);
-            Assert.Equal("jobs16Poller", polling.Name);
+            Assert.Equal("tradePoller", polling.Name);
             notify.Start();
             polling.Start();
 
@@ -89,7 +89,7 @@ namespace ZenveDex.Tests.Space
         public void ListenersWithoutAttributeOrHandlerAreRejected()
         {
             TestJvm.Ensure();
-            var space = new EmbeddedSpaceFactory("jobs16Space").Create();
+            var space = new EmbeddedSpaceFactory("containerSpace").Create();
             Assert.Throws<InvalidEventListenerConfigurationException>(() => EventListenerContainerFactory.CreateContainer<Trade>(space, new NoHandlerListener()));
             Assert.Throws<InvalidEventListenerConfigurationException>(() => EventListenerContainerFactory.CreateContainer<Trade>(space, new ListenerWithoutHandler()));
         }

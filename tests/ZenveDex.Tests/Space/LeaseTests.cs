@@ -17,7 +17,7 @@ namespace ZenveDex.Tests.Space
         public void EntryLeaseIsRenewedAndCancelled()
         {
             TestJvm.Ensure();
-            var space = new EmbeddedSpaceFactory("jobs14Space").Create();
+            var space = new EmbeddedSpaceFactory("leaseSpace").Create();
             long now = System.DateTimeOffset.UtcNow.ToUnixTimeMilliseconds();
             ILeaseContext<Trade> lease = space.Write(new Trade { Id = 1, Desk = "eq" }, 300);
             Assert.NotNull(lease.Uid);
@@ -40,7 +40,7 @@ namespace ZenveDex.Tests.Space
         public void AutoRenewKeepsTheRegistrationAndReportsItsFailure()
         {
             TestJvm.Ensure();
-            var space = new EmbeddedSpaceFactory("jobs14RenewSpace").Create();
+            var space = new EmbeddedSpaceFactory("leaseRenewSpace").Create();
             var config = new EventSessionConfig { AutoRenew = true, AutoRenewLeaseDuration = 300, AutoRenewRTT = 100 };
             LeaseRenewalEventArgs failure = null;
             var failed = new ManualResetEvent(false);
@@ -65,7 +65,7 @@ namespace ZenveDex.Tests.Space
         public void RemovedListenerIsNotReportedAsARenewalFailure()
         {
             TestJvm.Ensure();
-            var space = new EmbeddedSpaceFactory("jobs14RemoveSpace").Create();
+            var space = new EmbeddedSpaceFactory("leaseRemoveSpace").Create();
             var config = new EventSessionConfig { AutoRenew = true, AutoRenewLeaseDuration = 200, AutoRenewRTT = 100 };
             var failed = new ManualResetEvent(false);
             config.AutoRenewFailed += (sender, e) => failed.Set();

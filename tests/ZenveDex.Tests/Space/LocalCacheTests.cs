@@ -15,7 +15,7 @@ namespace ZenveDex.Tests.Space
         public void LocalCacheAndViewServeReadsAndSeeUpdates()
         {
             TestJvm.Ensure();
-            var space = new EmbeddedSpaceFactory("jobs17Space").Create();
+            var space = new EmbeddedSpaceFactory("localCacheSpace").Create();
             space.Write(new Trade { Id = 1, Desk = "fx", Amount = 30 });
             space.Write(new Trade { Id = 2, Desk = "fx", Amount = 5 });
 

@@ -16,18 +16,18 @@ namespace ZenveDex.Tests.Space
         public void CreatesFindsAndReachesTheSameSpace()
         {
             TestJvm.Ensure();
-            var space = new EmbeddedSpaceFactory("jobs9Space").Create();
-            Assert.Equal("jobs9Space", space.Name);
+            var space = new EmbeddedSpaceFactory("factorySpace").Create();
+            Assert.Equal("factorySpace", space.Name);
             Assert.True(space.Embedded);
-            Assert.Equal("/./jobs9Space", space.Url.ToString());
+            Assert.Equal("/./factorySpace", space.Url.ToString());
             space.Write(new Person { Id = 1, Name = "Ann" });
 
-            var found = ZenveDexFactory.FindSpace("/./jobs9Space");
+            var found = ZenveDexFactory.FindSpace("/./factorySpace");
             Assert.Equal("Ann", found.ReadById<Person>(1).Name);
 
-            var remote = new SpaceProxyFactory("jobs9Space").Create();
+            var remote = new SpaceProxyFactory("factorySpace").Create();
             Assert.False(remote.Embedded);
-            Assert.Equal("jini://*/*/jobs9Space", remote.Url.ToString());
+            Assert.Equal("jini://*/*/factorySpace", remote.Url.ToString());
             remote.Write(new Person { Id = 2, Name = "Bob" });
             Assert.Equal(2, space.Count(new Person()));
 
@@ -39,9 +39,9 @@ namespace ZenveDex.Tests.Space
         public void ARemoteLookupOfASpaceThatDoesNotRunThrowsFinderException()
         {
             TestJvm.Ensure();
-            Assert.Throws<FinderException>(() => new SpaceProxyFactory("jobs9NeverStarted").Create());
-            Assert.Throws<FinderException>(() => ZenveDexFactory.FindSpace("jini://*/*/jobs9NeverStarted"));
-            Assert.Throws<FinderException>(() => Js.Provider.FindSpace("jini://*/*/jobs9NeverStarted"));
+            Assert.Throws<FinderException>(() => new SpaceProxyFactory("neverStartedSpace").Create());
+            Assert.Throws<FinderException>(() => ZenveDexFactory.FindSpace("jini://*/*/neverStartedSpace"));
+            Assert.Throws<FinderException>(() => Js.Provider.FindSpace("jini://*/*/neverStartedSpace"));
         }
 
         [Fact]

@@ -22,10 +22,10 @@ namespace ZenveDex.Tests.Space
                 Assert.False(run.WaitFor("Failed to start space", 1500), run.Output);
                 Assert.False(Process.GetProcessById(run.Id).HasExited, run.Output);
             }
-            using (var run = ProgramRun.Mono(Exe, "\"jobs6Space?x=1\""))
+            using (var run = ProgramRun.Mono(Exe, "\"instanceSpace?x=1\""))
             {
-                Assert.True(run.WaitFor("Space jobs6Space started"), run.Output);
-                Assert.Contains("Starting Space Instance with Url: /./jobs6Space?x=1, please wait.", run.Output);
+                Assert.True(run.WaitFor("Space instanceSpace started"), run.Output);
+                Assert.Contains("Starting Space Instance with Url: /./instanceSpace?x=1, please wait.", run.Output);
                 Assert.False(run.WaitFor("Failed to start space", 1500), run.Output);
                 Assert.False(Process.GetProcessById(run.Id).HasExited, run.Output);
             }

@@ -14,7 +14,7 @@ namespace ZenveDex.Tests.Space
         public void IteratesOverTheMatchingEntries()
         {
             TestJvm.Ensure();
-            var space = new EmbeddedSpaceFactory("jobs12Space").Create();
+            var space = new EmbeddedSpaceFactory("iteratorSpace").Create();
             space.Clear(null);
             space.WriteMultiple(Enumerable.Range(1, 5).Select(i => new Person { Id = i, Name = "P" + i, Age = i * 10 }).ToArray());
             space.Write(new Product { Sku = "p1" });
@@ -35,7 +35,7 @@ namespace ZenveDex.Tests.Space
         public void DisposingAnIteratorReleasesThatIteratorOnly()
         {
             TestJvm.Ensure();
-            var space = new EmbeddedSpaceFactory("jobs12Space").Create();
+            var space = new EmbeddedSpaceFactory("iteratorSpace").Create();
             space.Clear(null);
             space.WriteMultiple(new[] { new Person { Id = 1 }, new Person { Id = 2 } });
             var kept = space.GetSpaceIterator(new Person(), new SpaceIteratorConfig());

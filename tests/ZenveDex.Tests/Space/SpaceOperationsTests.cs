@@ -17,7 +17,7 @@ namespace ZenveDex.Tests.Space
         private static ISpaceProxy Space()
         {
             TestJvm.Ensure();
-            var space = new EmbeddedSpaceFactory("jobs10Space").Create();
+            var space = new EmbeddedSpaceFactory("operationsSpace").Create();
             space.Clear(null);
             return space;
         }

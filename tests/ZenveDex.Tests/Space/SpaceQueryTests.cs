@@ -16,7 +16,7 @@ namespace ZenveDex.Tests.Space
         private static ISpaceProxy Space()
         {
             TestJvm.Ensure();
-            var space = new EmbeddedSpaceFactory("jobs11Space").Create();
+            var space = new EmbeddedSpaceFactory("querySpace").Create();
             space.Clear(null);
             space.WriteMultiple(new[]
             {
@@ -63,25 +63,25 @@ namespace ZenveDex.Tests.Space
         public void DocumentsOfARegisteredTypeAreQueriedAndAnUnregisteredTypeIsRefused()
         {
             var space = Space();
-            var builder = new SpaceTypeDescriptorBuilder("Jobs11Order");
+            var builder = new SpaceTypeDescriptorBuilder("QueryOrder");
             builder.SetIdProperty("OrderId");
             space.TypeManager.RegisterTypeDescriptor(builder.Create());
             foreach (var values in new[] { new object[] { "o1", 12.5, 3 }, new object[] { "o2", 99.0, 1 } })
             {
-                var doc = new SpaceDocument("Jobs11Order");
+                var doc = new SpaceDocument("QueryOrder");
                 doc["OrderId"] = values[0];
                 doc["Amount"] = values[1];
                 doc["Qty"] = values[2];
                 space.Write(doc);
             }
 
-            var template = new SpaceDocument("Jobs11Order");
+            var template = new SpaceDocument("QueryOrder");
             template["Qty"] = 1;
             Assert.Equal("o2", space.Read(template)["OrderId"]);
-            Assert.Equal(new object[] { "o1" }, space.ReadMultiple<SpaceDocument>(new SqlQuery<SpaceDocument>("Jobs11Order", "Amount < ?").SetParameters(50.0)).Select(d => d["OrderId"]));
-            Assert.Equal(99.0, space.ReadById(new IdQuery<SpaceDocument>("Jobs11Order", "o2"))["Amount"]);
+            Assert.Equal(new object[] { "o1" }, space.ReadMultiple<SpaceDocument>(new SqlQuery<SpaceDocument>("QueryOrder", "Amount < ?").SetParameters(50.0)).Select(d => d["OrderId"]));
+            Assert.Equal(99.0, space.ReadById(new IdQuery<SpaceDocument>("QueryOrder", "o2"))["Amount"]);
 
-            Assert.Throws<SpaceMetadataMissingException>(() => space.Read(new SpaceDocument("Jobs11Unregistered")));
+            Assert.Throws<SpaceMetadataMissingException>(() => space.Read(new SpaceDocument("QueryUnregistered")));
             space.Clear(null);
         }
 

@@ -13,7 +13,7 @@ namespace ZenveDex.Tests.Space
         public void CommittedWritesStayAbortedWritesGo()
         {
             TestJvm.Ensure();
-            var space = new EmbeddedSpaceFactory("jobs13Space").Create();
+            var space = new EmbeddedSpaceFactory("transactionSpace").Create();
             space.Clear(null);
 
             ITransaction tx = space.CreateLocalTransaction();
