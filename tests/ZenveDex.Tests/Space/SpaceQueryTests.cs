@@ -85,6 +85,35 @@ namespace ZenveDex.Tests.Space
             space.Clear(null);
         }
 
+        /// <summary>
+        /// A document nested in a document is read as the .NET class it is named after; a property
+        /// the class does not have is passed over, and the properties after it read as written.
+        /// </summary>
+        [Fact]
+        public void ANestedDocumentOfAClassIsReadAsTheClassPastAPropertyTheClassLacks()
+        {
+            var space = Space();
+            var builder = new SpaceTypeDescriptorBuilder("QueryParcel");
+            builder.SetIdProperty("ParcelId");
+            builder.DynamicPropertiesSupport(true, StorageType.Document);
+            space.TypeManager.RegisterTypeDescriptor(builder.Create());
+            var to = new SpaceDocument(typeof(Person).FullName);
+            to["Name"] = "Ann";
+            to["Nickname"] = "annie";
+            to["Age"] = 30;
+            var parcel = new SpaceDocument("QueryParcel");
+            parcel["ParcelId"] = "c1";
+            parcel["To"] = to;
+            parcel["Weight"] = 2.5;
+            space.Write(parcel);
+
+            SpaceDocument back = space.ReadById(new IdQuery<SpaceDocument>("QueryParcel", "c1"));
+            var person = Assert.IsType<Person>(back["To"]);
+            Assert.Equal(new object[] { "Ann", 30 }, new object[] { person.Name, person.Age });
+            Assert.Equal(2.5, back["Weight"]);
+            space.Clear(null);
+        }
+
         [Fact]
         public void LinqQueriesRunOnTheSpace()
         {
