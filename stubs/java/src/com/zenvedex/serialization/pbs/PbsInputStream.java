@@ -1,5 +1,5 @@
 // Stand-in for the product's Java PBS input stream: reads what the .NET PbsOutputStream
-// (009_ZenveDexCore/src/Internal/Pbs/PbsOutputStream.cs) writes, with the same encodings.
+// (ZenveDex.Core/src/Internal/Pbs/PbsOutputStream.cs) writes, with the same encodings.
 package com.zenvedex.serialization.pbs;
 
 public final class PbsInputStream {

@@ -1,5 +1,5 @@
 // Stand-in for the product's Java PBS output stream: writes what the .NET PbsInputStream
-// (009_ZenveDexCore/src/Internal/Pbs/PbsInputStream.cs) reads, with the same encodings.
+// (ZenveDex.Core/src/Internal/Pbs/PbsInputStream.cs) reads, with the same encodings.
 package com.zenvedex.serialization.pbs;
 
 import java.util.Arrays;

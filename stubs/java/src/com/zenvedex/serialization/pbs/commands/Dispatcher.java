@@ -1,5 +1,5 @@
 // Stand-in for the product's com.zenvedex.serialization.pbs.commands.Dispatcher: the Java -> .NET
-// ("JavaToNet", 010_b) entry points. The .NET side supplies these natives (JNI export names
+// ("JavaToNet", ZenveDex.JavaToNet) entry points. The .NET side supplies these natives (JNI export names
 // Java_com_zenvedex_serialization_pbs_commands_Dispatcher_*, or RegisterNatives from JVMBridge).
 package com.zenvedex.serialization.pbs.commands;
 

@@ -1,5 +1,5 @@
 // Stand-in for the product's Java -> .NET callback senders: builds the commands the .NET
-// executers read (009_ZenveDexCore/src/Internal/Pbs/Executers: bundle byte, op byte, varint64
+// executers read (ZenveDex.Core/src/Internal/Pbs/Executers: bundle byte, op byte, varint64
 // handle, arguments) and sends them with Dispatcher.executeDotNetCommand from a worker thread.
 package com.zenvedex.serialization.pbs.executers;
 

@@ -1,7 +1,7 @@
 // Stand-in for the product's com.zenvedex.serialization.pbs.executers.PbsExecuter: the static
 // entry JVMBridge.ExecutePBSCommand calls with the .NET command bytes, executeCommand([B)[B.
 // Request: byte bundle, byte op, varint64 handle, then the op's arguments (the Pbs* commands of
-// 009_ZenveDexCore/src/Internal/Pbs/Commands). Reply: status byte 0 (PbsExceptionFormatter.ReplyOk)
+// ZenveDex.Core/src/Internal/Pbs/Commands). Reply: status byte 0 (PbsExceptionFormatter.ReplyOk)
 // and the op's reply, or 1 (ReplyException) and one exception (type name, message, stack trace,
 // bool has-cause, cause).
 package com.zenvedex.serialization.pbs.executers;
@@ -18,7 +18,7 @@ import java.util.logging.Level;
 import java.util.logging.Logger;
 
 public final class PbsExecuter {
-    // Reply status (009_ZenveDexCore/src/Internal/Pbs/PbsExceptionFormatter.cs)
+    // Reply status (ZenveDex.Core/src/Internal/Pbs/PbsExceptionFormatter.cs)
     static final int REPLY_OK = 0, REPLY_EXCEPTION = 1;
 
     // Bundle codes (.NET PbsCommandsBundle callers; 13 = PbsObjectType.ProvidersPbsExecuter)

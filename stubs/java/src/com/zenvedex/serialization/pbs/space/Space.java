@@ -14,12 +14,12 @@ import java.util.Map;
 import java.util.concurrent.CopyOnWriteArrayList;
 
 public final class Space {
-    // Modifiers (009_ZenveDexCore/src/Modifiers.cs)
+    // Modifiers (ZenveDex.Core/src/Modifiers.cs)
     public static final int ONE_WAY = 1, WRITE_ONLY = 4, UPDATE_ONLY = 8, PARTIAL_UPDATE = 16, UPDATE_OR_WRITE = 4096;
-    // DataEventType (009_ZenveDexCore/src/Events/DataEventType.cs)
+    // DataEventType (ZenveDex.Core/src/Events/DataEventType.cs)
     public static final int EVENT_WRITE = 1, EVENT_UPDATE = 2, EVENT_TAKE = 4, EVENT_LEASE_EXPIRATION = 8;
 
-    // FilterOperation (009_ZenveDexCore/src/Filters/FilterOperation.cs)
+    // FilterOperation (ZenveDex.Core/src/Filters/FilterOperation.cs)
     public static final int BEFORE_WRITE = 0, AFTER_WRITE = 1, BEFORE_READ = 2, AFTER_READ = 3, BEFORE_TAKE = 4, AFTER_TAKE = 5, BEFORE_UPDATE = 6,
             AFTER_UPDATE = 7, BEFORE_NOTIFY = 8, BEFORE_REMOVE_BY_LEASE = 9, BEFORE_CHANGE = 10, AFTER_CHANGE = 11;
 

@@ -1,5 +1,5 @@
 // Stand-in for the product's Java-side field values of the PBS object format
-// (009_ZenveDexCore/src/Internal/Pbs/PbsObjectFormatter.cs WriteFieldValue/ReadFieldValue).
+// (ZenveDex.Core/src/Internal/Pbs/PbsObjectFormatter.cs WriteFieldValue/ReadFieldValue).
 // A value keeps the bytes the .NET reader reads back (enc: SpaceTypeCode tag first) and a decoded
 // form used for matching, SQL and change operations. Values arriving from .NET are transcoded:
 // repetitive strings (sent as handles of PbsStringCreate) become plain strings, as the .NET
@@ -17,7 +17,7 @@ import java.util.List;
 import java.util.Map;
 
 public final class V {
-    // SpaceTypeCode values (009_ZenveDexCore/src/Metadata/SpaceTypeCode.cs).
+    // SpaceTypeCode values (ZenveDex.Core/src/Metadata/SpaceTypeCode.cs).
     public static final int OBJECT = 0, STRING = 1, INTEGER = 2, FLOAT = 3, DOUBLE = 4, CHARACTER = 5,
             BOOLEAN = 6, BYTE = 7, LONG = 8, SHORT = 9, INTEGER_W = 10, FLOAT_W = 11, DOUBLE_W = 12,
             CHARACTER_W = 13, BOOLEAN_W = 14, BYTE_W = 15, LONG_W = 16, SHORT_W = 17, DATE = 22, DECIMAL = 23,
