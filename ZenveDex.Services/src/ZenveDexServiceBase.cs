@@ -95,7 +95,11 @@ namespace ZenveDex.Services {
                 while (argNum < split.Length) {
                     switch (parseState) {
                         case StringArgsParseState.NotInQuotes:
-                            if (split[argNum].StartsWith("\"")) {
+                            if (split[argNum].Length > 1 && split[argNum].StartsWith("\"") &&
+                                split[argNum].EndsWith("\"") && !split[argNum].EndsWith("\\\"")) {
+                                list.Add(split[argNum].Substring(1, split[argNum].Length - 2).Replace("\\\"", "\"")); // a quoted token without spaces
+                                argNum++;
+                            } else if (split[argNum].StartsWith("\"")) {
                                 parseState = StringArgsParseState.InQuotes;
                                 jointString = split[argNum].Substring(1).Replace("\\\"", "\""); // remove quote from start of string
                                 argNum++;

@@ -39,6 +39,32 @@ namespace ZenveDex.Tests.Programs
             Assert.Contains("Service GSA stopped.", text);
         }
 
+        [Fact]
+        public void ServiceHostStartedWithoutParametersSplitsItsConfiguredCommandLine()
+        {
+            // A copy of the host under another name reads its own configuration, whose command
+            // line holds a quoted word.
+            string exe = Path.Combine(ProgramRun.BinDir, "ZenveDexServiceHost-quoted.exe");
+            string lockFile = Path.Combine(Path.GetTempPath(), "zenvedex-host-" + Guid.NewGuid() + ".lock");
+            File.Copy(Path.Combine(ProgramRun.BinDir, "ZenveDexServiceHost.exe"), exe, true);
+            File.WriteAllText(exe + ".config", File.ReadAllText(Path.Combine(ProgramRun.BinDir, "ZenveDexServiceHost.exe.config"))
+                .Replace("CommandLine=\"--name &quot;ZenveDex GSA&quot;\"", "CommandLine=\"--name &quot;GSA&quot; x\""));
+            try
+            {
+                using (var run = new ProgramRun("mono-service", "--no-daemon -d:. -l:" + lockFile + " " + Path.GetFileName(exe)))
+                {
+                    Assert.True(run.WaitFor("service GSA started"), run.Output);
+                    Assert.Contains("other arguments [--name, GSA, x]", run.Output);
+                }
+            }
+            finally
+            {
+                File.Delete(exe);
+                File.Delete(exe + ".config");
+                File.Delete(lockFile);
+            }
+        }
+
         private static void WaitForLog(string log, string text)
         {
             for (int i = 0; i < 200 && !(File.Exists(log) && File.ReadAllText(log).Contains(text)); i++) Thread.Sleep(100);
