@@ -12,10 +12,10 @@ namespace ZenveDex.Core.Admin.ServiceGrid.Agent
         private readonly GridServiceOptions _proxy;
 
         /// <summary>
-        /// This constructor is public but still leaves the proxy null, so calls on such an instance
+        /// For the dynamic proxy alone: it leaves the proxy null, so calls on such an instance
         /// have no proxy to forward to.
         /// </summary>
-        public GridServiceOptions(bool dynamicProxy) : base(dynamicProxy) { }
+        protected GridServiceOptions(bool dynamicProxy) : base(dynamicProxy) { }
         public GridServiceOptions(string type)
             : base(false)
         {
