@@ -79,12 +79,9 @@ namespace Ralsanor.JuggerNET
                         // we mark this property as unknown
                         props[prop] = null;
                     }
-
-                    // The table is stored for every property in the loop, so a type with no
-                    // matching properties gets no cache entry and is reflected over again on each
-                    // call.
-                    TYPE_TO_PROPERTIES[type] = props;
                 }
+
+                TYPE_TO_PROPERTIES[type] = props;
             }
 
             return props;
