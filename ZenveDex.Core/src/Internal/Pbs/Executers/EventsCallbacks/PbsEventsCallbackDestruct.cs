@@ -5,7 +5,7 @@ namespace ZenveDex.Core.Internal.Pbs.Executers.EventsCallbacks
         /// <summary>
         /// Drops the events callback handle for this id and reports success.
         /// </summary>
-        public void Execute(System.IO.MemoryStream input, System.IO.MemoryStream output, int handleId)
+        public void Execute(PbsInputStream input, PbsOutputStream output, long handleId)
         {
             PbsExecuter.EventsCallbackBundle.RemoveHandle(handleId);
             PbsFormatter.WriteInt16(output, 0); // status Ok

@@ -2,7 +2,7 @@ namespace ZenveDex.Core.Internal.Pbs.Executers.SpaceModeEventsCallbacks
 {
     class PbsSpaceModeEventsDestruct : IPbsExecuter
     {
-        public void Execute(System.IO.MemoryStream input, System.IO.MemoryStream output, int handleId)
+        public void Execute(PbsInputStream input, PbsOutputStream output, long handleId)
         {
             // Drops the space mode events callback handle for this id and reports success.
             PbsExecuter.SpaceModeEventsCallbackBundle.RemoveHandle(handleId);
