@@ -36,6 +36,18 @@ namespace ZenveDex.Tests.Admin
         }
 
         [Fact]
+        public void DescriptorKeepsNamesAboveLatin1()
+        {
+            TestJvm.Ensure();
+            var space = new EmbeddedSpaceFactory("serverAdminGreekSpace").Create();
+            space.Write(new Συναλλαγή { Id = 1, Ποσό = 5 });
+
+            ITypeDescriptor descriptor = space.GetServerAdmin().GetTypeDescriptor(typeof(Συναλλαγή).FullName);
+            Assert.Equal(typeof(Συναλλαγή).FullName, descriptor.SpaceName);
+            Assert.Equal(new[] { "Id", "Ποσό" }, descriptor.Fields.Select(f => f.SpaceName).OrderBy(n => n).ToArray());
+        }
+
+        [Fact]
         public void ShutdownChangesTheModeToNone()
         {
             TestJvm.Ensure();
@@ -48,5 +60,13 @@ namespace ZenveDex.Tests.Admin
             Assert.Equal(SpaceMode.None, admin.SpaceMode);
             Assert.Equal(new[] { "changing to None", "changed to None" }, modes);
         }
+    }
+
+    /// <summary>An entry type whose type and property names hold Greek letters (above U+00FF).</summary>
+    public class Συναλλαγή
+    {
+        [SpaceID]
+        public int? Id { get; set; }
+        public int? Ποσό { get; set; }
     }
 }

@@ -491,7 +491,7 @@ namespace ZenveDex.Core.Internal.Pbs
             WriteInt32( stream, value.Length );
             for( int i = 0; i < value.Length; i++ )
             {
-                stream.WriteByte( (byte)value[ i ] );
+                WriteChar( stream, value[ i ] );
             }
         }
 
@@ -504,7 +504,7 @@ namespace ZenveDex.Core.Internal.Pbs
 
             char[] chars = new char[ length ];
             for( int i = 0; i < length; i++ )
-                chars[ i ] = (char)stream.ReadByte();
+                chars[ i ] = ReadChar( stream );
 
             return new string( chars );
         }

@@ -170,14 +170,14 @@ public final class PbsInputStream {
         return result;
     }
 
-    /** The old PbsFormatter string: varint length (-1 null), one byte per char. */
+    /** The old PbsFormatter string: varint length (-1 null), each char as a varint. */
     public String readLegacyString() {
         int length = readInt();
         if (length == -1)
             return null;
         char[] chars = new char[checkLength(length, 1)];
         for (int i = 0; i < length; i++)
-            chars[i] = (char) readByte();
+            chars[i] = readChar();
         return new String(chars);
     }
 

@@ -184,7 +184,7 @@ public final class PbsOutputStream {
         }
     }
 
-    /** The old PbsFormatter string: varint length (-1 null), one byte per char. */
+    /** The old PbsFormatter string: varint length (-1 null), each char as a varint. */
     public void writeLegacyString(String value) {
         if (value == null) {
             writeInt(-1);
@@ -192,6 +192,6 @@ public final class PbsOutputStream {
         }
         writeInt(value.length());
         for (int i = 0; i < value.length(); i++)
-            writeByte(value.charAt(i));
+            writeChar(value.charAt(i));
     }
 }
