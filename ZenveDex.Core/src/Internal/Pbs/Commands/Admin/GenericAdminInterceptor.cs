@@ -182,13 +182,16 @@ namespace ZenveDex.Core.Internal.Pbs.Commands.Admin
             {
                 TimeSpan timeSpan = (TimeSpan)obj;
                 // A .NET TimeSpan becomes two Java arguments (long, TimeUnit), matching the two
-                // names GetSpecialJavaName returns; the unit slot is sent as null. For example,
-                // 1.5 seconds is sent as 1500 and null. Fractions of a millisecond are truncated
-                // by the cast.
-                return new object[] { (long)timeSpan.TotalMilliseconds, null };
+                // names GetSpecialJavaName returns; the unit is sent as the enum MILLISECONDS. For
+                // example, 1.5 seconds is sent as 1500 and MILLISECONDS. Fractions of a millisecond
+                // are truncated by the cast.
+                return new object[] { (long)timeSpan.TotalMilliseconds, TimeUnit.Milliseconds };
             }
             return new object[] { obj };
         }
+
+        // The unit of a TimeSpan argument; as an enum it is sent by its Java name, MILLISECONDS.
+        private enum TimeUnit { Milliseconds }
 
 
         private string GetJavaMethodName(MethodInfo method)

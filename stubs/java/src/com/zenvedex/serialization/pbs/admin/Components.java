@@ -8,6 +8,7 @@ import java.util.Iterator;
 import java.util.LinkedHashMap;
 import java.util.List;
 import java.util.Map;
+import java.util.concurrent.TimeUnit;
 import java.util.function.Supplier;
 
 public class Components implements Iterable<Object> {
@@ -226,11 +227,11 @@ public class Components implements Iterable<Object> {
     }
 
     /**
-     * The value once it is there (not null), polled until the timeout: args[timeoutAt], in
-     * milliseconds (a .NET TimeSpan arrives as milliseconds and a null TimeUnit); none: at once.
+     * The value once it is there (not null), polled until the timeout: args[timeoutAt] in the unit
+     * args[timeoutAt + 1] (see millis); none: at once.
      */
     static <T> T poll(Object[] args, int timeoutAt, Supplier<T> value) {
-        long timeout = args.length > timeoutAt && args[timeoutAt] instanceof Number n ? n.longValue() : 0;
+        long timeout = args.length > timeoutAt ? millis(args, timeoutAt) : 0;
         long deadline = System.currentTimeMillis() + timeout;
         while (true) {
             T v = value.get();
@@ -243,6 +244,12 @@ public class Components implements Iterable<Object> {
                 return null;
             }
         }
+    }
+
+    /** args[at] in the unit args[at + 1] (a TimeUnit, or its name through varargs), in milliseconds; a null unit fails. */
+    static long millis(Object[] args, int at) {
+        TimeUnit unit = args[at + 1] instanceof TimeUnit u ? u : TimeUnit.valueOf((String) args[at + 1]);
+        return unit.toMillis(((Number) args[at]).longValue());
     }
 
     public Object getProcessingUnit(String name) {

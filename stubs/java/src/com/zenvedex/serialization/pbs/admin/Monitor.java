@@ -50,11 +50,10 @@ public class Monitor {
         members().forEach(Monitor::stopStatisticsMonitor);
     }
 
-    /** setStatisticsInterval(long, TimeUnit): a .NET TimeSpan arrives as milliseconds and a null unit; a running monitor takes it at once. */
+    /** setStatisticsInterval(long, TimeUnit): the interval in that unit (see Components.millis); a running monitor takes it at once. */
     public void setStatisticsInterval(Object... args) {
         synchronized (this) {
-            long value = ((Number) args[0]).longValue();
-            interval = Math.max(1, args.length > 1 && args[1] instanceof TimeUnit u ? u.toMillis(value) : value);
+            interval = Math.max(1, Components.millis(args, 0));
             if (task != null) {
                 task.cancel(false);
                 task = schedule();

@@ -10,6 +10,7 @@ import java.util.Iterator;
 import java.util.LinkedHashMap;
 import java.util.List;
 import java.util.Map;
+import java.util.concurrent.TimeUnit;
 
 public class SpacesModel extends Monitor implements Iterable<SpaceModel> {
     final Events spaceAdded = new Events(), spaceRemoved = new Events(), spaceInstanceAdded = new Events(), spaceInstanceRemoved = new Events(),
@@ -26,7 +27,7 @@ public class SpacesModel extends Monitor implements Iterable<SpaceModel> {
     synchronized SpaceModel model(Space s, boolean running) {
         SpaceModel m = running ? models.computeIfAbsent(s, k -> new SpaceModel(k, this)) : models.remove(s);
         if (m != null && running && isMonitoring() && !m.isMonitoring()) {
-            m.setStatisticsInterval(interval(), null);
+            m.setStatisticsInterval(interval(), TimeUnit.MILLISECONDS);
             m.setStatisticsHistorySize(historySize());
             m.startStatisticsMonitor();
         }
