@@ -901,8 +901,9 @@ internal unsafe partial class Module1
                         catch (OutOfMemoryException)
                         {
                             // If the larger growth cannot be allocated, a second attempt grows by
-                            // only 16 bytes, the 4 entries added to the size; the end pointer is rebased using its offset from the
-                            // old begin, computed before begin is reassigned.
+                            // only 16 bytes, the 4 entries added to the size; the end pointer is
+                            // rebased using its offset from the old begin, computed before begin
+                            // is reassigned.
                             IntPtr grown = Marshal.ReAllocHGlobal(new IntPtr(begin), new IntPtr((int) (*__pexit_list_size * 4U + 16U)));
                             end = (delegate*<void>*) ((byte*) grown.ToPointer() + ((byte*) end - (byte*) begin));
                             begin = (delegate*<void>*) grown.ToPointer();
